@@ -1,0 +1,22 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public class DontDestroy : MonoBehaviour
+{
+	public virtual void Start()
+	{
+		// The object survives later scene loads, and reloading its scene creates another copy.
+		DontDestroyOnLoad(gameObject);
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,63 @@
+using System;
+using UnityEngine;
+using Object=UnityEngine.Object;
+using Boo.Lang;
+
+[Serializable]
+public class WinningCookieMovement : MonoBehaviour
+{
+	public bool animate;
+
+	public WinningCookieMovement()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		Hash tweenHash;
+		Hash tweenArgs;
+		GameObject target;
+		// Reset right away so the grow animation starts once per request.
+		if(this.animate)
+		{
+			this.animate = false;
+			tweenHash = new Hash();
+			tweenHash.Add("scale", new Vector3(1, 1, 1));
+			// Grows over 0.4 s, then FadeToNothing holds it for 2.5 s and shrinks it over 0.5 s,
+			// so it shows for about 3.4 s in all.
+			tweenHash.Add("time", 0.4f);
+			tweenHash.Add("easetype", iTween.EaseType.easeOutQuad);
+			tweenHash.Add("onComplete", "FadeToNothing");
+			tweenHash.Add("oncompletetarget", this.gameObject);
+			target = this.gameObject;
+			tweenArgs = tweenHash;
+			iTween.ScaleTo(target, tweenArgs);
+		}
+	}
+
+	/// <summary>
+	/// Scales to zero but never destroys the object.
+	/// </summary>
+	public virtual void FadeToNothing()
+	{
+		Hash tweenHash;
+		Hash tweenArgs;
+		GameObject target;
+		tweenHash = new Hash();
+		tweenHash.Add("scale", new Vector3(0, 0, 0));
+		tweenHash.Add("time", 0.5f);
+		tweenHash.Add("easetype", iTween.EaseType.easeInQuad);
+		tweenHash.Add("delay", 2.5f);
+		target = this.gameObject;
+		tweenArgs = tweenHash;
+		iTween.ScaleTo(target, tweenArgs);
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+[System.Serializable]
+public class fliptexture : MonoBehaviour {
+	public virtual void  Start (){
+		// A Y scale of -1 mirrors the main texture vertically.
+		int scaleY = -1;
+		Vector2 textureScale = renderer.material.mainTextureScale;
+		textureScale.y = scaleY;
+		renderer.material.mainTextureScale = textureScale;
+	}
+	
+	public virtual void  Update (){
+	}
+}
