@@ -117,7 +117,7 @@ public class Level170Obstacles : MonoBehaviour
         // is null and GetComponent fails.
         matchObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
         ObstacleObjectMaterialController controller =
-            ((ObstacleObjectMaterialController)(((Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController))));
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))));
         controller.inScene = inScene;
         // For this level every cell is marked clear, and brick and milk are always off.
         controller.clear = true;
@@ -137,7 +137,7 @@ public class Level170Obstacles : MonoBehaviour
                 // Here j is the column and i the row, the reverse of the loop names in Update.
                 // Every one of the 81 cells is still visited.
                 matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-                ((ObstacleObjectMaterialController)(((Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).
+                ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).
                     SwapTextures();
             }
         }
@@ -158,30 +158,30 @@ public class Level170Obstacles : MonoBehaviour
                 cell = GameObject.FindWithTag("Col" + j + "Row" + i);
                 extra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 bg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-                ((ObjectManagingObstacles)(((Component)(cell)).GetComponent(typeof(ObjectManagingObstacles)))).
-                    inScene = ((ObstacleObjectMaterialController)(((Component)(extra)).GetComponent(typeof(ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles)))).
+                    inScene = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController)))).
                     inScene;
-                ((ObjectManagingObstacles)(((Component)(cell)).GetComponent(typeof(ObjectManagingObstacles)))).
-                    clear = ((ObstacleObjectMaterialController)(((Component)(extra)).GetComponent(typeof(ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles)))).
+                    clear = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController)))).
                     clear;
-                ((ObjectManagingObstacles)(((Component)(cell)).GetComponent(typeof(ObjectManagingObstacles)))).
-                    brick = ((ObstacleObjectMaterialController)(((Component)(extra)).GetComponent(typeof(ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles)))).
+                    brick = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController)))).
                     brick;
-                ((ObjectManagingObstacles)(((Component)(cell)).GetComponent(typeof(ObjectManagingObstacles)))).
-                    milk = ((ObstacleObjectMaterialController)(((Component)(extra)).GetComponent(typeof(ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles)))).
+                    milk = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController)))).
                     milk;
-                ((ObjectManagingObstacles)(((Component)(cell)).GetComponent(typeof(ObjectManagingObstacles)))).
-                    wrapper = ((ObstacleObjectMaterialController)(((Component)(extra)).GetComponent(typeof(ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles)))).
+                    wrapper = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController)))).
                     wrapper;
-                ((ObjectManagingObstacles)(((Component)(cell)).GetComponent(typeof(ObjectManagingObstacles)))).
-                    extraWrapper = ((ObstacleObjectMaterialController)(((Component)(extra)).GetComponent(typeof(ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles)))).
+                    extraWrapper = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController)))).
                     extraWrapper;
-                ((ObjectManagingObstacles)(((Component)(cell)).GetComponent(typeof(ObjectManagingObstacles)))).
-                    bars = ((ObstacleObjectMaterialController)(((Component)(extra)).GetComponent(typeof(ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles)))).
+                    bars = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController)))).
                     bars;
                 // Renderers are only switched off here and never switched back on. A cell that
                 // starts outside the scene stays hidden.
-                if (!((ObjectManagingObstacles)(((Component)(cell)).GetComponent(typeof(ObjectManagingObstacles)))).
+                if (!((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles)))).
                     inScene)
                 {
                     cell.renderer.enabled = false;
@@ -197,12 +197,12 @@ public class Level170Obstacles : MonoBehaviour
         GameObject instructions = default(GameObject);
         GameObject scripts = default(GameObject);
         instructions = GameObject.Find(@"Instructions");
-        ((TextMesh)(((Component)(instructions)).GetComponent(typeof(TextMesh)))).
+        ((TextMesh)(instructions.GetComponent(typeof(TextMesh)))).
             text = instructionMessage;
         scripts = GameObject.Find(@"Scripts");
-        ((checkForEndOfLevel)(((Component)(scripts)).GetComponent(typeof(checkForEndOfLevel)))).
+        ((checkForEndOfLevel)(scripts.GetComponent(typeof(checkForEndOfLevel)))).
             winMessage = winMessage;
-        ((checkForEndOfLevel)(((Component)(scripts)).GetComponent(typeof(checkForEndOfLevel)))).
+        ((checkForEndOfLevel)(scripts.GetComponent(typeof(checkForEndOfLevel)))).
             loseMessage = loseMessage;
     }
 
@@ -210,9 +210,9 @@ public class Level170Obstacles : MonoBehaviour
     {
         GameObject cd = default(GameObject);
         cd = GameObject.Find(@"countdownTime");
-        ((timerController)(((Component)(cd)).GetComponent(typeof(timerController)))).
+        ((timerController)(cd.GetComponent(typeof(timerController)))).
             timer = timerLength;
-        ((timerController)(((Component)(cd)).GetComponent(typeof(timerController)))).
+        ((timerController)(cd.GetComponent(typeof(timerController)))).
             useTimerThisLevel = true;
     }
 
@@ -220,9 +220,9 @@ public class Level170Obstacles : MonoBehaviour
     {
         GameObject cd = default(GameObject);
         cd = GameObject.Find(@"countdownTime");
-        ((timerController)(((Component)(cd)).GetComponent(typeof(timerController)))).
+        ((timerController)(cd.GetComponent(typeof(timerController)))).
             timer = 10000000;
-        ((timerController)(((Component)(cd)).GetComponent(typeof(timerController)))).
+        ((timerController)(cd.GetComponent(typeof(timerController)))).
             useTimerThisLevel = false;
     }
 
@@ -230,11 +230,11 @@ public class Level170Obstacles : MonoBehaviour
     {
         GameObject moves = default(GameObject);
         moves = GameObject.Find(@"moves");
-        ((movesController)(((Component)(moves)).GetComponent(typeof(movesController)))).
+        ((movesController)(moves.GetComponent(typeof(movesController)))).
             movesLeft = movesLeft;
-        ((movesController)(((Component)(moves)).GetComponent(typeof(movesController)))).
+        ((movesController)(moves.GetComponent(typeof(movesController)))).
             useMoves = true;
-        ((movesController)(((Component)(moves)).GetComponent(typeof(movesController)))).
+        ((movesController)(moves.GetComponent(typeof(movesController)))).
             useMovesThisLevel = useMovesThisLevel;
     }
 
@@ -243,12 +243,12 @@ public class Level170Obstacles : MonoBehaviour
         GameObject ScoreGoal = default(GameObject);
         GameObject Score = default(GameObject);
         ScoreGoal = GameObject.Find(@"ScoreGoal");
-        ((scoreGoalController)(((Component)(ScoreGoal)).GetComponent(typeof(scoreGoalController)))).
+        ((scoreGoalController)(ScoreGoal.GetComponent(typeof(scoreGoalController)))).
             usescoreGoal = true;
-        ((scoreGoalController)(((Component)(ScoreGoal)).GetComponent(typeof(scoreGoalController)))).
+        ((scoreGoalController)(ScoreGoal.GetComponent(typeof(scoreGoalController)))).
             scoreGoal = highScoreGoal;
         Score = GameObject.Find(@"Score");
-        ((LevelScore)(((Component)(Score)).GetComponent(typeof(LevelScore)))).
+        ((LevelScore)(Score.GetComponent(typeof(LevelScore)))).
             levelScore = 0;
     }
 }

@@ -144,678 +144,678 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // them is set. Column 1: rows 1-4 are out of play, row 5 is a brick, row 6 bars, rows
             // 7 and 9 wrapper with extraWrapper, and row 8 wrapper only.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // First cell of column 1 in play, from |1 − 5| + 1 = 5. Hidden cells keep clear = true
             // and every other flag false. Cells in play differ from them through inScene plus at
             // most one obstacle kind.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Column 2, one row fewer out of play than column 1. Rows 1-3 are hidden, row 4 is a
             // brick, row 5 bars, rows 6 and 8 wrapper with extraWrapper, and rows 7 and 9 wrapper
             // only. Throughout the board, the first cell in play in column c is at row |c − 5| +
             // 1; for column 2 that is |2 − 5| + 1 = 4.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Column 3: rows 1-2 are hidden, row 3 is a brick, row 4 bars, rows 5, 7 and 9 wrapper
             // with extraWrapper, and rows 6 and 8 wrapper only. From the row after the bars,
             // wrapper with extraWrapper and wrapper only alternate, starting with the extraWrapper
             // pair.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Column 4: only row 1 is hidden, row 2 is a brick, row 3 bars, rows 4, 6 and 8
             // wrapper with extraWrapper, and rows 5, 7 and 9 wrapper only. Columns c and 10 − c
             // carry identical blocks, so an edit here has a mirror in column 6 if the layout is to
             // stay symmetric.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Column 5 is the only column with row 1 in play, so the shape's point is here. Row 1
             // is a brick, row 2 bars, rows 3, 5 and 7 wrapper with extraWrapper, and rows 4, 6 and
             // 8 wrapper only.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Row 9 of column 5 is a brick rather than a wrapper. This makes column 5 the only
             // column with two bricks, and the board total 10 bricks rather than 9.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Column 6 mirrors column 4: row 1 hidden, row 2 brick, row 3 bars, rows 4, 6 and 8
             // wrapper with extraWrapper, and rows 5, 7 and 9 wrapper only.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Column 7 mirrors column 3: rows 1-2 hidden, row 3 brick, row 4 bars, rows 5, 7 and 9
             // wrapper with extraWrapper, and rows 6 and 8 wrapper only.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Column 8 mirrors column 2: rows 1-3 hidden, row 4 brick, row 5 bars, rows 6 and 8
             // wrapper with extraWrapper, and rows 7 and 9 wrapper only.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // Column 9 mirrors column 1: rows 1-4 hidden, row 5 brick, row 6 bars, rows 7 and 9
             // wrapper with extraWrapper, and row 8 wrapper only. Tallying the board: hidden cells
@@ -823,85 +823,85 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // bricks, 9 bars, 23 wrapper with extraWrapper and 19 wrapper only (10 + 9 + 23 + 19 =
             // 61). In this layout extraWrapper is true only where wrapper is also true.
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row1Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row2Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row3Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row4Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row5Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row6Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row7Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row8Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row9Extra")));
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
-            ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper = true;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).bars = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
+            ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
             // This call must stay after the last cell block. TunOnObstacles calls SwapTextures on
             // every Extra object and then copies every Extra's flags to its square. A cell whose
@@ -932,7 +932,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
                 // SwapTextures is called on all 81 Extras, including the 20 whose inScene is
                 // false.
                 matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag((RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", Col), "Row"), Row), "Extra")))));
-                ((ObstacleObjectMaterialController)(((UnityEngine.Component)(matchObject)).GetComponent(typeof(ObstacleObjectMaterialController)))).SwapTextures();
+                ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).SwapTextures();
             }
         }
         // The copy to the squares runs after the texture swap has been done for every cell. Both
@@ -959,18 +959,18 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
                 var theSquare = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag((RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", Col), "Row"), Row)))));
                 var theExtra = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag((RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", Col), "Row"), Row), "Extra")))));
                 var theBg = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag((RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", Col), "Row"), Row), "Bg")))));
-                ((ObjectManagingObstacles)(((UnityEngine.Component)(theSquare)).GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(((UnityEngine.Component)(theExtra)).GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
-                ((ObjectManagingObstacles)(((UnityEngine.Component)(theSquare)).GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(((UnityEngine.Component)(theExtra)).GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
-                ((ObjectManagingObstacles)(((UnityEngine.Component)(theSquare)).GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(((UnityEngine.Component)(theExtra)).GetComponent(typeof(ObstacleObjectMaterialController)))).brick;
-                ((ObjectManagingObstacles)(((UnityEngine.Component)(theSquare)).GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)(((UnityEngine.Component)(theExtra)).GetComponent(typeof(ObstacleObjectMaterialController)))).milk;
-                ((ObjectManagingObstacles)(((UnityEngine.Component)(theSquare)).GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)(((UnityEngine.Component)(theExtra)).GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper;
-                ((ObjectManagingObstacles)(((UnityEngine.Component)(theSquare)).GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)(((UnityEngine.Component)(theExtra)).GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper;
-                ((ObjectManagingObstacles)(((UnityEngine.Component)(theSquare)).GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)(((UnityEngine.Component)(theExtra)).GetComponent(typeof(ObstacleObjectMaterialController)))).bars;
+                ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
+                ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
+                ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).brick;
+                ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).milk;
+                ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper;
+                ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper;
+                ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).bars;
                 // This tests the inScene value just copied onto the square, which equals the
                 // Extra's inScene. Only cells out of play are touched here. This method never
                 // turns a renderer on, so squares in play keep whatever renderer state they
                 // already had.
-                if(!((ObjectManagingObstacles)(((UnityEngine.Component)(theSquare)).GetComponent(typeof(ObjectManagingObstacles)))).inScene)
+                if(!((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).inScene)
                 {
                     // For a hidden cell, the square, its Extra and its Bg all have their Renderer
                     // switched off so nothing is drawn in that slot. Each of the three objects
@@ -995,12 +995,12 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         // Found by name on every call. GameObject.Find gives null for a missing or inactive
         // object, which makes the next line throw.
         Instructions = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Instructions")));
-        ((UnityEngine.TextMesh)(((UnityEngine.Component)(Instructions)).GetComponent(typeof(UnityEngine.TextMesh)))).text = instructionMessage;
+        ((UnityEngine.TextMesh)(Instructions.GetComponent(typeof(UnityEngine.TextMesh)))).text = instructionMessage;
         var Scripts = default(UnityEngine.GameObject);
         // The "Scripts" object is looked up once and used for both message assignments.
         Scripts = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Scripts")));
-        ((checkForEndOfLevel)(((UnityEngine.Component)(Scripts)).GetComponent(typeof(checkForEndOfLevel)))).winMessage = winMessage;
-        ((checkForEndOfLevel)(((UnityEngine.Component)(Scripts)).GetComponent(typeof(checkForEndOfLevel)))).loseMessage = loseMessage;
+        ((checkForEndOfLevel)(Scripts.GetComponent(typeof(checkForEndOfLevel)))).winMessage = winMessage;
+        ((checkForEndOfLevel)(Scripts.GetComponent(typeof(checkForEndOfLevel)))).loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -1014,8 +1014,8 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         // is used by SetTimerOff.
         countdownTime = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("countdownTime")));
 
-        ((timerController)(((UnityEngine.Component)(countdownTime)).GetComponent(typeof(timerController)))).timer = timerLength;
-        ((timerController)(((UnityEngine.Component)(countdownTime)).GetComponent(typeof(timerController)))).useTimerThisLevel = true;
+        ((timerController)(countdownTime.GetComponent(typeof(timerController)))).timer = timerLength;
+        ((timerController)(countdownTime.GetComponent(typeof(timerController)))).useTimerThisLevel = true;
     }
 
     /// <summary>
@@ -1028,8 +1028,8 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         // Same lookup as in SetTimer. One of the two always runs when the level is built.
         countdownTime = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("countdownTime")));
 
-        ((timerController)(((UnityEngine.Component)(countdownTime)).GetComponent(typeof(timerController)))).timer = 10000000;
-        ((timerController)(((UnityEngine.Component)(countdownTime)).GetComponent(typeof(timerController)))).useTimerThisLevel = false;
+        ((timerController)(countdownTime.GetComponent(typeof(timerController)))).timer = 10000000;
+        ((timerController)(countdownTime.GetComponent(typeof(timerController)))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -1042,9 +1042,9 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         var moves = default(UnityEngine.GameObject);
         // Needs an active object named "moves" carrying movesController.
         moves = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("moves")));
-        ((movesController)(((UnityEngine.Component)(moves)).GetComponent(typeof(movesController)))).movesLeft = movesLeft;
-        ((movesController)(((UnityEngine.Component)(moves)).GetComponent(typeof(movesController)))).useMoves = true;
-        ((movesController)(((UnityEngine.Component)(moves)).GetComponent(typeof(movesController)))).useMovesThisLevel = useMovesThisLevel;
+        ((movesController)(moves.GetComponent(typeof(movesController)))).movesLeft = movesLeft;
+        ((movesController)(moves.GetComponent(typeof(movesController)))).useMoves = true;
+        ((movesController)(moves.GetComponent(typeof(movesController)))).useMovesThisLevel = useMovesThisLevel;
     }
 
     /// <summary>
@@ -1057,13 +1057,13 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         var ScoreGoal = default(UnityEngine.GameObject);
         // Needs an active object named "ScoreGoal" carrying scoreGoalController.
         ScoreGoal = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("ScoreGoal")));
-        ((scoreGoalController)(((UnityEngine.Component)(ScoreGoal)).GetComponent(typeof(scoreGoalController)))).usescoreGoal = true;
-        ((scoreGoalController)(((UnityEngine.Component)(ScoreGoal)).GetComponent(typeof(scoreGoalController)))).scoreGoal = highScoreGoal;
+        ((scoreGoalController)(ScoreGoal.GetComponent(typeof(scoreGoalController)))).usescoreGoal = true;
+        ((scoreGoalController)(ScoreGoal.GetComponent(typeof(scoreGoalController)))).scoreGoal = highScoreGoal;
 
         // The reset belongs to this method, so it happens only when useHighScore is true, and
         // again each time the setup flag is raised.
         var Score = default(UnityEngine.GameObject);
         Score = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Score")));
-        ((LevelScore)(((UnityEngine.Component)(Score)).GetComponent(typeof(LevelScore)))).levelScore = 0;
+        ((LevelScore)(Score.GetComponent(typeof(LevelScore)))).levelScore = 0;
     }
 }

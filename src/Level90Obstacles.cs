@@ -117,776 +117,776 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 			// defined in the tag manager and returns null if no active object carries it; in that
 			// case the GetComponent call after it throws.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col1Row5 is the left tip of the diamond, with wrapper and extraWrapper. Its mirror
 			// across column 5 is Col9Row5, which has the same flags.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col1Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;	
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;	
 			
 			// Column 2 is wrapped only on rows 4 to 6: extraWrapper at rows 4 and 6, a brick at
 			// row 5. Column 8 repeats this.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col2Row4 has wrapper with extraWrapper, the same as its mirror Col2Row6 and as
 			// Col8Row4.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col2Row5 is a brick that is also wrapped. As on all ten brick cells, extraWrapper
 			// stays false. Its mirror across column 5 is Col8Row5.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col2Row6 mirrors Col2Row4 across row 5.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col2Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;	
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;	
 			
 			// Column 3 is wrapped on rows 3 to 7: extraWrapper at both ends and bricks stacked on
 			// rows 4, 5 and 6. Column 7 is identical.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col3Row3 is the top end of column 3's run, with wrapper and extraWrapper. It matches
 			// Col3Row7 and Col7Row3.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// This is the first of three stacked bricks in column 3, each with wrapper true and
 			// extraWrapper false.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// This is the middle brick of column 3 and lies on row 5, the row of symmetry.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// This is the last brick of column 3 and mirrors Col3Row4 across row 5.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col3Row7 closes column 3's run with the same flags as Col3Row3.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col3Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 4 is wrapped on rows 3 to 7. Rows 3 and 7 have wrapper alone, rows 4 and 6
 			// have extraWrapper, and row 5 has a brick. Column 6 is identical.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// This is a wrapper-only cell: extraWrapper and brick are both false. It matches
 			// Col4Row7, Col6Row3 and Col6Row7.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col4Row4 has wrapper and extraWrapper, the same as Col4Row6, Col6Row4 and Col6Row6.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col4Row5 is a brick with wrapper. Row 5 has a brick in every wrapped column except
 			// 1, 5 and 9.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col4Row6 mirrors Col4Row4 across row 5.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col4Row7 is wrapper only and mirrors Col4Row3.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col4Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;	
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;	
 			
 			// Column 5 is the centre column. It is wrapped on rows 3 to 7, and only the centre
 			// cell has extraWrapper. This column has no brick.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Rows 3, 4, 6 and 7 of column 5 are wrapper only; this is the first of them.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col5Row5 is the centre of the diamond and the only cell that is its own mirror on
 			// both axes, so changing it affects no mirror pair.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col5Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 6 mirrors column 4 cell for cell.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col6Row4 has wrapper and extraWrapper, like Col4Row4.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col6Row5 is a brick with wrapper, like Col4Row5.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col6Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;		
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;		
 			
 			// Column 7 mirrors column 3: extraWrapper at rows 3 and 7 and bricks on rows 4 to 6.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col7Row3 has the same flags as Col3Row3.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// This is the first of column 7's three stacked bricks, matching Col3Row4.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col7Row7 closes the run with the same flags as Col3Row7.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col7Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 8 mirrors column 2: wrapped only on rows 4 to 6.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col8Row5 is a brick with wrapper and mirrors Col2Row5.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col8Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;	
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;	
 			
 			// Column 9 mirrors column 1: only row 5 is wrapped.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row1Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row2Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row3Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row4Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Col9Row5 is the right tip of the diamond, with the same flags as Col1Row5.
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row5Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row6Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row7Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row8Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			matchObject= UnityEngine.GameObject.FindWithTag("Col9Row9Extra") ;		
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
-			((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;			
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
+			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;			
 			
 			
 			// This call has to stay after all 81 blocks above. TunOnObstacles calls SwapTextures
@@ -915,7 +915,7 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 				// loops go row by row, the reverse of the column-by-column blocks in Update, but
 				// all flags are already set before the first SwapTextures call.
 				matchObject = UnityEngine.GameObject.FindWithTag("Col"+column+"Row"+row+"Extra") ;	
-				((ObstacleObjectMaterialController)((UnityEngine.Component)matchObject).GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();				
+				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();				
 			}
 		}		
 		// This runs only after every Extra tile has had SwapTextures. The transfer reads the seven
@@ -945,17 +945,17 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 				UnityEngine.GameObject extraTile = UnityEngine.GameObject.FindWithTag("Col"+column+"Row"+row+"Extra") ;
 				UnityEngine.GameObject bgTile = UnityEngine.GameObject.FindWithTag("Col"+column+"Row"+row+"Bg") ;
 				
-				((ObjectManagingObstacles)((UnityEngine.Component)activeTile).GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)((UnityEngine.Component)extraTile).GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)((UnityEngine.Component)activeTile).GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)((UnityEngine.Component)extraTile).GetComponent(typeof(ObstacleObjectMaterialController))).clear;				
-				((ObjectManagingObstacles)((UnityEngine.Component)activeTile).GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)((UnityEngine.Component)extraTile).GetComponent(typeof(ObstacleObjectMaterialController))).brick;				
-				((ObjectManagingObstacles)((UnityEngine.Component)activeTile).GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)((UnityEngine.Component)extraTile).GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)((UnityEngine.Component)activeTile).GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)((UnityEngine.Component)extraTile).GetComponent(typeof(ObstacleObjectMaterialController))).wrapper ;
-				((ObjectManagingObstacles)((UnityEngine.Component)activeTile).GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)((UnityEngine.Component)extraTile).GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper ;
-				((ObjectManagingObstacles)((UnityEngine.Component)activeTile).GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)((UnityEngine.Component)extraTile).GetComponent(typeof(ObstacleObjectMaterialController))).bars ;
+				((ObjectManagingObstacles)activeTile.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)activeTile.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).clear;				
+				((ObjectManagingObstacles)activeTile.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).brick;				
+				((ObjectManagingObstacles)activeTile.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)activeTile.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper ;
+				((ObjectManagingObstacles)activeTile.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper ;
+				((ObjectManagingObstacles)activeTile.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).bars ;
 				
 				// Only cells whose inScene is not true are hidden. Every Extra tile is set in
 				// scene in Update, so with this board no cell is hidden here.
-				if(((ObjectManagingObstacles)((UnityEngine.Component)activeTile).GetComponent(typeof(ObjectManagingObstacles))).inScene != true)
+				if(((ObjectManagingObstacles)activeTile.GetComponent(typeof(ObjectManagingObstacles))).inScene != true)
 				{
 					// Only the renderers are switched off, and all three objects stay active.
 					// Later FindWithTag calls for these tags still return them. This class never
@@ -978,13 +978,13 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 		// GameObject.Find matches by name and returns only active objects. A missing or inactive
 		// "Instructions" object gives null, and the next line throws.
 		UnityEngine.GameObject gameText = UnityEngine.GameObject.Find("Instructions") ;
-		((UnityEngine.TextMesh)((UnityEngine.Component)gameText).GetComponent(typeof(UnityEngine.TextMesh))).text = instructionMessage ;
+		((UnityEngine.TextMesh)gameText.GetComponent(typeof(UnityEngine.TextMesh))).text = instructionMessage ;
 		
 		// checkForEndOfLevel must sit on the object named "Scripts"; both messages are written to
 		// that one component.
 		UnityEngine.GameObject scripts = UnityEngine.GameObject.Find("Scripts") ;
-		((checkForEndOfLevel)((UnityEngine.Component)scripts).GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage ;
-		((checkForEndOfLevel)((UnityEngine.Component)scripts).GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage ;		
+		((checkForEndOfLevel)scripts.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage ;
+		((checkForEndOfLevel)scripts.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage ;		
 
 	}
 	
@@ -997,8 +997,8 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 		// The timer component is expected on the object named "countdownTime"; SetTimerOff uses
 		// the same object.
 		UnityEngine.GameObject gameTimer= UnityEngine.GameObject.Find("countdownTime") ;
-		((timerController)((UnityEngine.Component)gameTimer).GetComponent(typeof(timerController))).timer = timerLength ;
-		((timerController)((UnityEngine.Component)gameTimer).GetComponent(typeof(timerController))).useTimerThisLevel =  true ;
+		((timerController)gameTimer.GetComponent(typeof(timerController))).timer = timerLength ;
+		((timerController)gameTimer.GetComponent(typeof(timerController))).useTimerThisLevel =  true ;
 	}
 	
 	/// <summary>
@@ -1008,8 +1008,8 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 	public virtual void SetTimerOff ()
 	{
 		UnityEngine.GameObject gameTimer= UnityEngine.GameObject.Find("countdownTime") ;
-		((timerController)((UnityEngine.Component)gameTimer).GetComponent(typeof(timerController))).timer =  10000000;
-		((timerController)((UnityEngine.Component)gameTimer).GetComponent(typeof(timerController))).useTimerThisLevel =  false ;
+		((timerController)gameTimer.GetComponent(typeof(timerController))).timer =  10000000;
+		((timerController)gameTimer.GetComponent(typeof(timerController))).useTimerThisLevel =  false ;
 	}
 	
 	/// <summary>
@@ -1022,9 +1022,9 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 		// The moves component is looked up on the object named "moves". A missing object or
 		// component throws before any move value is written.
 		UnityEngine.GameObject gameMoves= UnityEngine.GameObject.Find("moves") ;
-		((movesController)((UnityEngine.Component)gameMoves).GetComponent(typeof(movesController))).movesLeft =  movesLeft ;
-		((movesController)((UnityEngine.Component)gameMoves).GetComponent(typeof(movesController))).useMoves = true ;
-		((movesController)((UnityEngine.Component)gameMoves).GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel ;		
+		((movesController)gameMoves.GetComponent(typeof(movesController))).movesLeft =  movesLeft ;
+		((movesController)gameMoves.GetComponent(typeof(movesController))).useMoves = true ;
+		((movesController)gameMoves.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel ;		
 	}
 	
 	/// <summary>
@@ -1036,13 +1036,13 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 		// scoreGoalController is expected on "ScoreGoal", and LevelScore on a separate object
 		// named "Score".
 		UnityEngine.GameObject highScore= UnityEngine.GameObject.Find("ScoreGoal") ;
-		((scoreGoalController)((UnityEngine.Component)highScore).GetComponent(typeof(scoreGoalController))).usescoreGoal = true ;
-		((scoreGoalController)((UnityEngine.Component)highScore).GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal ;
+		((scoreGoalController)highScore.GetComponent(typeof(scoreGoalController))).usescoreGoal = true ;
+		((scoreGoalController)highScore.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal ;
 		
 		// Setting levelScore to 0 here means that raising the preparation flag again during play
 		// also discards the score reached so far.
 		UnityEngine.GameObject score= UnityEngine.GameObject.Find("Score") ;
-		((LevelScore)((UnityEngine.Component)score).GetComponent(typeof(LevelScore))).levelScore = 0 ;
+		((LevelScore)score.GetComponent(typeof(LevelScore))).levelScore = 0 ;
 
 	}
 	
