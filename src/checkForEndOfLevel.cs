@@ -91,6 +91,7 @@ public class checkForEndOfLevel : MonoBehaviour {
 			((TextMesh)endOfLevelText.GetComponent(typeof(TextMesh))).text = winMessage;
 			continueButtonText.text = "CONTINUE";
 			levelsButtonText.text = "LEVELS";
+			((WinningCookieMovement)WinningCookies.GetComponent(typeof(WinningCookieMovement))).animate = true;
 			StartCoroutine(AddFireworks());
 			StartCoroutine(FadeInCompanyLogo());	
 		}	
