@@ -70,7 +70,7 @@ public class Level63Obstacles : MonoBehaviour
         
         // The \n breaks the text onto two lines on the Instructions TextMesh. The text is fixed
         // and is not built from movesLeft, so the two values are edited separately.
-        instructionMessage = "Remove these obstacles\nin 63 moves";
+        instructionMessage = "Remove these obstacles\nin 35 moves";
         // The win and lose texts are passed on to checkForEndOfLevel by UpdateText.
         winMessage =   "Awesome!!!\n";
         loseMessage =  "Bummer\nTry Again\n"; 
