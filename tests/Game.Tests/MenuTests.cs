@@ -13,7 +13,7 @@ public class MenuTests
 	{
 		G.Begin("Level01", 0.5f);
 		Assert.All(Keys, key => Assert.True(PlayerPrefs.HasKey(key), key));
-		Assert.Equal(new[] { 1, 1, 0, 2, 0, 0, 0 }, Keys.Select(PlayerPrefs.GetInt));
+		Assert.Equal(new[] { 1, 1, 0, 2, 0, 0, 0 }, Keys.Select(key => PlayerPrefs.GetInt(key)));
 
 		G.Click(G.One<startButtonScript>());
 		Assert.NotNull(GameObject.FindWithTag("LevelSelector"));
@@ -52,7 +52,7 @@ public class MenuTests
 	[Fact]
 	public void EndMenuReloadsGamePlayAndItsLevelButtonsReturnToLevelSelection()
 	{
-		G.Begin("Game_Play", 2f);
+		G.Begin("Game_Play", 2f, ("CurrentLevel", 1), ("PlayerLevel", 1));
 		var scripts = GameObject.Find("Scripts");
 		G.Click(G.One<continueButtonScript>());
 		Assert.True(scripts == null);
@@ -99,9 +99,11 @@ public class MenuTests
 		var before = G.Out.ToString();
 		Host.Command("gui REMOVE \\n ADS");
 		Host.Command("gui RESTORE \\n PURCHASE");
+		Host.Wait(0.1f);
 		Assert.Equal(before, G.Out.ToString());
 
 		Host.Command("gui MORE");
+		Host.Wait(0.1f);
 		Assert.Contains("https://store.example/apps/other-game", G.Out.ToString());
 
 		Host.Command("gui PLAY \\n AGAIN");
