@@ -89,7 +89,7 @@ namespace Holoville.HOTween.Core
 		{
 			elapsed += dt;
 			float p = elapsed / duration;
-			if (p >= 1f)
+			if (p >= 0.9999f)
 			{
 				Set(end);
 				return true;

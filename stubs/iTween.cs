@@ -15,9 +15,12 @@ public class iTween : MonoBehaviour
 	private Kind kind;
 	private Hashtable args;
 	private float delay, time, elapsed;
-	private bool pingpong, started, done;
+	private bool pingpong, begun, done;
 	private Vector3 fromVector, toVector;
 	private float fromAlpha, toAlpha;
+
+	// Frame times add up with rounding errors; a tween this close to its end is at its end.
+	private const float Slack = 0.0001f;
 
 	public static Hashtable Hash(params object[] pairs)
 	{
@@ -63,11 +66,11 @@ public class iTween : MonoBehaviour
 		if (done)
 			return;
 		elapsed += Time.deltaTime;
-		if (elapsed < delay)
+		if (elapsed < delay - Slack)
 			return;
-		if (!started)
+		if (!begun)
 		{
-			started = true;
+			begun = true;
 			Begin();
 		}
 		float p = time > 0f ? (elapsed - delay) / time : 1f;
@@ -77,7 +80,7 @@ public class iTween : MonoBehaviour
 			Apply(p > 1f ? 2f - p : p);
 			return;
 		}
-		if (p < 1f)
+		if (p < 1f - Slack)
 		{
 			Apply(p);
 			return;
