@@ -80,7 +80,9 @@ namespace UnityEngine
 
 		internal static void Use(string file)
 		{
-			path = file ?? Environment.GetEnvironmentVariable("GAME_PREFS") ?? "PlayerPrefs.txt";
+			path = file;
+			if (string.IsNullOrEmpty(path)) path = Environment.GetEnvironmentVariable("GAME_PREFS");
+			if (string.IsNullOrEmpty(path)) path = "PlayerPrefs.txt";
 			values = new Dictionary<string, int>();
 			if (!File.Exists(path)) return;
 			foreach (string line in File.ReadAllLines(path))
