@@ -1,9 +1,11 @@
 // Stand-in for the iTween tweening library, written from this game's calls; not the real library.
 // Each call adds an iTween component to the object; it waits "delay" seconds, then over "time"
 // seconds brings position, scale or the renderer's alpha to the target (one linear curve for every
-// ease type), then calls "oncomplete" through SendMessage and removes itself.
+// ease type), then calls "oncomplete" through SendMessage and removes itself. A new tween of an
+// object stops its older ones of the same kind.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using UnityEngine;
 
 public class iTween : MonoBehaviour
@@ -11,6 +13,9 @@ public class iTween : MonoBehaviour
 	public enum EaseType { easeInQuad, easeOutQuad, easeInCubic }
 
 	private enum Kind { Move, Scale, Fade }
+
+	// Running tweens; a new tween of an object stops the older ones of the same kind on it.
+	private static readonly List<iTween> running = new List<iTween>();
 
 	private Kind kind;
 	private Hashtable args;
@@ -47,7 +52,14 @@ public class iTween : MonoBehaviour
 
 	private static void Launch(GameObject target, Hashtable args, Kind kind)
 	{
+		running.RemoveAll(old => !old || old.done);
+		foreach (iTween old in running.FindAll(old => old.gameObject == target && old.kind == kind))
+		{
+			old.done = true;
+			Destroy(old);
+		}
 		iTween tween = target.AddComponent<iTween>();
+		running.Add(tween);
 		tween.kind = kind;
 		tween.args = new Hashtable(args, StringComparer.OrdinalIgnoreCase);
 		tween.delay = tween.Number("delay", 0f);
