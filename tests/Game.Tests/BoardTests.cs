@@ -20,7 +20,15 @@ public class BoardTests
 	[Fact]
 	public void GamePlayBuildsTheBoardWithNoRunAndSetsUpTheSavedLevel()
 	{
-		Play(10, 10);
+		// The tiles take their materials a frame after the grid is made, and the scan starts the frame
+		// after: a run across and a run down are painted in between.
+		G.Begin("Game_Play", 0f, ("CurrentLevel", 10), ("PlayerLevel", 10));
+		while (G.Tile(9, 9) == null)
+			Host.Frame();
+		Host.Frame();
+		G.Paint((1, 1, 1), (2, 1, 1), (9, 8, 1), (9, 9, 1));
+		Assert.Equal(2, G.Runs(false));
+		Host.Wait(2f);
 		G.AssertBoardFull();
 		Assert.Equal(0, G.Runs(false));
 
@@ -76,10 +84,12 @@ public class BoardTests
 		var noRun = G.Tile(3, 8);
 		Host.Command("drag Col3Row8 right");
 		Host.Wait(1.5f);
+		Assert.True(noRun == G.Tile(3, 8));
 		var ontoBrick = G.Tile(4, 6);
 		Host.Command("drag Col4Row6 down");
-		Host.Wait(1f);
-		Assert.True(noRun == G.Tile(3, 8) && ontoBrick == G.Tile(4, 6));
+		Host.Wait(0.1f);
+		Assert.True(ontoBrick.transform.position == new Vector3(4, 6, 0) && ontoBrick == G.Tile(4, 6));
+		Assert.Equal(5f, GameObject.Find("TouchShield").transform.position.z);
 		G.AssertBoardFull();
 		Assert.Equal((15, 0), (moves.movesLeft, score.levelScore));
 
