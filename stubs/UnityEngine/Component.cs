@@ -38,7 +38,7 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Behaviour
 	{
-		internal bool started;
+		internal bool startRan;
 		internal Messages messages;
 
 		// Runs the routine at once up to its first yield.

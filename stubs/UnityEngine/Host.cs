@@ -51,24 +51,28 @@ namespace UnityEngine
 		}
 
 		// Start for new scripts, mouse events, Update, coroutines, OnGUI, end-of-frame coroutines,
-		// then destroys and a pending scene load.
+		// then destroys and a pending scene load. Scripts run newest first (the reverse of the order
+		// they were added), as the engine does in practice: a timed level ends only when the timer's
+		// Update runs before the end-of-level check's in the frame the time runs out.
 		public static void Frame()
 		{
 			Scene.frame++;
 			RunStarts();
 			MouseEvents();
-			foreach (MonoBehaviour mb in Scene.behaviours.ToArray())
-				if (mb.messages.Update != null && Runs(mb)) Messages.Invoke(mb, mb.messages.Update);
+			MonoBehaviour[] scripts = Scene.behaviours.ToArray();
+			for (int i = scripts.Length - 1; i >= 0; i--)
+				if (scripts[i].messages.Update != null && Runs(scripts[i])) Messages.Invoke(scripts[i], scripts[i].messages.Update);
 			Scene.ResumeDue();
-			foreach (MonoBehaviour mb in Scene.behaviours.ToArray())
-				if (mb.messages.OnGUI != null && Runs(mb)) Messages.Invoke(mb, mb.messages.OnGUI);
+			scripts = Scene.behaviours.ToArray();
+			for (int i = scripts.Length - 1; i >= 0; i--)
+				if (scripts[i].messages.OnGUI != null && Runs(scripts[i])) Messages.Invoke(scripts[i], scripts[i].messages.OnGUI);
 			Scene.ResumeEndOfFrame();
 			Scene.FinishFrame();
 		}
 
 		static bool Runs(MonoBehaviour mb)
 		{
-			return mb.started && !mb.destroyed && mb.enabled && mb.owner.ActiveInHierarchy;
+			return mb.startRan && !mb.destroyed && mb.enabled && mb.owner.ActiveInHierarchy;
 		}
 
 		static void RunStarts()
@@ -78,11 +82,12 @@ namespace UnityEngine
 			{
 				var batch = Scene.pendingStart;
 				Scene.pendingStart = new System.Collections.Generic.List<MonoBehaviour>();
-				foreach (MonoBehaviour mb in batch)
+				for (int i = batch.Count - 1; i >= 0; i--)
 				{
+					MonoBehaviour mb = batch[i];
 					if (mb.destroyed || !mb.owner.inScene) continue;
-					if (!mb.enabled || !mb.owner.ActiveInHierarchy) { waiting.Add(mb); continue; }
-					mb.started = true;
+					if (!mb.enabled || !mb.owner.ActiveInHierarchy) { waiting.Insert(0, mb); continue; }
+					mb.startRan = true;
 					if (mb.messages.Start != null) Messages.Invoke(mb, mb.messages.Start);
 				}
 			}

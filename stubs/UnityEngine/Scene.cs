@@ -297,7 +297,7 @@ namespace UnityEngine
 				cc.owner = go;
 				if (cc is MonoBehaviour mb)
 				{
-					mb.started = false;
+					mb.startRan = false;
 					mb.messages = null;
 				}
 				if (cc is Renderer r) r.ownsMaterial = false;
