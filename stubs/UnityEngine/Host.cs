@@ -270,7 +270,7 @@ namespace UnityEngine
 			GUI.pressTaken = false;
 		}
 
-		// NAME tag=TAG pos=(x, y, z) [shown=B material=NAME alpha=A] [text="..."]
+		// NAME tag=TAG pos=(x, y, z) scale=(x, y, z) [shown=B material=NAME alpha=A] [text="..."]
 		static void Show(string prefix)
 		{
 			foreach (GameObject go in Scene.objects.ToArray())
@@ -280,6 +280,8 @@ namespace UnityEngine
 				var line = new StringBuilder();
 				line.Append(go.name).Append(" tag=").Append(go.tag)
 					.Append(" pos=(").Append(Number(p.x)).Append(", ").Append(Number(p.y)).Append(", ").Append(Number(p.z)).Append(')');
+				Vector3 s = go.transform.lossyScale;
+				line.Append(" scale=(").Append(Number(s.x)).Append(", ").Append(Number(s.y)).Append(", ").Append(Number(s.z)).Append(')');
 				Renderer r = go.renderer;
 				if (!(r is null))
 				{
