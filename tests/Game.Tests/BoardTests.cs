@@ -6,7 +6,7 @@ using Xunit;
 /// <summary>
 /// The board of Game_Play: its build, the level's setup, swaps, matches, obstacles, power-ups and the
 /// no-moves reshuffle. Boards are painted (col + row) % 3, which has no run and no move, plus a few
-/// cells that make one move, so no test depends on the seed.
+/// cells that make one move, so the swaps and matches do not depend on the seed.
 /// </summary>
 public class BoardTests
 {
@@ -101,6 +101,7 @@ public class BoardTests
 		Assert.True(score.levelScore >= 900 && score.levelScore % 300 == 0, "score " + score.levelScore);
 		G.AssertBoardFull();
 		Assert.Equal(0, G.Runs(true));
+		Assert.Equal(5f, GameObject.Find("TouchShield").transform.position.z);
 	}
 
 	[Theory]
