@@ -52,7 +52,7 @@ namespace UnityEngine
 
 		// Start for new scripts, mouse events, Update, coroutines, OnGUI, end-of-frame coroutines,
 		// then destroys and a pending scene load. Scripts run newest first (the reverse of the order
-		// they were added), as the engine does in practice: a timed level ends only when the timer's
+		// they were added; the engine leaves the order open): a timed level ends only when the timer's
 		// Update runs before the end-of-level check's in the frame the time runs out.
 		public static void Frame()
 		{

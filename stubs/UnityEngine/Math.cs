@@ -69,48 +69,14 @@ namespace UnityEngine
 
 		public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
 
-		// Degrees; applied about z, then x, then y.
+		// Degrees, turned about z, then x, then y.
 		public static Quaternion Euler(float x, float y, float z)
 		{
-			return Axis(0, 1, 0, y) * Axis(1, 0, 0, x) * Axis(0, 0, 1, z);
-		}
-
-		static Quaternion Axis(float ax, float ay, float az, float degrees)
-		{
-			double half = degrees * Math.PI / 360.0;
-			float s = (float)Math.Sin(half);
-			return new Quaternion(ax * s, ay * s, az * s, (float)Math.Cos(half));
-		}
-
-		// The all-zero default value counts as no rotation.
-		static Quaternion Valid(Quaternion q)
-		{
-			return q.x == 0 && q.y == 0 && q.z == 0 && q.w == 0 ? identity : q;
-		}
-
-		internal static Quaternion Inverse(Quaternion q)
-		{
-			q = Valid(q);
-			return new Quaternion(-q.x, -q.y, -q.z, q.w);
-		}
-
-		public static Quaternion operator *(Quaternion a, Quaternion b)
-		{
-			a = Valid(a);
-			b = Valid(b);
-			return new Quaternion(
-				a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
-				a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z,
-				a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x,
-				a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
-		}
-
-		public static Vector3 operator *(Quaternion q, Vector3 v)
-		{
-			q = Valid(q);
-			if (q.x == 0 && q.y == 0 && q.z == 0) return v;
-			Quaternion r = q * new Quaternion(v.x, v.y, v.z, 0) * Inverse(q);
-			return new Vector3(r.x, r.y, r.z);
+			double hx = x * Math.PI / 360.0, hy = y * Math.PI / 360.0, hz = z * Math.PI / 360.0;
+			float sx = (float)Math.Sin(hx), cx = (float)Math.Cos(hx);
+			float sy = (float)Math.Sin(hy), cy = (float)Math.Cos(hy);
+			float sz = (float)Math.Sin(hz), cz = (float)Math.Cos(hz);
+			return new Quaternion(cy * sx * cz + sy * cx * sz, sy * cx * cz - cy * sx * sz, cy * cx * sz - sy * sx * cz, cy * cx * cz + sy * sx * sz);
 		}
 	}
 

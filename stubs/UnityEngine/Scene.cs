@@ -289,7 +289,7 @@ namespace UnityEngine
 			map[source.transform] = go.transform;
 			go.transform.localPosition = source.transform.localPosition;
 			go.transform.localScale = source.transform.localScale;
-			go.transform.localRotation = source.transform.localRotation;
+			go.transform.rotation = source.transform.rotation;
 			foreach (Component c in source.components)
 			{
 				if (c is Transform) continue;

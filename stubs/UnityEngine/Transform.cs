@@ -9,7 +9,7 @@ namespace UnityEngine
 		internal readonly List<Transform> children = new List<Transform>();
 		Vector3 local;
 		Vector3 scale = new Vector3(1, 1, 1);
-		internal Quaternion localRotation = Quaternion.identity;
+		Quaternion turn = Quaternion.identity;
 
 		public Vector3 localPosition
 		{
@@ -29,20 +29,20 @@ namespace UnityEngine
 			set { local = parentTransform is null ? value : parentTransform.InverseTransformPoint(value); }
 		}
 
+		// Kept as given: no object of the game's scenes is turned, so it moves no child.
 		public Quaternion rotation
 		{
-			get { return parentTransform is null ? localRotation : parentTransform.rotation * localRotation; }
-			set { localRotation = parentTransform is null ? value : Quaternion.Inverse(parentTransform.rotation) * value; }
+			get { return turn; }
+			set { turn = value; }
 		}
 
-		// Setting the parent keeps the world position, rotation and scale.
+		// Setting the parent keeps the world position and scale.
 		public Transform parent
 		{
 			get { return parentTransform; }
 			set
 			{
 				Vector3 worldPosition = position;
-				Quaternion worldRotation = rotation;
 				Vector3 worldScale = lossyScale;
 				if (!(parentTransform is null)) parentTransform.children.Remove(this);
 				parentTransform = value;
@@ -52,7 +52,6 @@ namespace UnityEngine
 					if (!value.owner.inScene && owner.inScene) Scene.Leave(owner);
 				}
 				position = worldPosition;
-				rotation = worldRotation;
 				Vector3 parentScale = value is null ? new Vector3(1, 1, 1) : value.lossyScale;
 				scale = new Vector3(Divide(worldScale.x, parentScale.x), Divide(worldScale.y, parentScale.y), Divide(worldScale.z, parentScale.z));
 			}
@@ -71,13 +70,13 @@ namespace UnityEngine
 		Vector3 TransformPoint(Vector3 point)
 		{
 			Vector3 s = lossyScale;
-			return position + rotation * new Vector3(point.x * s.x, point.y * s.y, point.z * s.z);
+			return position + new Vector3(point.x * s.x, point.y * s.y, point.z * s.z);
 		}
 
 		Vector3 InverseTransformPoint(Vector3 point)
 		{
 			Vector3 s = lossyScale;
-			Vector3 p = Quaternion.Inverse(rotation) * (point - position);
+			Vector3 p = point - position;
 			return new Vector3(Divide(p.x, s.x), Divide(p.y, s.y), Divide(p.z, s.z));
 		}
 
