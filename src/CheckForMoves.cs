@@ -398,9 +398,9 @@ public class CheckForMoves : MonoBehaviour
 			}
 		}
 		
-		// The remaining patterns are vertical lines spanning three rows and two columns, so both r
-		// and c stop at 8.
-		for(int r = 1; r <= 8; r++)
+		// The remaining patterns are vertical lines spanning three rows and two columns, so r
+		// stops at 7 and c stops at 8.
+		for(int r = 1; r <= 7; r++)
 		{
 			for(int c = 1; c <= 8; c++)
 			{
@@ -435,7 +435,7 @@ public class CheckForMoves : MonoBehaviour
 		}
 		
 		
-		for(int r = 1; r <= 8; r++)
+		for(int r = 1; r <= 7; r++)
 		{
 			for(int c = 1; c <= 8; c++)
 			{
@@ -469,7 +469,7 @@ public class CheckForMoves : MonoBehaviour
 			}
 		}
 		
-		for(int r = 1; r <= 8; r++)
+		for(int r = 1; r <= 7; r++)
 		{
 			for(int c = 1; c <= 8; c++)
 			{
@@ -503,7 +503,7 @@ public class CheckForMoves : MonoBehaviour
 			}
 		}
 		
-		for(int r = 1; r <= 8; r++)
+		for(int r = 1; r <= 7; r++)
 		{
 			for(int c = 1; c <= 8; c++)
 			{
@@ -537,7 +537,7 @@ public class CheckForMoves : MonoBehaviour
 			}
 		}
 		
-		for(int r = 1; r <= 8; r++)
+		for(int r = 1; r <= 7; r++)
 		{
 			for(int c = 1; c <= 8; c++)
 			{
@@ -571,7 +571,7 @@ public class CheckForMoves : MonoBehaviour
 			}
 		}
 		
-		for(int r = 1; r <= 8; r++)
+		for(int r = 1; r <= 7; r++)
 		{
 			for(int c = 1; c <= 8; c++)
 			{
