@@ -10,7 +10,7 @@ public class MainPlayerObjectMaterialController : MonoBehaviour
 	// Use this for initialization
 	public void Start ()
 	{
-		MyIndex = Random.Range(0, materials.Length - 1);
+		MyIndex = Random.Range(0, materials.Length);
 		renderer.material = materials[MyIndex];
 		// The piece starts hidden until something enables its renderer.
 		renderer.enabled = false;
@@ -29,7 +29,7 @@ public class MainPlayerObjectMaterialController : MonoBehaviour
 
 	public void UpdateMaterial()
 	{
-		MyIndex = Random.Range(0,materials.Length - 1);
+		MyIndex = Random.Range(0,materials.Length);
 		renderer.material = materials[MyIndex];
 	}
 }

@@ -58,8 +58,8 @@ public static class Scenes
         GameObject tile = Host.CreatePrefab("Tile");
         tile.AddComponent<MeshRenderer>();
         tile.AddComponent<BoxCollider>();
-        // Six tile kinds: Random.Range(0, Length - 1) never picks the last material.
-        tile.AddComponent<MainPlayerObjectMaterialController>().materials = Materials("Tile1", "Tile2", "Tile3", "Tile4", "Tile5", "Tile6", "Tile7");
+        // Six tile kinds, each picked at random.
+        tile.AddComponent<MainPlayerObjectMaterialController>().materials = Materials("Tile1", "Tile2", "Tile3", "Tile4", "Tile5", "Tile6");
         tile.AddComponent<ObjectManagingObstacles>();
         tile.AddComponent<ObjectManagingMatches>();
         tile.AddComponent<ObjectManagingOwnTouch>();
