@@ -100,6 +100,7 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 			//this is all for dragging its OWN object:
 			screenPoint = Camera.main.WorldToScreenPoint(gameObject.transform.position);
 			offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
+			screenPoint = new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
 			
 			direction = "NoDirection";
 		}
