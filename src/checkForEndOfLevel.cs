@@ -76,7 +76,7 @@ public class checkForEndOfLevel : MonoBehaviour {
 		movesLeft =((movesController)movesObject.GetComponent(typeof(movesController))).movesLeft;
 		time = ((timerController)timeObject.GetComponent(typeof(timerController))).currentTime;
 		// Loss: moves or time ran out while the score is below the goal or obstacles remain. Win
-		// and loss are not exclusive, and a tied score with no obstacles matches neither.
+		// and loss are not exclusive.
 		if((movesLeft <= 0 && score < goal) || (time <= 0 && score < goal) || (movesLeft <= 0 && obstaclesLeft == a) || ((time <= 0 && obstaclesLeft == a))){
 			continueButtonText.text = "RETRY";
 			levelsButtonText.text = "LEVELS";
@@ -85,8 +85,8 @@ public class checkForEndOfLevel : MonoBehaviour {
 			StartCoroutine(AddOtherFireworks());
 			StartCoroutine(FadeInCompanyLogo());		
 		}
-		// Win needs the score strictly above the goal, so score 100 with goal 100 is not a win.
-		if(score > goal && !obstaclesLeft && time > 0){
+		// Win needs the score to reach the goal, so score 100 with goal 100 is a win.
+		if(score >= goal && !obstaclesLeft && time > 0){
 			StopTimer();
 			((TextMesh)endOfLevelText.GetComponent(typeof(TextMesh))).text = winMessage;
 			continueButtonText.text = "CONTINUE";

@@ -57,6 +57,23 @@ public class EndOfLevelTests
 	}
 
 	[Fact]
+	public void OutOfMovesWithTheScoreOnTheGoalWins()
+	{
+		var end = Play(2);
+		G.Named<movesController>("moves").movesLeft = 1;
+		var shield = GameObject.Find("TouchShield").transform;
+		SwapIntoARun();
+		for (int frame = 0; frame < 60 && shield.position.z != -5; frame++)
+			Host.Frame();
+		for (int frame = 0; frame < 5 * 60 && shield.position.z != 5; frame++)
+			Host.Frame();
+		G.Named<LevelScore>("Score").levelScore = G.Named<scoreGoalController>("ScoreGoal").scoreGoal;
+		Host.Wait(6f);
+		Assert.True(EndMenuShown());
+		Assert.Equal("CONTINUE", end.continueButtonText.text);
+	}
+
+	[Fact]
 	public void TimedLevelEndsWhenItsTimeRunsOut()
 	{
 		var end = Play(3);
