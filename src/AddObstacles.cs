@@ -45,7 +45,7 @@ public class AddObstacles : MonoBehaviour
 	public virtual void AddObstacle (int iCol, int iRow)
 	{
 			bool trueBool = true;
-			matchObject = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat("Col", iCol), "Row"), iRow));
+			matchObject = GameObject.FindWithTag("Col" + iCol + "Row" + iRow);
 			GameObject newObject; 
 		
 			if(((ObjectManagingObstacles) matchObject.GetComponent(typeof(ObjectManagingObstacles))).brick)

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -138,10 +137,10 @@ public class CreateScene : MonoBehaviour
 		// The position is given in world space, and assigning the parent afterwards keeps that
 		// world position. The copy takes this object's rotation.
 		GameObject gameObject = (GameObject)Instantiate(mainObject, new Vector3(iCol, iRow, 0f), transform.rotation);
-		// The Boo runtime addition joins the string and the ints, so column 3, row 5 gives the tag
+		// The addition joins the string and the ints, so column 3, row 5 gives the tag
 		// "Col3Row5". The tag has to be defined in the project's tag list for all 81 combinations,
 		// or the assignment fails.
-		gameObject.transform.tag = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", iCol), "Row"), iRow);
+		gameObject.transform.tag = "Col" + iCol + "Row" + iRow;
 		// Parenting groups every board object under this transform, so moving or destroying it
 		// affects the whole board.
 		gameObject.transform.parent = transform;
@@ -155,7 +154,7 @@ public class CreateScene : MonoBehaviour
 		GameObject gameObject = (GameObject)Instantiate(obstacleObject, new Vector3(iCol, iRow, -1f), transform.rotation);
 		// Column 3, row 5 gives "Col3Row5Extra". The suffix keeps FindWithTag("Col3Row5") from
 		// returning this obstacle instead of the tile.
-		gameObject.transform.tag = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", iCol), "Row"), iRow), "Extra");
+		gameObject.transform.tag = "Col" + iCol + "Row" + iRow + "Extra";
 		gameObject.transform.parent = transform;
 	}
 
@@ -165,7 +164,7 @@ public class CreateScene : MonoBehaviour
 	public virtual void MakeBackground(int iCol, int iRow)
 	{
 		GameObject gameObject = (GameObject)Instantiate(backgroundObject, new Vector3(iCol, iRow, 1f), transform.rotation);
-		gameObject.transform.tag = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", iCol), "Row"), iRow), "Bg");
+		gameObject.transform.tag = "Col" + iCol + "Row" + iRow + "Bg";
 		gameObject.transform.parent = transform;
 	}
 
@@ -179,7 +178,7 @@ public class CreateScene : MonoBehaviour
 		// Zero scale keeps the score object invisible at start. Assigning the parent afterwards
 		// keeps the world scale, so it stays zero.
 		gameObject.transform.localScale = new Vector3(0f, 0f, 0f);
-		gameObject.transform.tag = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", iCol), "Row"), iRow), "Score");
+		gameObject.transform.tag = "Col" + iCol + "Row" + iRow + "Score";
 		gameObject.transform.parent = transform;
 	}
 
@@ -210,9 +209,9 @@ public class CreateScene : MonoBehaviour
 					// FindWithTag returns null if no active object has the tag, and the comparison
 					// below would then throw. Every tile from the build must therefore still exist
 					// and be active.
-					matchObject1 = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", matchCol), "Row"), matchRow));
-					matchObject2 = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", matchCol + 1), "Row"), matchRow));
-					matchObject3 = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", matchCol + 2), "Row"), matchRow));
+					matchObject1 = GameObject.FindWithTag("Col" + matchCol + "Row" + matchRow);
+					matchObject2 = GameObject.FindWithTag("Col" + (matchCol + 1) + "Row" + matchRow);
+					matchObject3 = GameObject.FindWithTag("Col" + (matchCol + 2) + "Row" + matchRow);
 					// Tiles count as matching when their material names are equal. Reading
 					// material gives each renderer its own instance, but copies of the same source
 					// material still have equal names. A run of four in columns 1 to 4 is caught
@@ -233,9 +232,9 @@ public class CreateScene : MonoBehaviour
 				// All 9 columns are checked for each window start.
 				for (int matchCol = 1; matchCol <= 9; matchCol++)
 				{
-					matchObject1 = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", matchCol), "Row"), matchRow));
-					matchObject2 = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", matchCol), "Row"), matchRow + 1));
-					matchObject3 = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", matchCol), "Row"), matchRow + 2));
+					matchObject1 = GameObject.FindWithTag("Col" + matchCol + "Row" + matchRow);
+					matchObject2 = GameObject.FindWithTag("Col" + matchCol + "Row" + (matchRow + 1));
+					matchObject3 = GameObject.FindWithTag("Col" + matchCol + "Row" + (matchRow + 2));
 					// Both passes read materials in the same frame. A tile that ends a horizontal
 					// run and a vertical run can be flagged twice in one pass.
 					if (matchObject1.renderer.material.name == matchObject2.renderer.material.name && matchObject1.renderer.material.name == matchObject3.renderer.material.name)

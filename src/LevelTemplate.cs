@@ -385,7 +385,7 @@ public class LevelTemplate : MonoBehaviour
             {
                 // Builds the Extra tag from the indices: col 4, row 2 gives "Col4Row2Extra". Each
                 // of these objects must carry ObstacleObjectMaterialController.
-                matchObject = GameObject.FindWithTag("Col" + col + "Row" + row +"" + "Extra");
+                matchObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -412,9 +412,9 @@ public class LevelTemplate : MonoBehaviour
                 // tags are "Col3Row7", "Col3Row7Extra" and "Col3Row7Bg". The piece and the Extra
                 // cell must exist and be active for all 81 cells. The Bg object is only
                 // dereferenced when the cell is hidden.
-                GameObject playerObject = GameObject.FindWithTag("Col" + col + "Row" + row +"");
-                GameObject extraObject = GameObject.FindWithTag("Col" + col + "Row" + row +"" + "Extra");
-                GameObject bgObject = GameObject.FindWithTag("Col" + col + "Row" + row +"" + "Bg");
+                GameObject playerObject = GameObject.FindWithTag("Col" + col + "Row" + row);
+                GameObject extraObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
+                GameObject bgObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 
                 ((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;

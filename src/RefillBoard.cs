@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using Holoville.HOTween;
 using UnityEngine;
 using System.Collections;
@@ -51,7 +50,7 @@ public class RefillBoard : MonoBehaviour
 			for (row = 1; row <= 9; row++)
 			{
 				// A cell counts as empty when no object carries its "Col{c}Row{r}" tag.
-				if (!GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row)))
+				if (!GameObject.FindWithTag("Col" + col + "Row" + row))
 				{
 					this.numberToReplace[col] = this.numberToReplace[col] + 1;
 				}
@@ -67,7 +66,7 @@ public class RefillBoard : MonoBehaviour
 					this.respawnObjects = GameObject.FindGameObjectsWithTag("Respawn");
 					this.currentRespawn = this.respawnObjects[0];
 					this.currentRespawn.transform.position = new Vector3((float) col, (float) (row + 9), (float) 0);
-					this.currentRespawn.transform.tag = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row + 9);
+					this.currentRespawn.transform.tag = "Col" + col + "Row" + (row + 9);
 					this.currentRespawn.transform.parent = this.transform;
 				}
 			}
@@ -77,15 +76,15 @@ public class RefillBoard : MonoBehaviour
 				// to row 18, which covers the spawned rows.
 				for (row = 1; row <= 9; row++)
 				{
-					if (!GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row)))
+					if (!GameObject.FindWithTag("Col" + col + "Row" + row))
 					{
 						searchRow = row + 1;
 						while (searchRow <= 18)
 						{
-							this.currentObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), searchRow));
+							this.currentObject = GameObject.FindWithTag("Col" + col + "Row" + searchRow);
 							if (this.currentObject)
 							{
-								this.currentObject.transform.tag = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row);
+								this.currentObject.transform.tag = "Col" + col + "Row" + row;
 								break;
 							}
 							searchRow++;
@@ -113,7 +112,7 @@ public class RefillBoard : MonoBehaviour
 			{
 				for (row = 1; row <= 9; row++)
 				{
-					this.currentObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row));
+					this.currentObject = GameObject.FindWithTag("Col" + col + "Row" + row);
 					HOTween.To(this.currentObject.transform, 0.35f, new TweenParms().Prop("position", new Vector3((float) col, (float) row, (float) 0)).Ease(EaseType.EaseInCubic));
 				}
 			}
@@ -147,9 +146,9 @@ public class RefillBoard : MonoBehaviour
 			while (x <= 9)
 			{
 				GameObject mainPlayerObject;
-				mainPlayerObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", x), "Row"), y));
+				mainPlayerObject = GameObject.FindWithTag("Col" + x + "Row" + y);
 				GameObject extraObject;
-				extraObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", x), "Row"), y), "Extra"));
+				extraObject = GameObject.FindWithTag("Col" + x + "Row" + y + "Extra");
 				((ObjectManagingObstacles) mainPlayerObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles) mainPlayerObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles) mainPlayerObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
