@@ -44,7 +44,6 @@ public class AddObstacles : MonoBehaviour
 	/// </summary>
 	public virtual void AddObstacle (int iCol, int iRow)
 	{
-			bool trueBool = true;
 			matchObject = GameObject.FindWithTag("Col" + iCol + "Row" + iRow);
 			GameObject newObject; 
 		
@@ -78,7 +77,7 @@ public class AddObstacles : MonoBehaviour
 			}
 
 			// add a board space where the cell is in the scene
-			if(((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).inScene == trueBool)
+			if(((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).inScene == true)
 			{
 				newObject = (GameObject) Instantiate(spaceOnBoard, new Vector3(iCol,iRow,1), transform.rotation);
 				newObject.transform.parent = this.transform;

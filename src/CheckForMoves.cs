@@ -29,7 +29,6 @@ public class CheckForMoves : MonoBehaviour
 	
 	public virtual void CheckingForPotentialMoves()
 	{
-		bool variable = true;
 		// The flag is cleared before scanning so that one request runs exactly one full scan, on
 		// the next Update after a caller sets it.
 		timeToCheck = false;
@@ -55,8 +54,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 2) + "Row" + r);
 				
 				//Check to see if game pieces are disabled
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject4 != null &&  matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable && matchObject4.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject4 != null &&  matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true && matchObject4.renderer.enabled == true)
 				{
 					//Then check for match color
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
@@ -100,8 +99,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 2) + "Row" + r);
 				matchObject4 = GameObject.FindWithTag("Col" + c + "Row" + r);
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -134,8 +133,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 2) + "Row" + r);
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 2) + "Row" + (r + 1));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -168,8 +167,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 2) + "Row" + (r + 1));
 				matchObject4 = GameObject.FindWithTag("Col" + c + "Row" + (r + 1));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -202,8 +201,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 2) + "Row" + r);
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + r);
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -236,8 +235,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 2) + "Row" + (r + 1));
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + (r + 1));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -272,8 +271,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 3) + "Row" + r);
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 2) + "Row" + r);
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -306,8 +305,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 3) + "Row" + r);
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + r);
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -341,8 +340,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + c + "Row" + (r + 3));
 				matchObject4 = GameObject.FindWithTag("Col" + c + "Row" + (r + 2));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -375,8 +374,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + c + "Row" + (r + 3));
 				matchObject4 = GameObject.FindWithTag("Col" + c + "Row" + (r + 1));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -411,8 +410,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + (r + 2));
 				matchObject4 = GameObject.FindWithTag("Col" + c + "Row" + (r + 2));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -446,8 +445,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + c + "Row" + (r + 2));
 				matchObject4 = GameObject.FindWithTag("Col" + c + "Row" + (r + 1));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -480,8 +479,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + c + "Row" + (r + 2));
 				matchObject4 = GameObject.FindWithTag("Col" + c + "Row" + r);
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -514,8 +513,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + c + "Row" + (r + 2));
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + (r + 2));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -548,8 +547,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + (r + 2));
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + r);
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)
@@ -582,8 +581,8 @@ public class CheckForMoves : MonoBehaviour
 				matchObject3 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + (r + 2));
 				matchObject4 = GameObject.FindWithTag("Col" + (c + 1) + "Row" + (r + 1));
 				
-				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == variable && matchObject2.renderer.enabled == variable
-					&& matchObject3.renderer.enabled == variable)
+				if (matchObject1 != null && matchObject2 != null && matchObject3 != null && matchObject1.renderer.enabled == true && matchObject2.renderer.enabled == true
+					&& matchObject3.renderer.enabled == true)
 				{
 					if( matchObject1.renderer.material.name == matchObject2.renderer.material.name
 						&& matchObject1.renderer.material.name == matchObject3.renderer.material.name)

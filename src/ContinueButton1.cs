@@ -64,10 +64,9 @@ public class ContinueButton1 : MonoBehaviour
 
 	public void TurnOnText()
 	{
-		bool flag = true;
 	    // With no timer this level, startTimer is still set but paired with stopTimer and
 	    // turnOffTime.
-	    if ( ( (timerController)this.countdownTime.GetComponent(typeof(timerController)) ).useTimerThisLevel == flag)
+	    if ( ( (timerController)this.countdownTime.GetComponent(typeof(timerController)) ).useTimerThisLevel == true)
 	    {
 	        this.countdownTime.renderer.enabled = true;
 			( (timerController)this.countdownTime.GetComponent(typeof(timerController)) ).startTimer = true;
@@ -81,7 +80,7 @@ public class ContinueButton1 : MonoBehaviour
 			( (timerController)this.countdownTime.GetComponent(typeof(timerController)) ).turnOffTime = true;
 	    }
 	    
-	    if (((movesController)this.moves.GetComponent(typeof(movesController))).useMoves == flag)
+	    if (((movesController)this.moves.GetComponent(typeof(movesController))).useMoves == true)
 	    {
 	        this.moves.renderer.enabled = true;
 	    }

@@ -71,12 +71,11 @@ public class CreateScene : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		bool flag = true;
 		// Requires an active object named countdownTime with a timerController component;
 		// otherwise the cast on the next line throws. This class never sets stopTimer back to
 		// false.
 		countDownTime = GameObject.Find("countdownTime");
-		((timerController)countDownTime.GetComponent(typeof(timerController))).stopTimer = flag;
+		((timerController)countDownTime.GetComponent(typeof(timerController))).stopTimer = true;
 		levelInstructions = GameObject.Find("LevelInstructions");
 		// The z of -3 is lower than every board layer (-2 to 1), so the panel sits on its own
 		// depth apart from the grid.
@@ -86,7 +85,7 @@ public class CreateScene : MonoBehaviour
 		// default branch in SetupGameBoard.
 		level = PlayerPrefs.GetInt("CurrentLevel");
 		// Building is deferred to the first Update instead of running here.
-		timeToBuildGrid = flag;
+		timeToBuildGrid = true;
 	}
 
 	public virtual void Update()

@@ -55,14 +55,13 @@ public class End_Text_Level_Button : MonoBehaviour
 
 	public virtual void TurnOnText()
 	{
-		bool movesObject = true;
 		// The timer is shown and started only on levels that use it; score and goal always show.
-		if (((timerController)countdownTime.GetComponent(typeof(timerController))).useTimerThisLevel == movesObject)
+		if (((timerController)countdownTime.GetComponent(typeof(timerController))).useTimerThisLevel == true)
 		{
 			countdownTime.renderer.enabled = true;
 			((timerController)countdownTime.GetComponent(typeof(timerController))).startTimer = true;
 		}
-		if (((movesController)moves.GetComponent(typeof(movesController))).useMoves == movesObject)
+		if (((movesController)moves.GetComponent(typeof(movesController))).useMoves == true)
 		{
 			moves.renderer.enabled = true;
 		}

@@ -447,7 +447,6 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 	void RemoveObjectsHorizontal(){
 		// Each power-up below marks tiles with isAMatch and leaves the removal to
 		// RemoveMarkedItems. Only tiles with inScene set are marked.
-		bool trueBool = true;
 		myTag = gameObject.tag;
 		// The outer scan finds which row holds this tile. Then every tile in that row, across all
 		// nine columns, is marked.
@@ -457,7 +456,7 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 				if(myTag == removeMatchObject.tag){
 					for (int remCol = 1 ; remCol <= 9 ; remCol ++){
 						matchObject1 = GameObject.FindWithTag("Col" + remCol + "Row" + removeMatchRow) ;
-						if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == trueBool){
+						if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == true){
 							matchObject1.GetComponent<ObjectManagingMatches>().isAMatch = true;
 						}
 					}
@@ -474,7 +473,6 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 	}//end of RemoveObjects
 	
 	void RemoveObjectsVertical(){
-		bool trueBool = true;
 		myTag = gameObject.tag;
 		for (int removeMatchRow = 1; removeMatchRow <= 9 ; removeMatchRow ++){ //check all columns in current row
 			for(int removeMatchCol = 1 ; removeMatchCol <= 9 ; removeMatchCol ++){ //for all rows, check in the row that you were lastly in
@@ -484,7 +482,7 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 				if(myTag == removeMatchObject.tag){
 					for (int remRow = 1 ; remRow <= 9 ; remRow ++){
 						matchObject1 = GameObject.FindWithTag("Col" + removeMatchCol + "Row" + remRow) ;
-						if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == trueBool){
+						if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == true){
 							matchObject1.GetComponent<ObjectManagingMatches>().isAMatch = true;
 						}
 					}
@@ -501,7 +499,6 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 	}//end of RemoveObjectsVertical
 	
 	IEnumerator RemoveObjectsBothDirections(){
-		bool trueBool = true;
 		myTag = gameObject.tag;
 		for (int removeMatchRow = 1; removeMatchRow <= 9 ; removeMatchRow ++){ 
 			for(int removeMatchCol = 1 ; removeMatchCol <= 9 ; removeMatchCol ++){ 
@@ -509,7 +506,7 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 				if(myTag == removeMatchObject.tag){
 					for (int remX = 1 ; remX <= 9 ; remX ++){
 						matchObject1 = GameObject.FindWithTag("Col" + removeMatchCol + "Row" + remX) ;
-						if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == trueBool){
+						if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == true){
 							matchObject1.GetComponent<ObjectManagingMatches>().isAMatch = true;
 						}
 					}
@@ -518,7 +515,7 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 					yield return null;
 					for (int remY = 1 ; remY <= 9 ; remY ++){
 						matchObject1 = GameObject.FindWithTag("Col" + remY + "Row" + removeMatchRow) ;
-						if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == trueBool){
+						if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == true){
 							matchObject1.GetComponent<ObjectManagingMatches>().isAMatch = true;
 						}
 					}
@@ -540,13 +537,12 @@ public class ObjectManagingOwnTouch : MonoBehaviour {
 	/// result.
 	/// </summary>
 	void RemoveAllObjects(){
-		bool trueBool = true;
 		//remove all objects
 		myTag = gameObject.tag;
 		for (int removeMatchRow = 1; removeMatchRow <= 9 ; removeMatchRow ++){ //check all columns in current row
 			for(int removeMatchCol = 1 ; removeMatchCol <= 9 ; removeMatchCol ++){ //for all rows, check in the row that you were lastly in
 				removeMatchObject = GameObject.FindWithTag("Col" + removeMatchCol + "Row" + removeMatchRow) ;
-				if(removeMatchObject.GetComponent<ObjectManagingObstacles>().inScene == trueBool){
+				if(removeMatchObject.GetComponent<ObjectManagingObstacles>().inScene == true){
 					removeMatchObject.GetComponent<ObjectManagingMatches>().isAMatch = true;
 				}
 			}

@@ -66,7 +66,6 @@ public class checkForEndOfLevel : MonoBehaviour {
 	}
 	
 	public virtual IEnumerator  PerformChecks (){
-		bool a = true;
 		// Waiting for the end of the frame lets the last move's changes to score, moves and
 		// obstacles land before they are read.
 		yield return new WaitForEndOfFrame();
@@ -77,7 +76,7 @@ public class checkForEndOfLevel : MonoBehaviour {
 		time = ((timerController)timeObject.GetComponent(typeof(timerController))).currentTime;
 		// Loss: moves or time ran out while the score is below the goal or obstacles remain. Win
 		// and loss are not exclusive.
-		if((movesLeft <= 0 && score < goal) || (time <= 0 && score < goal) || (movesLeft <= 0 && obstaclesLeft == a) || ((time <= 0 && obstaclesLeft == a))){
+		if((movesLeft <= 0 && score < goal) || (time <= 0 && score < goal) || (movesLeft <= 0 && obstaclesLeft == true) || ((time <= 0 && obstaclesLeft == true))){
 			continueButtonText.text = "RETRY";
 			levelsButtonText.text = "LEVELS";
 			((TextMesh)endOfLevelText.GetComponent(typeof(TextMesh))).text = loseMessage;
@@ -130,7 +129,6 @@ public class checkForEndOfLevel : MonoBehaviour {
 	}
 	
 	public virtual void  checkForObstacles (){
-		bool z = true;
 		bool bl = false;
 		// Scans the 9x9 board by tag "Col{c}Row{r}". Hidden or missing cells are skipped, and any
 		// visible brick, milk, wrapper, extraWrapper or bars flag counts as an obstacle.
@@ -139,8 +137,8 @@ public class checkForEndOfLevel : MonoBehaviour {
 			for (int jelloCol = 1; jelloCol <= 9; ++jelloCol)
 			{
 				var checkObject = GameObject.FindWithTag("Col" + jelloCol + "Row" + jelloRow);
-				if (checkObject && checkObject.renderer.enabled == z)
-					if (((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).brick == z || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).milk == z || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper == z || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper == z || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).bars == z)
+				if (checkObject && checkObject.renderer.enabled == true)
+					if (((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).brick == true || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).milk == true || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper == true || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper == true || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).bars == true)
 						bl = true;
 			}
 		}
