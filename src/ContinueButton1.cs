@@ -111,25 +111,19 @@ public class ContinueButton1 : MonoBehaviour
 	    // Lifting a power-up to y = 40 keeps it out of view; each unlocks at its own level: 20,
 	    // 30, 40.
 	    if (PlayerPrefs.GetInt ("PlayerLevel") < 20) {
-			int num1 = 40;
 			Vector3 vector3_1 = this.PowerUpObject2.transform.position;
-			float num5;
-			vector3_1.y = (float)(num5 = (float)num1);
-			Vector3 vector3_1a = (this.PowerUpObject2.transform.position = vector3_1);
+			vector3_1.y = 40;
+			this.PowerUpObject2.transform.position = vector3_1;
 		}
 		if (PlayerPrefs.GetInt ("PlayerLevel") < 30) {
-			int num2 = 40;
 			Vector3 vector3_2 = this.PowerUpObject3.transform.position;
-			float num6;
-			vector3_2.y = (float)(num6 = (float)num2);
-			Vector3 vector3_2a = (this.PowerUpObject3.transform.position = vector3_2);
+			vector3_2.y = 40;
+			this.PowerUpObject3.transform.position = vector3_2;
 		}
 		if (PlayerPrefs.GetInt ("PlayerLevel") < 40) {
-			int num3 = 40;
 			Vector3 vector3_3 = this.PowerUpObject4.transform.position;
-			float num7;
-			vector3_3.y = (float)(num7 = (float)num3);
-			Vector3 vector3_3a = (this.PowerUpObject4.transform.position = vector3_3);
+			vector3_3.y = 40;
+			this.PowerUpObject4.transform.position = vector3_3;
 		}
 
 		// The power-up group slides in only from PlayerLevel 10; below that all of it stays put.

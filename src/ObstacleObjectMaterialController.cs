@@ -31,17 +31,11 @@ public class ObstacleObjectMaterialController : MonoBehaviour {
 		// materials must hold at least six entries: UpdateMaterial reads indices 0 to 5, and a
 		// shorter array throws on the matching type.
 		renderer.material = materials[0];
-		int textureScale = -1;
 		Vector2 myVec = renderer.material.mainTextureScale;
-		
-		var flipped = myVec;
 		// Setting y to -1 flips the texture vertically; the same flip is repeated after every
 		// material swap because each material keeps its own scale.
-		flipped.y = textureScale;
-		myVec = flipped;
-		
-		var newScale = myVec;
-		renderer.material.mainTextureScale = newScale;
+		myVec.y = -1;
+		renderer.material.mainTextureScale = myVec;
 	}
 	
 	public virtual void Update () {
@@ -57,90 +51,48 @@ public class ObstacleObjectMaterialController : MonoBehaviour {
 		// high is .75 and low is 1, so alpha swings from .75 up to fully opaque and back over
 		// duration seconds.
 		alpha = Mathf.Lerp(high, low, t);
-		var newAlpha = alpha;
 		var color = renderer.material.color;
-		
-		var tinted = color;
-		tinted.a = newAlpha;
-		color = tinted;
-		
-		var newColor = color;
-		renderer.material.color = newColor;
+		color.a = alpha;
+		renderer.material.color = color;
 	}
 	
 	//Make sure to set temporary bricks to Brick
 	public virtual void UpdateMaterial (string y) {
 		if(y == "Clear"){
 			renderer.material = materials[0];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "Wrapper"){
 			renderer.material = materials[1];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "ExtraWrapper"){
 			renderer.material = materials[2];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "Bars"){
 			renderer.material = materials[3];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "Brick"){
 			renderer.material = materials[4];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "Milk"){
 			renderer.material = materials[5];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 	}
 	

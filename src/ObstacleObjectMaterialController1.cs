@@ -26,17 +26,11 @@ public class ObstacleObjectMaterialController1 : MonoBehaviour {
 	public virtual void Start () {
 		// materials must hold at least six entries, since UpdateMaterial reads indices 0 to 5.
 		renderer.material = materials[0];
-		int textureScale = -1;
 		Vector2 myVec = renderer.material.mainTextureScale;
-		
-		var flipped = myVec;
 		// A y scale of -1 flips the texture vertically; it is reapplied after each swap because
 		// each material has its own scale.
-		flipped.y = textureScale;
-		myVec = flipped;
-		
-		var newScale = myVec;
-		renderer.material.mainTextureScale = newScale;
+		myVec.y = -1;
+		renderer.material.mainTextureScale = myVec;
 	}
 	
 	public virtual void Update () {
@@ -48,75 +42,39 @@ public class ObstacleObjectMaterialController1 : MonoBehaviour {
 	public virtual void UpdateMaterial (string y) {
 		if(y == "Clear"){
 			renderer.material = materials[0];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "Wrapper"){
 			renderer.material = materials[1];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "ExtraWrapper"){
 			renderer.material = materials[2];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "Bars"){
 			renderer.material = materials[3];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "Brick"){
 			renderer.material = materials[4];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 		if(y == "Milk"){
 			renderer.material = materials[5];
-			int textureScale = -1;
 			Vector2 myVec = renderer.material.mainTextureScale;
-			
-			var flipped = myVec;
-			flipped.y = textureScale;
-			myVec = flipped;
-			
-			var newScale = myVec;
-			renderer.material.mainTextureScale = newScale;
+			myVec.y = -1;
+			renderer.material.mainTextureScale = myVec;
 		}
 	}
 	

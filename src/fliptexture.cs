@@ -4,9 +4,8 @@ using UnityEngine;
 public class fliptexture : MonoBehaviour {
 	public virtual void  Start (){
 		// A Y scale of -1 mirrors the main texture vertically.
-		int scaleY = -1;
 		Vector2 textureScale = renderer.material.mainTextureScale;
-		textureScale.y = scaleY;
+		textureScale.y = -1;
 		renderer.material.mainTextureScale = textureScale;
 	}
 	

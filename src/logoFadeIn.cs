@@ -7,9 +7,8 @@ public class logoFadeIn : MonoBehaviour {
 	/// appears.
 	/// </summary>
 	public virtual void  Start (){
-		float a = 1f;
 		Color materialColor = renderer.material.color;
-		materialColor.a = a;
+		materialColor.a = 1f;
 		renderer.material.color = materialColor;
 		iTween.FadeTo(gameObject, iTween.Hash("alpha", 0f, "time", .5, "delay", .25));
 	}
