@@ -52,10 +52,9 @@ public class ContinueButton1 : MonoBehaviour
 
 	public void OnMouseDown()
 	{
-		GameObject gameObject1 = this.tempObject;
 		// TurnOnText runs on this button, not on the instructions object, once the 0.35 s slide
 		// ends.
-		iTween.MoveTo(gameObject1, iTween.Hash("position"
+		iTween.MoveTo(this.tempObject, iTween.Hash("position"
 			, new Vector3(-12f, 6f, -3f), "time", 0.35f, "easetype"
 			, iTween.EaseType.easeInQuad, "onComplete", "TurnOnText", "oncompletetarget"
 			, base.gameObject));
@@ -98,13 +97,11 @@ public class ContinueButton1 : MonoBehaviour
 		this.score.renderer.enabled = true;
 		this.goal.renderer.enabled = true;
 
-		GameObject gameObject1 = this.LevelTextO;
-		iTween.MoveTo(gameObject1, iTween.Hash("position"
+		iTween.MoveTo(this.LevelTextO, iTween.Hash("position"
 			, new Vector3(0.5f, 0.33f, -2f), "time", 1f, "easetype"
 			, iTween.EaseType.easeInQuad));
 
-		GameObject gameObject3 = this.GoToLevels;
-		iTween.MoveTo(gameObject3, iTween.Hash("position"
+		iTween.MoveTo(this.GoToLevels, iTween.Hash("position"
 			, new Vector3(10.6f, 13.5f, -2.5f), "time", 1f, "easetype"
 			, iTween.EaseType.easeInQuad));
 
@@ -128,8 +125,7 @@ public class ContinueButton1 : MonoBehaviour
 
 		// The power-up group slides in only from PlayerLevel 10; below that all of it stays put.
 		if (PlayerPrefs.GetInt ("PlayerLevel") > 9) {
-			GameObject gameObject4 = this.PowerUpObjects;
-			iTween.MoveTo(gameObject4, iTween.Hash("position"
+			iTween.MoveTo(this.PowerUpObjects, iTween.Hash("position"
 				, new Vector3(7.5f, 0.5f, -10f), "time", 1f, "easetype"
 				, iTween.EaseType.easeInQuad));
 		}

@@ -13,7 +13,6 @@ public class PlayButton : MonoBehaviour {
 	// Use this for initialization
 	public virtual void Start () {
 		// Pulses the button scale in a ping-pong loop until clicked.
-		GameObject target = gameObject;
 		Hashtable args = new Hashtable();
 		args.Add("x", .1f);
 		args.Add("y", 1.2f);
@@ -21,7 +20,7 @@ public class PlayButton : MonoBehaviour {
 		args.Add("time", 2);
 		args.Add("easetype", "EaseInOutSine");
 		args.Add("looptype", "pingpong");
-		iTween.ScaleTo(target, args);
+		iTween.ScaleTo(gameObject, args);
 	}
 	
 	// Update is called once per frame
@@ -33,7 +32,6 @@ public class PlayButton : MonoBehaviour {
 	/// Shrinks the button to zero over .2 seconds, then chains to FadeInCompanyLogo on this object.
 	/// </summary>
 	public virtual void OnMouseDown () {
-		GameObject target = gameObject;
 		Hashtable args = new Hashtable();
 		args.Add("x", 0);
 		args.Add("y", 0);
@@ -44,19 +42,18 @@ public class PlayButton : MonoBehaviour {
 		// the chain without an error.
 		args.Add("oncomplete", "FadeInCompanyLogo");
 		args.Add("oncompletetarget", gameObject);
-		iTween.ScaleTo(target, args);
+		iTween.ScaleTo(gameObject, args);
 	}
 	
 	public virtual void FadeInCompanyLogo () {
 		// Requires an object tagged CompanyLogo in the scene.
 		tempObject = GameObject.FindGameObjectWithTag("CompanyLogo");
-		GameObject target = tempObject;
 		Hashtable args = new Hashtable();
 		args.Add("alpha", 1);
 		args.Add("time", .25f);
 		args.Add("oncomplete", "RotateCameraToGameBoard");
 		args.Add("oncompletetarget", gameObject);
-		iTween.FadeTo(target, args);
+		iTween.FadeTo(tempObject, args);
 	}
 	
 	public virtual void RotateCameraToGameBoard () {
@@ -66,12 +63,11 @@ public class PlayButton : MonoBehaviour {
 		tempObject = GameObject.FindGameObjectWithTag("CameraRotation");
 		tempObject.transform.rotation = Quaternion.Euler(0, 0, 0);
 		tempObject = GameObject.FindGameObjectWithTag("CompanyLogo");
-		GameObject target = tempObject;
 		Hashtable args = new Hashtable();
 		args.Add("alpha", 0f);
 		args.Add("time", .5f);
 		args.Add("delay", .5f);
-		iTween.FadeTo(target, args);
+		iTween.FadeTo(tempObject, args);
 	}
 	
 	public virtual IEnumerator SetupGameBoard () {

@@ -28,8 +28,6 @@ public class ReturnToLevelScript : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		tweenHash = new Hash();
 		tweenHash.Add("x", 0);
 		tweenHash.Add("y", 0);
@@ -40,24 +38,18 @@ public class ReturnToLevelScript : MonoBehaviour
 		// silently.
 		tweenHash.Add("oncomplete", "FadeInCompanyLogo");
 		tweenHash.Add("oncompletetarget", this.gameObject);
-		target = this.gameObject;
-		tweenArgs = tweenHash;
-		iTween.ScaleTo(target, tweenArgs);
+		iTween.ScaleTo(this.gameObject, tweenHash);
 	}
 
 	public virtual void FadeInCompanyLogo()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		tweenHash = new Hash();
 		tweenHash.Add("alpha", 1);
 		tweenHash.Add("time", 0.25f);
 		tweenHash.Add("oncomplete", "LoadGameScene");
 		tweenHash.Add("oncompletetarget", this.gameObject);
-		target = this.companyLogo;
-		tweenArgs = tweenHash;
-		iTween.FadeTo(target, tweenArgs);
+		iTween.FadeTo(this.companyLogo, tweenHash);
 	}
 
 	public virtual void LoadGameScene()

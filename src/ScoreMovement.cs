@@ -19,8 +19,6 @@ public class ScoreMovement : MonoBehaviour
 	public virtual void Update()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		// Reset right away so the pop-up plays once per request instead of every frame.
 		if(this.animate)
 		{
@@ -33,9 +31,7 @@ public class ScoreMovement : MonoBehaviour
 			// the object stays in the scene.
 			tweenHash.Add("onComplete", "FadeToNothing");
 			tweenHash.Add("oncompletetarget", this.gameObject);
-			target = this.gameObject;
-			tweenArgs = tweenHash;
-			iTween.ScaleTo(target, tweenArgs);
+			iTween.ScaleTo(this.gameObject, tweenHash);
 		}
 	}
 
@@ -47,15 +43,11 @@ public class ScoreMovement : MonoBehaviour
 	public virtual void FadeToNothing()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		tweenHash = new Hash();
 		tweenHash.Add("scale", new Vector3(0, 0, 0));
 		tweenHash.Add("time", 0.2f);
 		tweenHash.Add("easetype", iTween.EaseType.easeInQuad);
-		target = this.gameObject;
-		tweenArgs = tweenHash;
-		iTween.ScaleTo(target, tweenArgs);
+		iTween.ScaleTo(this.gameObject, tweenHash);
 	}
 
 	public virtual void Main()

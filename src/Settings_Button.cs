@@ -32,8 +32,6 @@ public class Settings_Button : MonoBehaviour
 	public virtual void FadeInCompanyLogo()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		tweenHash = new Hash();
 		tweenHash.Add("alpha", 1);
 		tweenHash.Add("time", 0.25f);
@@ -41,9 +39,7 @@ public class Settings_Button : MonoBehaviour
 		// its name.
 		tweenHash.Add("oncomplete", "LoadStoreScene");
 		tweenHash.Add("oncompletetarget", this.gameObject);
-		target = this.companyLogo;
-		tweenArgs = tweenHash;
-		iTween.FadeTo(target, tweenArgs);
+		iTween.FadeTo(this.companyLogo, tweenHash);
 	}
 
 	public virtual void LoadStoreScene()

@@ -31,17 +31,13 @@ public class Store_Button : MonoBehaviour
 	public virtual void FadeInCompanyLogo()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		tweenHash = new Hash();
 		tweenHash.Add("alpha", 1);
 		tweenHash.Add("time", 0.25f);
 		// Callback by name, so it must match the method below exactly.
 		tweenHash.Add("oncomplete", "LoadStoreScene");
 		tweenHash.Add("oncompletetarget", this.gameObject);
-		target = this.companyLogo;
-		tweenArgs = tweenHash;
-		iTween.FadeTo(target, tweenArgs);
+		iTween.FadeTo(this.companyLogo, tweenHash);
 	}
 
 	public virtual void LoadStoreScene()

@@ -19,8 +19,6 @@ public class WinningCookieMovement : MonoBehaviour
 	public virtual void Update()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		// Reset right away so the grow animation starts once per request.
 		if(this.animate)
 		{
@@ -33,9 +31,7 @@ public class WinningCookieMovement : MonoBehaviour
 			tweenHash.Add("easetype", iTween.EaseType.easeOutQuad);
 			tweenHash.Add("onComplete", "FadeToNothing");
 			tweenHash.Add("oncompletetarget", this.gameObject);
-			target = this.gameObject;
-			tweenArgs = tweenHash;
-			iTween.ScaleTo(target, tweenArgs);
+			iTween.ScaleTo(this.gameObject, tweenHash);
 		}
 	}
 
@@ -45,16 +41,12 @@ public class WinningCookieMovement : MonoBehaviour
 	public virtual void FadeToNothing()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		tweenHash = new Hash();
 		tweenHash.Add("scale", new Vector3(0, 0, 0));
 		tweenHash.Add("time", 0.5f);
 		tweenHash.Add("easetype", iTween.EaseType.easeInQuad);
 		tweenHash.Add("delay", 2.5f);
-		target = this.gameObject;
-		tweenArgs = tweenHash;
-		iTween.ScaleTo(target, tweenArgs);
+		iTween.ScaleTo(this.gameObject, tweenHash);
 	}
 
 	public virtual void Main()

@@ -31,17 +31,13 @@ public class arrowScripts : MonoBehaviour
 	public virtual void OnMouseDown()
 	{
 		Hash tweenHash;
-		Hash tweenArgs;
-		GameObject target;
 		tweenHash = new Hash();
 		tweenHash.Add("x", 5);
 		tweenHash.Add("y", 5.5f);
 		tweenHash.Add("z", this.Zdestination);
 		tweenHash.Add("time", 0.33f);
 		tweenHash.Add("easetype", "easeInOutCubic");
-		target = this.CameraPivotPoint;
-		tweenArgs = tweenHash;
-		iTween.MoveTo(target, tweenArgs);
+		iTween.MoveTo(this.CameraPivotPoint, tweenHash);
 	}
 
 	public virtual void Main()

@@ -153,17 +153,11 @@ public class checkForEndOfLevel : MonoBehaviour {
 	/// in the logo, which calls SlideInEndMenu when done.
 	/// </summary>
 	public virtual IEnumerator  FadeInCompanyLogo (){
-		GameObject gameObject = PowerUp;
+		iTween.MoveTo(PowerUp, iTween.Hash("position", new Vector3(20, .5f, -14), "time", .5, "easetype", iTween.EaseType.easeInCubic));
 		
-		iTween.MoveTo(gameObject, iTween.Hash("position", new Vector3(20, .5f, -14), "time", .5, "easetype", iTween.EaseType.easeInCubic));
+		iTween.MoveTo(GoToLevels, iTween.Hash("position", new Vector3(18, 13.5f, -2.5f), "time", .5, "easetype", iTween.EaseType.easeInCubic));
 		
-		GameObject gameObject2 = GoToLevels;
-		
-		iTween.MoveTo(gameObject2, iTween.Hash("position", new Vector3(18, 13.5f, -2.5f), "time", .5, "easetype", iTween.EaseType.easeInCubic));
-		
-		GameObject gameObject3 = LevelTextO;
-		
-		iTween.MoveTo(gameObject3, iTween.Hash("position", new Vector3(-5, .33f, -2), "time", .5, "easetype", iTween.EaseType.easeInCubic));
+		iTween.MoveTo(LevelTextO, iTween.Hash("position", new Vector3(-5, .33f, -2), "time", .5, "easetype", iTween.EaseType.easeInCubic));
 		
 		yield return new WaitForSeconds(2);
 		
@@ -171,9 +165,7 @@ public class checkForEndOfLevel : MonoBehaviour {
 		
 		GameObject tempObject = GameObject.FindGameObjectWithTag("CompanyLogo");
 		
-		GameObject gameObject4 = tempObject;
-		
-		iTween.FadeTo(gameObject4, iTween.Hash("alpha", 1, "time", .5, "oncomplete", "SlideInEndMenu", "oncompletetarget", this.gameObject));
+		iTween.FadeTo(tempObject, iTween.Hash("alpha", 1, "time", .5, "oncomplete", "SlideInEndMenu", "oncompletetarget", this.gameObject));
 	}
 	
 	/// <summary>
@@ -206,9 +198,7 @@ public class checkForEndOfLevel : MonoBehaviour {
 		
 		yield return new WaitForSeconds(1);
 		
-		GameObject gameObject = tempObject;
-		
-		iTween.FadeTo(gameObject, iTween.Hash("alpha", 0f, "time", .5));
+		iTween.FadeTo(tempObject, iTween.Hash("alpha", 0f, "time", .5));
 	}
 	
 	/// <summary>

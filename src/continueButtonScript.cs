@@ -43,8 +43,7 @@ public class continueButtonScript : MonoBehaviour {
 	/// </summary>
 	public virtual void  FadeInCompanyLogo (){
 		tempObject = GameObject.FindGameObjectWithTag("CompanyLogo");
-		GameObject gameObject = tempObject;
-		iTween.FadeTo(gameObject, iTween.Hash("alpha", 1, "time", .25, "oncomplete", "LoadLevels", "oncompletetarget", this.gameObject));
+		iTween.FadeTo(tempObject, iTween.Hash("alpha", 1, "time", .25, "oncomplete", "LoadLevels", "oncompletetarget", this.gameObject));
 	}
 	
 	public virtual void  LoadLevels (){

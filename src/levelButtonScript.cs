@@ -15,7 +15,6 @@ public class levelButtonScript : MonoBehaviour {
 		// A level opens only if it is at or below the highest unlocked level in PlayerLevel.
 		if(PlayerPrefs.GetInt("PlayerLevel") >= level){
 			PlayerPrefs.SetInt("CurrentLevel", level);
-			GameObject gameObject = this.gameObject;
 			// The logo fade starts only after the button has shrunk to nothing.
 			iTween.ScaleTo(gameObject, iTween.Hash("x", 0, "y", 0, "z", 0, "time", .2, "easetype", "EaseInBack", "oncomplete", "FadeInCompanyLogo", "oncompletetarget", gameObject));				
 		}
@@ -25,8 +24,7 @@ public class levelButtonScript : MonoBehaviour {
 	/// Covers the screen with the logo before the game scene loads.
 	/// </summary>
 	public virtual void  FadeInCompanyLogo (){
-		GameObject gameObject = companyLogo;
-		iTween.FadeTo(gameObject, iTween.Hash("alpha", 1, "time", .25, "oncomplete", "LoadGameScene", "oncompletetarget", this.gameObject));
+		iTween.FadeTo(companyLogo, iTween.Hash("alpha", 1, "time", .25, "oncomplete", "LoadGameScene", "oncompletetarget", this.gameObject));
 	}
 	
 	public virtual void  LoadGameScene (){

@@ -12,7 +12,6 @@ public class muteMusicButton : MonoBehaviour {
 	/// once.
 	/// </summary>
 	public virtual void  OnMouseDown (){
-		GameObject gameObject = this.gameObject;
 		iTween.ScaleTo(gameObject, iTween.Hash("scale", new Vector3(6f, .75f, .75f), "time", .2, "easetype", iTween.EaseType.easeInCubic, "onComplete", "ReturnScale"));
 		((AudioControl)backgroundMusic.GetComponent(typeof(AudioControl))).SwapAudio();
 	}
@@ -20,7 +19,6 @@ public class muteMusicButton : MonoBehaviour {
 	/// Restores the resting scale used by the press animation.
 	/// </summary>
 	public virtual void  ReturnScale (){
-		GameObject gameObject = this.gameObject;
 		iTween.ScaleTo(gameObject, iTween.Hash("scale", new Vector3(8f, .85f, 1f), "time", .2, "easetype", iTween.EaseType.easeInCubic));
 	}
 }

@@ -9,7 +9,6 @@ public class resetButton : MonoBehaviour {
 	/// Resets progress to level 1 and PowerUpLevel to 0, then animates the press.
 	/// </summary>
 	public virtual void  OnMouseDown (){
-		GameObject gameObject = this.gameObject;
 		iTween.ScaleTo(gameObject, iTween.Hash("scale", new Vector3(6.0f, .75f, .75f), "time", .2, "easetype", iTween.EaseType.easeInCubic, "onComplete", "ReturnScale"));		
 		PlayerPrefs.SetInt("PlayerLevel", 1);
 		PlayerPrefs.SetInt("CurrentLevel", 1);
@@ -19,7 +18,6 @@ public class resetButton : MonoBehaviour {
 	/// Restores the resting scale after the press animation.
 	/// </summary>
 	public virtual void  ReturnScale (){
-		GameObject gameObject = this.gameObject;
 		iTween.ScaleTo(gameObject, iTween.Hash("scale", new Vector3(8.0f,.85f,1), "time", .2, "easetype", iTween.EaseType.easeInCubic));
 	}
 }
