@@ -105,7 +105,7 @@ public class CreateScene : MonoBehaviour
 	/// tag strings use the same 1-based numbering, so a change to the range must be made in all of
 	/// them together.
 	/// </summary>
-	public virtual global::System.Collections.IEnumerator BuildGrid()
+	public virtual System.Collections.IEnumerator BuildGrid()
 	{
 		for (int iRow = 1; iRow <= 9; iRow++)
 		{
@@ -187,7 +187,7 @@ public class CreateScene : MonoBehaviour
 	/// for a new material, and the next pass checks the result. The number of passes is not bounded
 	/// here. The loop ends only when a pass comes back clean.
 	/// </summary>
-	public virtual global::System.Collections.IEnumerator ReplacingMatchingGameObjects()
+	public virtual System.Collections.IEnumerator ReplacingMatchingGameObjects()
 	{
 		// A run found in any pass sets finishedGrid back to false and forces another pass.
 		while (!finishedGrid)
@@ -255,7 +255,7 @@ public class CreateScene : MonoBehaviour
 	/// Scripts object. Levels 1 to 199 each map to their own class. Every other value uses
 	/// Level200Obstacles.
 	/// </summary>
-	public virtual global::System.Collections.IEnumerator SetupGameBoard()
+	public virtual System.Collections.IEnumerator SetupGameBoard()
 	{
 		// One pause after the scan finishes, before a layout is chosen.
 		yield return typeof(WaitForEndOfFrame);

@@ -13,7 +13,7 @@ public class GameScreenlevelButtonScript : MonoBehaviour
 
 	private GameObject companyLogo;
 
-	public global::UnityEngine.Camera CameraWithGamePlay;
+	public Camera CameraWithGamePlay;
 
 	private GameObject PowerUpObjects;
 

@@ -65,7 +65,7 @@ public class RefillBoard : MonoBehaviour
 					// longer matches "Respawn", so index 0 yields a fresh one.
 					this.respawnObjects = GameObject.FindGameObjectsWithTag("Respawn");
 					this.currentRespawn = this.respawnObjects[0];
-					this.currentRespawn.transform.position = new Vector3((float) col, (float) (row + 9), (float) 0);
+					this.currentRespawn.transform.position = new Vector3(col, row + 9, 0);
 					this.currentRespawn.transform.tag = "Col" + col + "Row" + (row + 9);
 					this.currentRespawn.transform.parent = this.transform;
 				}
@@ -113,7 +113,7 @@ public class RefillBoard : MonoBehaviour
 				for (row = 1; row <= 9; row++)
 				{
 					this.currentObject = GameObject.FindWithTag("Col" + col + "Row" + row);
-					HOTween.To(this.currentObject.transform, 0.35f, new TweenParms().Prop("position", new Vector3((float) col, (float) row, (float) 0)).Ease(EaseType.EaseInCubic));
+					HOTween.To(this.currentObject.transform, 0.35f, new TweenParms().Prop("position", new Vector3(col, row, 0)).Ease(EaseType.EaseInCubic));
 				}
 			}
 		}
