@@ -108,19 +108,19 @@ public class ContinueButton1 : MonoBehaviour
 	    // Lifting a power-up to y = 40 keeps it out of view; each unlocks at its own level: 20,
 	    // 30, 40.
 	    if (PlayerPrefs.GetInt ("PlayerLevel") < 20) {
-			Vector3 vector3_1 = this.PowerUpObject2.transform.position;
-			vector3_1.y = 40;
-			this.PowerUpObject2.transform.position = vector3_1;
+			Vector3 powerUpPosition = this.PowerUpObject2.transform.position;
+			powerUpPosition.y = 40;
+			this.PowerUpObject2.transform.position = powerUpPosition;
 		}
 		if (PlayerPrefs.GetInt ("PlayerLevel") < 30) {
-			Vector3 vector3_2 = this.PowerUpObject3.transform.position;
-			vector3_2.y = 40;
-			this.PowerUpObject3.transform.position = vector3_2;
+			Vector3 powerUpPosition = this.PowerUpObject3.transform.position;
+			powerUpPosition.y = 40;
+			this.PowerUpObject3.transform.position = powerUpPosition;
 		}
 		if (PlayerPrefs.GetInt ("PlayerLevel") < 40) {
-			Vector3 vector3_3 = this.PowerUpObject4.transform.position;
-			vector3_3.y = 40;
-			this.PowerUpObject4.transform.position = vector3_3;
+			Vector3 powerUpPosition = this.PowerUpObject4.transform.position;
+			powerUpPosition.y = 40;
+			this.PowerUpObject4.transform.position = powerUpPosition;
 		}
 
 		// The power-up group slides in only from PlayerLevel 10; below that all of it stays put.

@@ -135,14 +135,14 @@ public class CreateScene : MonoBehaviour
 	{
 		// The position is given in world space, and assigning the parent afterwards keeps that
 		// world position. The copy takes this object's rotation.
-		GameObject gameObject = (GameObject)Instantiate(mainObject, new Vector3(iCol, iRow, 0f), transform.rotation);
+		GameObject columnObject = (GameObject)Instantiate(mainObject, new Vector3(iCol, iRow, 0f), transform.rotation);
 		// The addition joins the string and the ints, so column 3, row 5 gives the tag
 		// "Col3Row5". The tag has to be defined in the project's tag list for all 81 combinations,
 		// or the assignment fails.
-		gameObject.transform.tag = "Col" + iCol + "Row" + iRow;
+		columnObject.transform.tag = "Col" + iCol + "Row" + iRow;
 		// Parenting groups every board object under this transform, so moving or destroying it
 		// affects the whole board.
-		gameObject.transform.parent = transform;
+		columnObject.transform.parent = transform;
 	}
 
 	/// <summary>
@@ -150,11 +150,11 @@ public class CreateScene : MonoBehaviour
 	/// </summary>
 	public virtual void MakeObstacle(int iCol, int iRow)
 	{
-		GameObject gameObject = (GameObject)Instantiate(obstacleObject, new Vector3(iCol, iRow, -1f), transform.rotation);
+		GameObject matchObjectExtra = (GameObject)Instantiate(obstacleObject, new Vector3(iCol, iRow, -1f), transform.rotation);
 		// Column 3, row 5 gives "Col3Row5Extra". The suffix keeps FindWithTag("Col3Row5") from
 		// returning this obstacle instead of the tile.
-		gameObject.transform.tag = "Col" + iCol + "Row" + iRow + "Extra";
-		gameObject.transform.parent = transform;
+		matchObjectExtra.transform.tag = "Col" + iCol + "Row" + iRow + "Extra";
+		matchObjectExtra.transform.parent = transform;
 	}
 
 	/// <summary>
@@ -162,9 +162,9 @@ public class CreateScene : MonoBehaviour
 	/// </summary>
 	public virtual void MakeBackground(int iCol, int iRow)
 	{
-		GameObject gameObject = (GameObject)Instantiate(backgroundObject, new Vector3(iCol, iRow, 1f), transform.rotation);
-		gameObject.transform.tag = "Col" + iCol + "Row" + iRow + "Bg";
-		gameObject.transform.parent = transform;
+		GameObject bgObject = (GameObject)Instantiate(backgroundObject, new Vector3(iCol, iRow, 1f), transform.rotation);
+		bgObject.transform.tag = "Col" + iCol + "Row" + iRow + "Bg";
+		bgObject.transform.parent = transform;
 	}
 
 	/// <summary>
@@ -173,12 +173,12 @@ public class CreateScene : MonoBehaviour
 	/// </summary>
 	public virtual void MakeScore(int iCol, int iRow)
 	{
-		GameObject gameObject = (GameObject)Instantiate(scoreObject, new Vector3(iCol, iRow, -2f), transform.rotation);
+		GameObject matchObjectScore = (GameObject)Instantiate(scoreObject, new Vector3(iCol, iRow, -2f), transform.rotation);
 		// Zero scale keeps the score object invisible at start. Assigning the parent afterwards
 		// keeps the world scale, so it stays zero.
-		gameObject.transform.localScale = new Vector3(0f, 0f, 0f);
-		gameObject.transform.tag = "Col" + iCol + "Row" + iRow + "Score";
-		gameObject.transform.parent = transform;
+		matchObjectScore.transform.localScale = new Vector3(0f, 0f, 0f);
+		matchObjectScore.transform.tag = "Col" + iCol + "Row" + iRow + "Score";
+		matchObjectScore.transform.parent = transform;
 	}
 
 	/// <summary>

@@ -129,7 +129,7 @@ public class checkForEndOfLevel : MonoBehaviour {
 	}
 	
 	public virtual void  checkForObstacles (){
-		bool bl = false;
+		bool foundObstacle = false;
 		// Scans the 9x9 board by tag "Col{c}Row{r}". Hidden or missing cells are skipped, and any
 		// visible brick, milk, wrapper, extraWrapper or bars flag counts as an obstacle.
 		for (int jelloRow = 1; jelloRow <= 9; ++jelloRow)
@@ -139,10 +139,10 @@ public class checkForEndOfLevel : MonoBehaviour {
 				var checkObject = GameObject.FindWithTag("Col" + jelloCol + "Row" + jelloRow);
 				if (checkObject && checkObject.renderer.enabled == true)
 					if (((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).brick == true || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).milk == true || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper == true || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper == true || ((ObjectManagingObstacles)checkObject.GetComponent(typeof(ObjectManagingObstacles))).bars == true)
-						bl = true;
+						foundObstacle = true;
 			}
 		}
-		if (!bl)
+		if (!foundObstacle)
 			obstaclesLeft = false;
 		else
 			obstaclesLeft = true;		
