@@ -62,20 +62,20 @@ public class Level20Obstacles : MonoBehaviour
         // missing or inactive, this line throws before any of the level values below are set, and
         // Update would then run the set-up with the Inspector values.
         camera = GameObject.Find("Main_Camera_Game_Play").camera;
-        ((CameraMovement) ((Component) camera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+        ((CameraMovement) camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         float targetY = default(float);
         targetY = 0;
         Vector3 localPosition = default(Vector3);
         // Transform.localPosition returns a copy, and Vector3 is a struct, so setting y changes
         // only the copy. The whole vector has to be assigned back for the move to take effect. x
         // and z keep the camera's current values, and only y is forced to 0.
-        localPosition = ((Component) camera).transform.localPosition;
+        localPosition = camera.transform.localPosition;
         float newY = default(float);
         newY = targetY;
         localPosition.y = newY;
         Vector3 newPosition = default(Vector3);
         newPosition = localPosition;
-        ((Component) camera).transform.localPosition = newPosition;
+        camera.transform.localPosition = newPosition;
         // Start runs after Unity has loaded the serialized public fields, so these assignments
         // replace any values entered in the Inspector for this component. Level values have to be
         // changed here, not in the scene. With useTimer false, Update calls SetTimerOff, so

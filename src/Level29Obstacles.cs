@@ -125,7 +125,7 @@ public class Level29Obstacles : MonoBehaviour
         // Each tile from Col1Row1Extra to Col9Row9Extra gets a block like this one. FindWithTag
         // returns null when no active object has the tag, so all 81 tags must exist in the scene.
         // Otherwise GetComponent throws, and every tile after the failing one is left unset.
-        ObstacleObjectMaterialController val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        ObstacleObjectMaterialController val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         // All seven flags are written for every tile, not just the ones that differ, so no flag
         // keeps whatever value the controller held before.
         val.inScene = true;
@@ -138,7 +138,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col1Row2Extra
         matchObject = GameObject.FindWithTag("Col1Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -149,7 +149,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col1Row3Extra
         matchObject = GameObject.FindWithTag("Col1Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -160,7 +160,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col1Row4Extra
         matchObject = GameObject.FindWithTag("Col1Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -173,7 +173,7 @@ public class Level29Obstacles : MonoBehaviour
         matchObject = GameObject.FindWithTag("Col1Row5Extra");
         // Row 5 holds this level's obstacles. Wrapper and brick are both true on columns 1–4 and
         // 6–9, eight tiles in all, which is what the "Remove the obstacles" instruction refers to.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = true;
@@ -184,7 +184,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col1Row6Extra
         matchObject = GameObject.FindWithTag("Col1Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -195,7 +195,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col1Row7Extra
         matchObject = GameObject.FindWithTag("Col1Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -206,7 +206,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col1Row8Extra
         matchObject = GameObject.FindWithTag("Col1Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -217,7 +217,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col1Row9Extra
         matchObject = GameObject.FindWithTag("Col1Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -228,7 +228,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col2Row1Extra
         matchObject = GameObject.FindWithTag("Col2Row1Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -239,7 +239,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col2Row2Extra
         matchObject = GameObject.FindWithTag("Col2Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -250,7 +250,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col2Row3Extra
         matchObject = GameObject.FindWithTag("Col2Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -261,7 +261,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col2Row4Extra
         matchObject = GameObject.FindWithTag("Col2Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -273,7 +273,7 @@ public class Level29Obstacles : MonoBehaviour
         // Col2Row5Extra
         matchObject = GameObject.FindWithTag("Col2Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = true;
@@ -284,7 +284,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col2Row6Extra
         matchObject = GameObject.FindWithTag("Col2Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -295,7 +295,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col2Row7Extra
         matchObject = GameObject.FindWithTag("Col2Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -306,7 +306,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col2Row8Extra
         matchObject = GameObject.FindWithTag("Col2Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -317,7 +317,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col2Row9Extra
         matchObject = GameObject.FindWithTag("Col2Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -328,7 +328,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col3Row1Extra
         matchObject = GameObject.FindWithTag("Col3Row1Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -339,7 +339,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col3Row2Extra
         matchObject = GameObject.FindWithTag("Col3Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -350,7 +350,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col3Row3Extra
         matchObject = GameObject.FindWithTag("Col3Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -361,7 +361,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col3Row4Extra
         matchObject = GameObject.FindWithTag("Col3Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -373,7 +373,7 @@ public class Level29Obstacles : MonoBehaviour
         // Col3Row5Extra
         matchObject = GameObject.FindWithTag("Col3Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = true;
@@ -384,7 +384,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col3Row6Extra
         matchObject = GameObject.FindWithTag("Col3Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -395,7 +395,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col3Row7Extra
         matchObject = GameObject.FindWithTag("Col3Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -406,7 +406,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col3Row8Extra
         matchObject = GameObject.FindWithTag("Col3Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -417,7 +417,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col3Row9Extra
         matchObject = GameObject.FindWithTag("Col3Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -428,7 +428,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col4Row1Extra
         matchObject = GameObject.FindWithTag("Col4Row1Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -439,7 +439,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col4Row2Extra
         matchObject = GameObject.FindWithTag("Col4Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -450,7 +450,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col4Row3Extra
         matchObject = GameObject.FindWithTag("Col4Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -461,7 +461,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col4Row4Extra
         matchObject = GameObject.FindWithTag("Col4Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -473,7 +473,7 @@ public class Level29Obstacles : MonoBehaviour
         // Col4Row5Extra
         matchObject = GameObject.FindWithTag("Col4Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = true;
@@ -484,7 +484,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col4Row6Extra
         matchObject = GameObject.FindWithTag("Col4Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -495,7 +495,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col4Row7Extra
         matchObject = GameObject.FindWithTag("Col4Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -506,7 +506,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col4Row8Extra
         matchObject = GameObject.FindWithTag("Col4Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -517,7 +517,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col4Row9Extra
         matchObject = GameObject.FindWithTag("Col4Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -528,7 +528,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col5Row1Extra
         matchObject = GameObject.FindWithTag("Col5Row1Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -539,7 +539,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col5Row2Extra
         matchObject = GameObject.FindWithTag("Col5Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -550,7 +550,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col5Row3Extra
         matchObject = GameObject.FindWithTag("Col5Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -561,7 +561,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col5Row4Extra
         matchObject = GameObject.FindWithTag("Col5Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -574,7 +574,7 @@ public class Level29Obstacles : MonoBehaviour
         matchObject = GameObject.FindWithTag("Col5Row5Extra");
         // The centre of row 5 gets the plain flags like every other tile, so row 5 has a gap at
         // column 5 and only eight obstacles.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -585,7 +585,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col5Row6Extra
         matchObject = GameObject.FindWithTag("Col5Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -596,7 +596,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col5Row7Extra
         matchObject = GameObject.FindWithTag("Col5Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -607,7 +607,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col5Row8Extra
         matchObject = GameObject.FindWithTag("Col5Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -618,7 +618,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col5Row9Extra
         matchObject = GameObject.FindWithTag("Col5Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -629,7 +629,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col6Row1Extra
         matchObject = GameObject.FindWithTag("Col6Row1Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -640,7 +640,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col6Row2Extra
         matchObject = GameObject.FindWithTag("Col6Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -651,7 +651,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col6Row3Extra
         matchObject = GameObject.FindWithTag("Col6Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -662,7 +662,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col6Row4Extra
         matchObject = GameObject.FindWithTag("Col6Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -674,7 +674,7 @@ public class Level29Obstacles : MonoBehaviour
         // Col6Row5Extra
         matchObject = GameObject.FindWithTag("Col6Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = true;
@@ -685,7 +685,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col6Row6Extra
         matchObject = GameObject.FindWithTag("Col6Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -696,7 +696,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col6Row7Extra
         matchObject = GameObject.FindWithTag("Col6Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -707,7 +707,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col6Row8Extra
         matchObject = GameObject.FindWithTag("Col6Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -718,7 +718,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col6Row9Extra
         matchObject = GameObject.FindWithTag("Col6Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -729,7 +729,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col7Row1Extra
         matchObject = GameObject.FindWithTag("Col7Row1Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -740,7 +740,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col7Row2Extra
         matchObject = GameObject.FindWithTag("Col7Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -751,7 +751,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col7Row3Extra
         matchObject = GameObject.FindWithTag("Col7Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -762,7 +762,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col7Row4Extra
         matchObject = GameObject.FindWithTag("Col7Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -774,7 +774,7 @@ public class Level29Obstacles : MonoBehaviour
         // Col7Row5Extra
         matchObject = GameObject.FindWithTag("Col7Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = true;
@@ -785,7 +785,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col7Row6Extra
         matchObject = GameObject.FindWithTag("Col7Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -796,7 +796,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col7Row7Extra
         matchObject = GameObject.FindWithTag("Col7Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -807,7 +807,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col7Row8Extra
         matchObject = GameObject.FindWithTag("Col7Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -818,7 +818,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col7Row9Extra
         matchObject = GameObject.FindWithTag("Col7Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -829,7 +829,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col8Row1Extra
         matchObject = GameObject.FindWithTag("Col8Row1Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -840,7 +840,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col8Row2Extra
         matchObject = GameObject.FindWithTag("Col8Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -851,7 +851,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col8Row3Extra
         matchObject = GameObject.FindWithTag("Col8Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -862,7 +862,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col8Row4Extra
         matchObject = GameObject.FindWithTag("Col8Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -874,7 +874,7 @@ public class Level29Obstacles : MonoBehaviour
         // Col8Row5Extra
         matchObject = GameObject.FindWithTag("Col8Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = true;
@@ -885,7 +885,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col8Row6Extra
         matchObject = GameObject.FindWithTag("Col8Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -896,7 +896,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col8Row7Extra
         matchObject = GameObject.FindWithTag("Col8Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -907,7 +907,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col8Row8Extra
         matchObject = GameObject.FindWithTag("Col8Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -918,7 +918,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col8Row9Extra
         matchObject = GameObject.FindWithTag("Col8Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -929,7 +929,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col9Row1Extra
         matchObject = GameObject.FindWithTag("Col9Row1Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -940,7 +940,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col9Row2Extra
         matchObject = GameObject.FindWithTag("Col9Row2Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -951,7 +951,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col9Row3Extra
         matchObject = GameObject.FindWithTag("Col9Row3Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -962,7 +962,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col9Row4Extra
         matchObject = GameObject.FindWithTag("Col9Row4Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -974,7 +974,7 @@ public class Level29Obstacles : MonoBehaviour
         // Col9Row5Extra
         matchObject = GameObject.FindWithTag("Col9Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = true;
@@ -985,7 +985,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col9Row6Extra
         matchObject = GameObject.FindWithTag("Col9Row6Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -996,7 +996,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col9Row7Extra
         matchObject = GameObject.FindWithTag("Col9Row7Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -1007,7 +1007,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col9Row8Extra
         matchObject = GameObject.FindWithTag("Col9Row8Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -1018,7 +1018,7 @@ public class Level29Obstacles : MonoBehaviour
 
         // Col9Row9Extra
         matchObject = GameObject.FindWithTag("Col9Row9Extra");
-        val = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         val.inScene = true;
         val.clear = true;
         val.wrapper = false;
@@ -1042,7 +1042,7 @@ public class Level29Obstacles : MonoBehaviour
             for (int j = 1; j <= 9; j++)
             {
                 matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-                ObstacleObjectMaterialController component = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+                ObstacleObjectMaterialController component = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
                 component.SwapTextures();
             }
         }
@@ -1067,19 +1067,19 @@ public class Level29Obstacles : MonoBehaviour
                 GameObject val2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 // The Bg object is looked up only so its renderer can be hidden below.
                 GameObject val3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-                ObjectManagingObstacles component = (ObjectManagingObstacles)(object)val.GetComponent(typeof(ObjectManagingObstacles));
-                ObstacleObjectMaterialController component2 = (ObstacleObjectMaterialController)(object)val2.GetComponent(typeof(ObstacleObjectMaterialController));
-                ((ObjectManagingObstacles)component).inScene = component2.inScene;
-                ((ObjectManagingObstacles)component).clear = component2.clear;
-                ((ObjectManagingObstacles)component).brick = component2.brick;
-                ((ObjectManagingObstacles)component).milk = component2.milk;
-                ((ObjectManagingObstacles)component).wrapper = component2.wrapper;
-                ((ObjectManagingObstacles)component).extraWrapper = component2.extraWrapper;
-                ((ObjectManagingObstacles)component).bars = component2.bars;
+                ObjectManagingObstacles component = (ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles));
+                ObstacleObjectMaterialController component2 = (ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController));
+                component.inScene = component2.inScene;
+                component.clear = component2.clear;
+                component.brick = component2.brick;
+                component.milk = component2.milk;
+                component.wrapper = component2.wrapper;
+                component.extraWrapper = component2.extraWrapper;
+                component.bars = component2.bars;
                 // Tiles that are not in the scene have the piece, the obstacle layer and the
                 // background renderer turned off. Nothing here turns them back on. On this level
                 // every tile is inScene, so nothing is hidden.
-                if (!((ObjectManagingObstacles)component).inScene)
+                if (!component.inScene)
                 {
                     val.renderer.enabled = false;
                     val2.renderer.enabled = false;
@@ -1097,14 +1097,14 @@ public class Level29Obstacles : MonoBehaviour
     public virtual void UpdateText()
     {
         GameObject val = GameObject.Find("Instructions");
-        TextMesh component = (TextMesh)(object)val.GetComponent(typeof(TextMesh));
+        TextMesh component = (TextMesh)val.GetComponent(typeof(TextMesh));
         component.text = instructionMessage;
         // win and lose text must reach checkForEndOfLevel before the level ends, which is why they
         // are pushed during preparation rather than read later.
         GameObject val2 = GameObject.Find("Scripts");
-        checkForEndOfLevel component2 = (checkForEndOfLevel)(object)val2.GetComponent(typeof(checkForEndOfLevel));
-        ((checkForEndOfLevel)component2).winMessage = winMessage;
-        ((checkForEndOfLevel)component2).loseMessage = loseMessage;
+        checkForEndOfLevel component2 = (checkForEndOfLevel)val2.GetComponent(typeof(checkForEndOfLevel));
+        component2.winMessage = winMessage;
+        component2.loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -1113,9 +1113,9 @@ public class Level29Obstacles : MonoBehaviour
     public virtual void SetTimer()
     {
         GameObject val = GameObject.Find("countdownTime");
-        timerController component = (timerController)(object)val.GetComponent(typeof(timerController));
-        ((timerController)component).timer = timerLength;
-        ((timerController)component).useTimerThisLevel = true;
+        timerController component = (timerController)val.GetComponent(typeof(timerController));
+        component.timer = timerLength;
+        component.useTimerThisLevel = true;
     }
 
     public virtual void SetTimerOff()
@@ -1123,9 +1123,9 @@ public class Level29Obstacles : MonoBehaviour
         // The "countdownTime" object must be active here as well, because the timer is switched
         // off through the same controller that SetTimer uses.
         GameObject val = GameObject.Find("countdownTime");
-        timerController component = (timerController)(object)val.GetComponent(typeof(timerController));
-        ((timerController)component).timer = 10000000;
-        ((timerController)component).useTimerThisLevel = false;
+        timerController component = (timerController)val.GetComponent(typeof(timerController));
+        component.timer = 10000000;
+        component.useTimerThisLevel = false;
     }
 
     public virtual void SetMovesVariable()
@@ -1133,10 +1133,10 @@ public class Level29Obstacles : MonoBehaviour
         GameObject val = GameObject.Find("moves");
         // useMoves is written as true on the controller whatever this class holds. The method only
         // runs when this class's useMoves is true, so the two agree.
-        movesController component = (movesController)(object)val.GetComponent(typeof(movesController));
-        ((movesController)component).movesLeft = movesLeft;
-        ((movesController)component).useMoves = true;
-        ((movesController)component).useMovesThisLevel = useMovesThisLevel;
+        movesController component = (movesController)val.GetComponent(typeof(movesController));
+        component.movesLeft = movesLeft;
+        component.useMoves = true;
+        component.useMovesThisLevel = useMovesThisLevel;
     }
 
     public virtual void SetHighScore()
@@ -1144,13 +1144,13 @@ public class Level29Obstacles : MonoBehaviour
         // "ScoreGoal" and "Score" must both be active objects, or the lookups return null and the
         // score is not reset.
         GameObject val = GameObject.Find("ScoreGoal");
-        scoreGoalController component = (scoreGoalController)(object)val.GetComponent(typeof(scoreGoalController));
-        ((scoreGoalController)component).usescoreGoal = true;
-        ((scoreGoalController)component).scoreGoal = highScoreGoal;
+        scoreGoalController component = (scoreGoalController)val.GetComponent(typeof(scoreGoalController));
+        component.usescoreGoal = true;
+        component.scoreGoal = highScoreGoal;
         GameObject val2 = GameObject.Find("Score");
         // The level score is reset to 0 only here, so it is reset only when useHighScore is true.
-        LevelScore component2 = (LevelScore)(object)val2.GetComponent(typeof(LevelScore));
-        ((LevelScore)component2).levelScore = 0;
+        LevelScore component2 = (LevelScore)val2.GetComponent(typeof(LevelScore));
+        component2.levelScore = 0;
     }
 
     public virtual void Main()

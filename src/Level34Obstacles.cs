@@ -69,7 +69,7 @@ public class Level34Obstacles : MonoBehaviour {
 		Camera cam  = null;		
 		// The GameObject.camera shortcut returns that object's Camera component. The same object
 		// must also carry a CameraMovement component, or the next line throws.
-		cam = (Camera) GameObject.Find("Main_Camera_Game_Play").camera; 
+		cam = GameObject.Find("Main_Camera_Game_Play").camera; 
 		// The zoom is handed to CameraMovement as a target value; this script never sets the
 		// camera's size itself.
 		cam.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;

@@ -67,7 +67,7 @@ public class Level37Obstacles : MonoBehaviour
 		// set up later in Update. The camera is looked up by its exact object name. If that object
 		// is renamed, Find returns null and this line throws before any settings are assigned. The
 		// legacy .camera accessor returns the Camera component on that object.
-		var cameraMain = (GameObject.Find ("Main_Camera_Game_Play") as GameObject).camera;
+		var cameraMain = GameObject.Find ("Main_Camera_Game_Play").camera;
 		(cameraMain.GetComponent (typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = 8.91f;
 		// The int 0 is widened to float when it is assigned to pos.y.
 		var y = 0;

@@ -67,17 +67,17 @@ public class Level42Obstacles : MonoBehaviour
 		// case .camera throws, and the rest of Start, including every level setting below, is
 		// skipped.
 		camera = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)((Component)camera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera's local y is forced to 0, while x and z keep their scene values.
 		float targetY = 0;
 		// Vector3 is a struct and localPosition returns a copy, so y has to be changed on a local
 		// and the whole vector written back. Assigning transform.localPosition.y directly does not
 		// compile in C#.
-		Vector3 localPosition = ((Component)camera).transform.localPosition;
+		Vector3 localPosition = camera.transform.localPosition;
 		float assignedY = default(float);
 		localPosition.y = assignedY = targetY;
 		Vector3 assignedPosition = default(Vector3);
-		((Component)camera).transform.localPosition = assignedPosition = localPosition;
+		camera.transform.localPosition = assignedPosition = localPosition;
 		// With useTimer false, Update takes SetTimerOff, so timerLength is stored but not passed
 		// to the countdown for this level.
 		useTimer = false;

@@ -77,17 +77,17 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
         // or has no CameraMovement, the next line throws. Here the zoom target of 8.91 is only
         // stored on CameraMovement.
         Camera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
-        (((CameraMovement)(((UnityEngine.Component)(Camera)).GetComponent(typeof(CameraMovement))))).CameraZoomTarget = 8.91F;
+        ((CameraMovement)Camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
         // Despite its name, z holds 0 and is written into the camera's y coordinate.
         float z = (float)0;
         // Vector3 is a struct, so the position is copied into a local, its y is changed there, and
         // the whole value is assigned back. Writing transform.localPosition.y directly would not
         // compile. The camera keeps its existing x and z.
-        UnityEngine.Vector3 position = (((UnityEngine.Component)(Camera)).transform.localPosition);
+        UnityEngine.Vector3 position = Camera.transform.localPosition;
         float y;
         position.y = y = z;
         UnityEngine.Vector3 localPosition;
-        ((UnityEngine.Component)(Camera)).transform.localPosition = (localPosition = position);
+        Camera.transform.localPosition = (localPosition = position);
         // Because this is false, Update calls SetTimerOff, and the 8000 below never reaches the
         // timer.
         useTimer = false;
@@ -847,18 +847,18 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
                 // The background object is looked up for every cell but is used only when the cell
                 // is hidden. Its tag still has to exist, even when the cell is in the scene.
                 UnityEngine.GameObject matchObjectBG = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-                (((ObjectManagingObstacles)(((ObjectManagingObstacles)(other.GetComponent(typeof(ObjectManagingObstacles))))))).inScene = (((ObstacleObjectMaterialController)(((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))))))).inScene;
-                (((ObjectManagingObstacles)(((ObjectManagingObstacles)(other.GetComponent(typeof(ObjectManagingObstacles))))))).clear = (((ObstacleObjectMaterialController)(((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))))))).clear;
-                (((ObjectManagingObstacles)(((ObjectManagingObstacles)(other.GetComponent(typeof(ObjectManagingObstacles))))))).brick = (((ObstacleObjectMaterialController)(((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))))))).brick;
-                (((ObjectManagingObstacles)(((ObjectManagingObstacles)(other.GetComponent(typeof(ObjectManagingObstacles))))))).milk = (((ObstacleObjectMaterialController)(((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))))))).milk;
-                (((ObjectManagingObstacles)(((ObjectManagingObstacles)(other.GetComponent(typeof(ObjectManagingObstacles))))))).wrapper = (((ObstacleObjectMaterialController)(((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))))))).wrapper;
-                (((ObjectManagingObstacles)(((ObjectManagingObstacles)(other.GetComponent(typeof(ObjectManagingObstacles))))))).extraWrapper = (((ObstacleObjectMaterialController)(((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))))))).extraWrapper;
-                (((ObjectManagingObstacles)(((ObjectManagingObstacles)(other.GetComponent(typeof(ObjectManagingObstacles))))))).bars = (((ObstacleObjectMaterialController)(((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))))))).bars;
+                ((ObjectManagingObstacles)other.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+                ((ObjectManagingObstacles)other.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+                ((ObjectManagingObstacles)other.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+                ((ObjectManagingObstacles)other.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+                ((ObjectManagingObstacles)other.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+                ((ObjectManagingObstacles)other.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+                ((ObjectManagingObstacles)other.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
                 // This reads the inScene value copied just above, which always equals the Extra
                 // cell's value. In this level every Extra cell has inScene set to true, so this
                 // branch hides nothing. Renderers are only ever switched off here. A cell that is
                 // in the scene keeps whatever renderer state it already had.
-                if (!(((ObjectManagingObstacles)(((ObjectManagingObstacles)(other.GetComponent(typeof(ObjectManagingObstacles))))))).inScene)
+                if (!((ObjectManagingObstacles)other.GetComponent(typeof(ObjectManagingObstacles))).inScene)
                 {
                     // All three layers of the cell are hidden together, so no part of an absent
                     // cell is drawn. Each object needs a Renderer, or the renderer access returns
@@ -883,12 +883,12 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
         // Find only returns active objects. A missing "Instructions" object or TextMesh makes the
         // next line throw.
         UnityEngine.GameObject matchObject = UnityEngine.GameObject.Find("Instructions");
-        (((UnityEngine.TextMesh)(((UnityEngine.TextMesh)(matchObject.GetComponent(typeof(UnityEngine.TextMesh))))))).text = instructionMessage;
+        ((UnityEngine.TextMesh)matchObject.GetComponent(typeof(UnityEngine.TextMesh))).text = instructionMessage;
         // checkForEndOfLevel has to be attached to the object named "Scripts" itself; child
         // objects are not searched.
         UnityEngine.GameObject matchObjectScript = UnityEngine.GameObject.Find("Scripts");
-        (((checkForEndOfLevel)(((checkForEndOfLevel)(matchObjectScript.GetComponent(typeof(checkForEndOfLevel))))))).winMessage = winMessage;
-        (((checkForEndOfLevel)(((checkForEndOfLevel)(matchObjectScript.GetComponent(typeof(checkForEndOfLevel))))))).loseMessage = loseMessage;
+        ((checkForEndOfLevel)matchObjectScript.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+        ((checkForEndOfLevel)matchObjectScript.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -899,8 +899,8 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
         // The countdown lives on the object named "countdownTime". If that object is missing or
         // inactive, the next line throws.
         UnityEngine.GameObject matchObject = UnityEngine.GameObject.Find("countdownTime");
-        (((timerController)(((timerController)(matchObject.GetComponent(typeof(timerController))))))).timer = timerLength;
-        (((timerController)(((timerController)(matchObject.GetComponent(typeof(timerController))))))).useTimerThisLevel = true;
+        ((timerController)matchObject.GetComponent(typeof(timerController))).timer = timerLength;
+        ((timerController)matchObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
 
     /// <summary>
@@ -912,8 +912,8 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
         // This is the same lookup as in SetTimer. Both methods need the "countdownTime" object and
         // its timerController.
         UnityEngine.GameObject matchObject = UnityEngine.GameObject.Find("countdownTime");
-        (((timerController)(((timerController)(matchObject.GetComponent(typeof(timerController))))))).timer = 10000000;
-        (((timerController)(((timerController)(matchObject.GetComponent(typeof(timerController))))))).useTimerThisLevel = false;
+        ((timerController)matchObject.GetComponent(typeof(timerController))).timer = 10000000;
+        ((timerController)matchObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -924,9 +924,9 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
     {
         // This needs an active object named "moves" with a movesController attached.
         UnityEngine.GameObject matchObject = UnityEngine.GameObject.Find("moves");
-        (((movesController)(((movesController)(matchObject.GetComponent(typeof(movesController))))))).movesLeft = movesLeft;
-        (((movesController)(((movesController)(matchObject.GetComponent(typeof(movesController))))))).useMoves = true;
-        (((movesController)(((movesController)(matchObject.GetComponent(typeof(movesController))))))).useMovesThisLevel = useMovesThisLevel;
+        ((movesController)matchObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+        ((movesController)matchObject.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController)matchObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
     }
 
     /// <summary>
@@ -937,12 +937,12 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
     {
         // This needs an active object named "ScoreGoal" with a scoreGoalController attached.
         UnityEngine.GameObject matchObject = UnityEngine.GameObject.Find("ScoreGoal");
-        (((scoreGoalController)(((scoreGoalController)(matchObject.GetComponent(typeof(scoreGoalController))))))).usescoreGoal = true;
-        (((scoreGoalController)(((scoreGoalController)(matchObject.GetComponent(typeof(scoreGoalController))))))).scoreGoal = highScoreGoal;
+        ((scoreGoalController)matchObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)matchObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
         // This is a separate object from "ScoreGoal". The level score is reset on the LevelScore
         // component of the object named "Score".
         UnityEngine.GameObject matchObjectScore = UnityEngine.GameObject.Find("Score");
-        (((LevelScore)(((LevelScore)(matchObjectScore.GetComponent(typeof(LevelScore))))))).levelScore = 0;
+        ((LevelScore)matchObjectScore.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
 
     /// <summary>

@@ -26,18 +26,18 @@ public class Level47Obstacles : MonoBehaviour
 		// otherwise. The camera access then throws, and Start stops before any of the level values
 		// below are set. In that case those fields keep their Inspector values.
 		temp_camera_0 = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)((UnityEngine.Component)temp_camera_0).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		((CameraMovement)temp_camera_0.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera is moved to this height. Only y changes, while x and z keep their current
 		// local values: (2, 5, -10) becomes (2, 0, -10).
 		float temp_float_0 = 0;
 		// localPosition hands back a copy of a Vector3 struct. So y is changed on the copy, and
 		// the whole vector is written back below. Setting y on the property directly does not
 		// compile in C#.
-		Vector3 temp_struct_0 = ((UnityEngine.Component)temp_camera_0).transform.localPosition;
+		Vector3 temp_struct_0 = temp_camera_0.transform.localPosition;
 		float temp_float_1;
 		temp_struct_0.y = temp_float_1 = temp_float_0;
 		Vector3 temp_struct_1;
-		((UnityEngine.Component)temp_camera_0).transform.localPosition = temp_struct_1 = temp_struct_0;
+		temp_camera_0.transform.localPosition = temp_struct_1 = temp_struct_0;
 		useTimer = false;
 		// With useTimer false, Update calls SetTimerOff, so this length does not reach the timer
 		// on this level. It only takes effect if useTimer is set to true.

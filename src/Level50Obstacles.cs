@@ -49,7 +49,7 @@ public class Level50Obstacles : MonoBehaviour
 		// The camera is found by object name. If no object has that name, Find returns null and
 		// this line throws.
 		mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)((UnityEngine.Component)mainCamera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// Vector3 is a struct and localPosition returns a copy. The copy is edited and then
 		// assigned back, because setting .y on the property directly would not change the
 		// transform.

@@ -28,7 +28,7 @@ public class Level6Obstacles : MonoBehaviour {
 	/// on.
 	/// </summary>
 	public virtual void Start () {
-		Camera cameraRef  = (Camera) null;
+		Camera cameraRef  = null;
 		// GameObject.Find matches by exact name and only finds active objects. A missing camera
 		// object throws here. The camera property is Unity's shortcut to the object's Camera
 		// component.
