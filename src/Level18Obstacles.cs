@@ -809,9 +809,8 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 				// j is the column and i the row. For example, i = 2 and j = 7 give
 				// "Col7Row2Extra". The inner loop walks along one row: Col1Row1 to Col9Row1, then
 				// Col1Row2. Numbers are written without padding, matching the literal tags used in
-				// Update. The (object) cast only boxes the int for concatenation and does not
-				// change the text.
-				matchObject = UnityEngine.GameObject.FindWithTag("Col" + (object)j + "Row" + (object)i + "Extra");
+				// Update.
+				matchObject = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -832,12 +831,12 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				UnityEngine.GameObject gameObject = UnityEngine.GameObject.FindWithTag("Col" + (object)j + "Row" + (object)i);
-				UnityEngine.GameObject gameObject2 = UnityEngine.GameObject.FindWithTag("Col" + (object)j + "Row" + (object)i + "Extra");
+				UnityEngine.GameObject gameObject = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i);
+				UnityEngine.GameObject gameObject2 = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The Bg object is looked up for every cell but used only in the hidden branch. A
 				// missing Bg object therefore causes an error only for a cell whose inScene is
 				// false.
-				UnityEngine.GameObject gameObject3 = UnityEngine.GameObject.FindWithTag("Col" + (object)j + "Row" + (object)i + "Bg");
+				UnityEngine.GameObject gameObject3 = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

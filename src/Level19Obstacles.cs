@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -976,7 +975,7 @@ public class Level19Obstacles : MonoBehaviour
 				// Builds the tag by concatenation, turning the ints into text. Column 3, row 7
 				// gives "Col3Row7Extra". The spelling must match the literal tags used in Update
 				// exactly.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
 				object component = matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
 				((ObstacleObjectMaterialController)((component is ObstacleObjectMaterialController) ? component : null)).SwapTextures();
 			}
@@ -1009,12 +1008,12 @@ public class Level19Obstacles : MonoBehaviour
 				// Three objects per cell share the same "Col{c}Row{r}" stem. The plain stem is the
 				// tile, "Extra" is the obstacle overlay and "Bg" is the background. Column 4, row
 				// 2 looks up "Col4Row2", "Col4Row2Extra" and "Col4Row2Bg".
-				GameObject piece = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", column), "Row"), row));
-				GameObject extra = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
+				GameObject piece = GameObject.FindWithTag("Col" + column + "Row" + row);
+				GameObject extra = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
 				// The background is used only when the cell is hidden, but it is looked up for
 				// every cell. Each "Bg" tag must still exist, because the lookup itself is not
 				// guarded.
-				GameObject background = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", column), "Row"), row), "Bg"));
+				GameObject background = GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
 				((ObjectManagingObstacles)piece.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)piece.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)piece.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

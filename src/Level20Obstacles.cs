@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -856,7 +855,7 @@ public class Level20Obstacles : MonoBehaviour
                 // Update writes them in. Every cell is still visited once. If a tag has no active
                 // object, FindWithTag returns null and the next line throws, and the cells after
                 // it do not get SwapTextures.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 ((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -884,9 +883,9 @@ public class Level20Obstacles : MonoBehaviour
                 // Col7Row2, Col7Row2Extra and Col7Row2Bg. FindWithTag returns a single object per
                 // tag, so each of these tags must belong to exactly one active object. Otherwise a
                 // piece can be paired with the wrong cell, or get null and throw on the next line.
-                GameObject playerObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
-                GameObject extraObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
-                GameObject backgroundObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+                GameObject playerObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                GameObject extraObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                GameObject backgroundObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 ((ObjectManagingObstacles) playerObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles) playerObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles) playerObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

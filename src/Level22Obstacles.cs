@@ -831,7 +831,7 @@ public class Level22Obstacles : MonoBehaviour
 				// The tag is built at run time, so a misspelled or renamed tag is only caught when
 				// this line runs. FindWithTag throws for an undefined tag, and a null result makes
 				// the next line throw.
-				matchObject = GameObject.FindWithTag((("Col" + k) + ("Row" + i)) + "Extra");
+				matchObject = GameObject.FindWithTag("Col" + k + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -859,11 +859,11 @@ public class Level22Obstacles : MonoBehaviour
 				GameObject backgroundColum = null;
 				// The play-layer object has to carry ObjectManagingObstacles. If it is found
 				// without that component, GetComponent returns null and the first copy throws.
-				playerColum = GameObject.FindWithTag(("Col" + j) + ("Row" + i));
-				obstacleColum = GameObject.FindWithTag((("Col" + j) + ("Row" + i)) + "Extra");
+				playerColum = GameObject.FindWithTag("Col" + j + "Row" + i);
+				obstacleColum = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// FindWithTag throws here if the "Bg" tag is not defined. If the tag exists but no
 				// active object carries it, the null is only used in the hiding branch below.
-				backgroundColum = GameObject.FindWithTag((("Col" + j) + ("Row" + i)) + "Bg");
+				backgroundColum = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)playerColum.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obstacleColum.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)playerColum.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obstacleColum.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)playerColum.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)obstacleColum.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -894,7 +894,7 @@ public class Level28Obstacles : MonoBehaviour
                 // Tags are built from one-based column and row numbers. For example, col 2 and row
                 // 5 give "Col2Row5Extra". The loop bounds must stay 1 to 9 to match the tags the
                 // blocks above use.
-                matchObject = GameObject.FindWithTag(("Col" + col) + ("Row" + row) + "Extra");
+                matchObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
                 matchObject.GetComponent<ObstacleObjectMaterialController>().SwapTextures();
             }
         }
@@ -923,9 +923,9 @@ public class Level28Obstacles : MonoBehaviour
                 // "Col3Row4", "Col3Row4Extra" and "Col3Row4Bg". All three tags must exist on
                 // active objects for all 81 cells, or the lookup or the GetComponent call on its
                 // result fails.
-                GameObject secondThirdLayer = GameObject.FindWithTag(("Col" + col) + ("Row" + row));
-                GameObject thirdLayer = GameObject.FindWithTag(("Col" + col) + ("Row" + row) + "Extra");
-                GameObject fourthLayer = GameObject.FindWithTag(("Col" + col) + ("Row" + row) + "Bg");
+                GameObject secondThirdLayer = GameObject.FindWithTag("Col" + col + "Row" + row);
+                GameObject thirdLayer = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
+                GameObject fourthLayer = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 
                 // The player layer takes its seven flags from the Extra layer. These are inScene,
                 // clear, brick, milk, wrapper, extraWrapper and bars. A flag added to the Extra

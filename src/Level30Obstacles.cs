@@ -86,7 +86,7 @@ public class Level30Obstacles : UnityEngine.MonoBehaviour
                         || (((row == 2) || (row == 8)) && (col >= 2) && (col <= 8));
                     // Tags follow "Col{col}Row{row}Extra", both 1 to 9; FindWithTag returns null
                     // when a tag has no object, and the GetComponent call would then throw.
-                    this.matchObject = UnityEngine.GameObject.FindWithTag((((("Col" + col) + "Row") + row) + "Extra"));
+                    this.matchObject = UnityEngine.GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
                     ObstacleObjectMaterialController obstacle = (ObstacleObjectMaterialController)this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
                     obstacle.inScene = true;
                     // Every cell is reset, not only ring cells, so a board reused from another
@@ -117,7 +117,7 @@ public class Level30Obstacles : UnityEngine.MonoBehaviour
             for (int j = 1; (j <= 9); j++)
             {
                 // The loop swaps i and j here, with j as column, but it still visits all 81 cells.
-                this.matchObject = UnityEngine.GameObject.FindWithTag((((("Col" + j) + "Row") + i) + "Extra"));
+                this.matchObject = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 ((ObstacleObjectMaterialController)this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -134,9 +134,9 @@ public class Level30Obstacles : UnityEngine.MonoBehaviour
         {
             for (int j = 1; (j <= 9); j++)
             {
-                UnityEngine.GameObject ChipToChange = UnityEngine.GameObject.FindWithTag((((("Col" + j) + "Row") + i)));
-                UnityEngine.GameObject obstacleChipToChange = UnityEngine.GameObject.FindWithTag((((("Col" + j) + "Row") + i) + "Extra"));
-                UnityEngine.GameObject bgChipToChange = UnityEngine.GameObject.FindWithTag((((("Col" + j) + "Row") + i) + "Bg"));
+                UnityEngine.GameObject ChipToChange = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i);
+                UnityEngine.GameObject obstacleChipToChange = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                UnityEngine.GameObject bgChipToChange = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 ((ObjectManagingObstacles)ChipToChange.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obstacleChipToChange.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)ChipToChange.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obstacleChipToChange.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)ChipToChange.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)obstacleChipToChange.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -973,7 +973,7 @@ using UnityEngine;
 					// "Col3Row4Extra", the same spelling used in Update. A cell whose tag is
 					// missing or whose object is inactive stops the loop with an exception, and
 					// the cells after it are neither swapped nor transferred.
-					matchObject  = GameObject.FindWithTag(((("Col" + col) + "Row") + row) + "Extra");
+					matchObject  = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 					((ObstacleObjectMaterialController) (matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).SwapTextures();
 				}
 			}		
@@ -1000,13 +1000,13 @@ using UnityEngine;
 				{
 					// Player layer tag without suffix. For col = 3 and row = 4 this is "Col3Row4".
 					// It must carry an ObjectManagingObstacles, or the copy below throws.
-					GameObject playerObject  = GameObject.FindWithTag((("Col" + col) + "Row") + row);
+					GameObject playerObject  = GameObject.FindWithTag("Col" + col + "Row" + row);
 					// Same "Extra" object that Update configured and TunOnObstacles swapped.
-					GameObject obstacleObject  = GameObject.FindWithTag(((("Col" + col) + "Row") + row) + "Extra");
+					GameObject obstacleObject  = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 					// Background layer, tagged with a "Bg" suffix, for example "Col3Row4Bg". It is
 					// only used when the cell is hidden. It is still looked up for every cell, so
 					// a missing tag throws even on cells that stay visible.
-					GameObject backgroundPlaceHolderObject  = GameObject.FindWithTag(((("Col" + col) + "Row") + row) + "Bg");
+					GameObject backgroundPlaceHolderObject  = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 					
 					((ObjectManagingObstacles) (playerObject.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController) (obstacleObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
 					((ObjectManagingObstacles) (playerObject.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController) (obstacleObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;

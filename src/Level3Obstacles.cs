@@ -850,9 +850,8 @@ public class Level3Obstacles : MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				// The nested Convert.ToString calls only join strings. For j = 3 and i = 5 the tag
-				// is "Col3Row5Extra".
-				matchObject = GameObject.FindWithTag(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString("Col") + j) + "Row") + i) + "Extra")));
+				// For j = 3 and i = 5 the tag is "Col3Row5Extra".
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -879,9 +878,9 @@ public class Level3Obstacles : MonoBehaviour
 				// "Col3Row5" with the play-layer component, "Col3Row5Extra" with the flags, and
 				// "Col3Row5Bg". All three lookups run for every cell, so every tag must exist,
 				// even on cells that are in play.
-				GameObject gameObject = GameObject.FindWithTag(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString("Col") + j) + "Row") + i)));
-				GameObject gameObject2 = GameObject.FindWithTag(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString("Col") + j) + "Row") + i) + "Extra")));
-				GameObject gameObject3 = GameObject.FindWithTag(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString(System.Convert.ToString("Col") + j) + "Row") + i) + "Bg")));
+				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

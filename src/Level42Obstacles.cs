@@ -1,6 +1,5 @@
 using System;
 using Boo.Lang;
-using Boo.Lang.Runtime;
 using UnityEngine;
 /// <summary>
 /// Level script. Start fills in the level's limits, goal and messages. Update, once triggered,
@@ -829,9 +828,8 @@ public class Level42Obstacles : MonoBehaviour
 			for (int j = 1; j <= 9; j++)
 			{
 				// i is the row and j is the column, but the column comes first in the tag: i = 4,
-				// j = 6 gives "Col6Row4Extra". RuntimeServices.op_Addition is the Boo runtime's
-				// string +, which turns the int into text before joining it.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				// j = 6 gives "Col6Row4Extra".
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -854,12 +852,12 @@ public class Level42Obstacles : MonoBehaviour
 			{
 				// With an empty suffix the player piece's tag is just the column and row, for
 				// example "Col6Row4".
-				GameObject playerObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), ""));
-				GameObject extraObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				GameObject playerObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject extraObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// backgroundObject is used only inside the hiding branch. A missing Bg object
 				// therefore throws only for a cell whose inScene is false, while a missing player
 				// or Extra object throws on the first copy line.
-				GameObject backgroundObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+				GameObject backgroundObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

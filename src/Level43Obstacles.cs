@@ -924,7 +924,7 @@ public class Level43Obstacles : MonoBehaviour
 				// returns null when no active object carries the tag and throws when the tag is
 				// not defined. Either way this line stops the loops part way through the board,
 				// and the copy step after the loops does not run.
-				matchObject = GameObject.FindWithTag(((((("Col" + col) + "Row") + row) + "Extra")));
+				matchObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -957,15 +957,15 @@ public class Level43Obstacles : MonoBehaviour
 			for (col = 1; col <= 9; col++)
 			{
 				//point to the player location
-				GameObject player = GameObject.FindWithTag(((("Col" + col) + "Row") + row));
+				GameObject player = GameObject.FindWithTag("Col" + col + "Row" + row);
 				//point to the extra column
-				GameObject obstacleLayer = GameObject.FindWithTag(((((("Col" + col) + "Row") + row) + "Extra")));
+				GameObject obstacleLayer = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 				// This is looked up for every cell, although it is used only in the hiding branch.
 				// The player and obstacle objects are dereferenced on every pass, so they must
 				// exist for all 81 cells. The Bg object is dereferenced only when a cell is
 				// hidden. FindWithTag throws for a tag that is not defined in the project,
 				// whichever branch is taken afterwards.
-				GameObject bgObstacleLayer = GameObject.FindWithTag(((((("Col" + col) + "Row") + row) + "Bg")));
+				GameObject bgObstacleLayer = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 				
 				((ObjectManagingObstacles)player.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obstacleLayer.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)player.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obstacleLayer.GetComponent(typeof(ObstacleObjectMaterialController))).clear;

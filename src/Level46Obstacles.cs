@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -1385,11 +1384,7 @@ public class Level46Obstacles : MonoBehaviour
                 // Column j comes before row i in the tag. For example, j = 3 and i = 7 give
                 // "Col3Row7Extra". If a tag is not defined, FindWithTag throws. If no active
                 // object has the tag, it returns null and the next line throws.
-                matchObject =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(
-                                RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 ((ObstacleObjectMaterialController) (matchObject.GetComponent(typeof (ObstacleObjectMaterialController)))).
                     SwapTextures();
             }
@@ -1410,11 +1405,11 @@ public class Level46Obstacles : MonoBehaviour
                 // Each cell has three tagged objects that share one name stem: "ColjRowi" holds
                 // ObjectManagingObstacles, "ColjRowiExtra" holds ObstacleObjectMaterialController,
                 // and "ColjRowiBg" is only touched when the cell is hidden.
-                var gameObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j),"Row"), i));
-                var gameObject2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+                var gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                var gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 // The Bg object is looked up on every pass, even though it is read only when
                 // inScene is false.
-                var gameObject3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+                var gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 ((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).inScene =
                     ((ObstacleObjectMaterialController) (gameObject2.GetComponent(typeof (ObstacleObjectMaterialController)))).
                         inScene;

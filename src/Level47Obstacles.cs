@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
@@ -859,11 +858,10 @@ public class Level47Obstacles : MonoBehaviour
 			// the tag.
 			for(int j = 1; j<= 9; j ++)
 			{
-				// Boo's runtime addition joins the strings and the numbers as text. For example, i
-				// = 3 and j = 7 give "Col7Row3Extra". The column comes first in the tag even
-				// though the outer loop is the row. Cells are therefore visited as Col1Row1,
+				// For example, i = 3 and j = 7 give "Col7Row3Extra". The column comes first in the
+				// tag even though the outer loop is the row. Cells are therefore visited as Col1Row1,
 				// Col2Row1 … Col9Row1, then Col1Row2, and so on.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col",j),"Row"),i),"Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -890,14 +888,14 @@ public class Level47Obstacles : MonoBehaviour
 				// The playing-layer tag has no suffix: i = 2 and j = 4 give "Col4Row2". If this
 				// lookup returns null, the first copy below throws. The cells after it, in loop
 				// order, then get no flags.
-				GameObject currentLayerTag = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col",j),"Row"),i));
+				GameObject currentLayerTag = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// This is the Extra layer of the same cell and the source of all seven flags: i =
 				// 2 and j = 4 give "Col4Row2Extra".
-				GameObject extraLayerTag = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col",j),"Row"),i),"Extra"));
+				GameObject extraLayerTag = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// This is the background layer of the same cell, "Col4Row2Bg" for i = 2 and j = 4.
 				// Its renderer is touched only when the cell is out of the scene. A missing Bg
 				// object therefore throws only for a hidden cell.
-				GameObject bgLayerTag  = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col",j),"Row"),i),"Bg"));
+				GameObject bgLayerTag  = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				
 				//current layer
 				((ObjectManagingObstacles) currentLayerTag.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraLayerTag.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Sets up this level. Start puts fixed values into the public fields, so anything entered for them
@@ -858,10 +857,9 @@ public class Level5Obstacles : MonoBehaviour
 		{
 			for (int i = 1; i <= 9; i++)
 			{
-				// The Boo runtime addition joins strings and ints into the tag. For example, i = 4
-				// and j = 5 gives "Col4Row5Extra". If several active objects share a tag,
-				// FindWithTag returns just one of them.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", i), "Row"), j), "Extra"));
+				// For example, i = 4 and j = 5 gives "Col4Row5Extra". If several active objects
+				// share a tag, FindWithTag returns just one of them.
+				matchObject = GameObject.FindWithTag("Col" + i + "Row" + j + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -885,11 +883,11 @@ public class Level5Obstacles : MonoBehaviour
 				// Three objects per cell, found by tag. For column 4, row 5 these are "Col4Row5"
 				// (board cell), "Col4Row5Extra" (flag source) and "Col4Row5Bg" (background, used
 				// here only to hide it).
-				GameObject go1 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", i), "Row"), j));
-				GameObject extra = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", i), "Row"), j), "Extra"));
+				GameObject go1 = GameObject.FindWithTag("Col" + i + "Row" + j);
+				GameObject extra = GameObject.FindWithTag("Col" + i + "Row" + j + "Extra");
 				// bg is needed only when the cell is out of play, but it is looked up for every
 				// cell, so all 81 Bg tags must resolve either way.
-				GameObject bg = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", i), "Row"), j), "Bg"));
+				GameObject bg = GameObject.FindWithTag("Col" + i + "Row" + j + "Bg");
 				((ObjectManagingObstacles)go1.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)go1.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)go1.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

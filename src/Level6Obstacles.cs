@@ -858,7 +858,7 @@ public class Level6Obstacles : MonoBehaviour {
 				// The tag puts the column (j) before the row (i). For example, i = 5 and j = 4
 				// give "Col4Row5Extra". The outer loop is the row, so cells are visited row by
 				// row.
-				matchObject = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat(string.Concat("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				ObstacleObjectMaterialController matchObjectRef  = (ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
 				matchObjectRef.SwapTextures();
 			}
@@ -879,9 +879,9 @@ public class Level6Obstacles : MonoBehaviour {
 			{
 				// Without a suffix, this tag names the piece itself, which holds
 				// ObjectManagingObstacles.
-				GameObject regularObject  = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat(string.Concat("Col", j), "Row"), i)));
-				GameObject matchExtraOjbect  = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat(string.Concat("Col", j), "Row"), i), "Extra"));
-				GameObject matchBGObject  = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat(string.Concat("Col", j), "Row"), i), "Bg"));
+				GameObject regularObject  = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchExtraOjbect  = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject matchBGObject  = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				ObjectManagingObstacles regularObjectRef  = (ObjectManagingObstacles) regularObject.GetComponent(typeof(ObjectManagingObstacles));
 				// All seven flags are read from the same Extra component and copied as they stand
 				// after SwapTextures. Each line repeats the GetComponent lookup on that one
