@@ -56,15 +56,12 @@ public class Level10Obstacles : MonoBehaviour {
         mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         // Vector3 is a struct, so the position is copied, its y is set to 0, and the copy is
-        // written back. x and z keep their current values. assignedHeight and assignedPosition
-        // only catch the values of the chained assignments and are read nowhere.
+        // written back. x and z keep their current values.
         float cameraHeight = 0;
         Vector3 cameraPosition = default(Vector3);
         cameraPosition = mainCamera.transform.localPosition;
-        float assignedHeight = default(float);
-        cameraPosition.y = assignedHeight = cameraHeight;
-        Vector3 assignedPosition = default(Vector3);
-        mainCamera.transform.localPosition = assignedPosition = cameraPosition;
+        cameraPosition.y = cameraHeight;
+        mainCamera.transform.localPosition = cameraPosition;
         useTimer = true;
         // The two instruction strings below say "75 seconds" literally. Change them along with
         // this value, or the text will disagree with the timer.

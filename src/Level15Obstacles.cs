@@ -30,10 +30,9 @@ public class Level15Obstacles : MonoBehaviour
         mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement) mainCamera.GetComponent(typeof (CameraMovement))).CameraZoomTarget = 8.910000f;
         float num2 = 0f;
-        float y = num2;
         Vector3 vector = mainCamera.transform.localPosition;
         // Only y is reset to zero, so x and z of the camera's local position stay as they were.
-        vector.y = y;
+        vector.y = num2;
         mainCamera.transform.localPosition = vector;
         useTimer = true;
         // 0x78 is 120, matching the 120 seconds in the instruction message.

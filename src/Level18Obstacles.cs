@@ -54,11 +54,9 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 		// lines below. For the same reason C# rejects assigning camera.transform.localPosition.y
 		// directly.
 		UnityEngine.Vector3 localPosition = camera.transform.localPosition;
-		float num2;
 		// Only y is set to 0; the camera's local x and z keep their current values.
-		localPosition.y = num2 = num;
-		UnityEngine.Vector3 localPosition2;
-		camera.transform.localPosition = localPosition2 = localPosition;
+		localPosition.y = num;
+		camera.transform.localPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff. The timerLength of 8000 below is then
 		// never passed on, and matters only if useTimer is turned on.
 		useTimer = false;

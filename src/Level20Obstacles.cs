@@ -69,12 +69,8 @@ public class Level20Obstacles : MonoBehaviour
         // only the copy. The whole vector has to be assigned back for the move to take effect. x
         // and z keep the camera's current values, and only y is forced to 0.
         localPosition = camera.transform.localPosition;
-        float newY = default(float);
-        newY = targetY;
-        localPosition.y = newY;
-        Vector3 newPosition = default(Vector3);
-        newPosition = localPosition;
-        camera.transform.localPosition = newPosition;
+        localPosition.y = targetY;
+        camera.transform.localPosition = localPosition;
         // Start runs after Unity has loaded the serialized public fields, so these assignments
         // replace any values entered in the Inspector for this component. Level values have to be
         // changed here, not in the scene. With useTimer false, Update calls SetTimerOff, so

@@ -75,11 +75,9 @@ public class Level22Obstacles : MonoBehaviour
 		// local, changed, and written back whole.
 		Vector3 tempCameraPos=new Vector3();
 		tempCameraPos = main.transform.localPosition;
-		float _24;
 		// Only y changes. A camera at local position (x, 5, z) ends up at (x, 0, z).
-		tempCameraPos.y=_24 = tempZ;
-		Vector3 _25;
-		main.transform.localPosition=_25 = tempCameraPos;
+		tempCameraPos.y=tempZ;
+		main.transform.localPosition=tempCameraPos;
 		// Speed-round rules: the countdown is on and runs for 90 seconds.
 		useTimer = true;
 		timerLength = 90;

@@ -18,10 +18,8 @@ public class Level31Obstacles : UnityEngine.MonoBehaviour {
         ((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         float newPosition = 0;
         UnityEngine.Vector3 temp = mainCamera.transform.localPosition;
-        float newPosition2;
-        temp.y = newPosition2 = newPosition;
-        UnityEngine.Vector3 v;
-        mainCamera.transform.localPosition = v = temp;
+        temp.y = newPosition;
+        mainCamera.transform.localPosition = temp;
         useTimer = false;
         // Unused while useTimer is false, because Update calls SetTimerOff instead of SetTimer.
         timerLength = 8000;

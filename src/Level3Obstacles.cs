@@ -99,13 +99,11 @@ public class Level3Obstacles : MonoBehaviour
 		// transform.localPosition returns a Vector3, which is a struct, so its y cannot be set in
 		// place on the property. The copy is changed and then written back as a whole.
 		Vector3 localPosition = camera.transform.localPosition;
-		float single;
 		// Only y is set on the copy.
-		localPosition.y = single = num;
-		Vector3 vector3;
+		localPosition.y = num;
 		// Writing the copy back applies the new y. x and z are the values just read, so the camera
 		// does not move along them.
-		camera.transform.localPosition = vector3 = localPosition;
+		camera.transform.localPosition = localPosition;
 		// This makes Update call SetTimer rather than SetTimerOff.
 		useTimer = true;
 		timerLength = 45;

@@ -73,10 +73,8 @@ public class Level42Obstacles : MonoBehaviour
 		// and the whole vector written back. Assigning transform.localPosition.y directly does not
 		// compile in C#.
 		Vector3 localPosition = camera.transform.localPosition;
-		float assignedY = default(float);
-		localPosition.y = assignedY = targetY;
-		Vector3 assignedPosition = default(Vector3);
-		camera.transform.localPosition = assignedPosition = localPosition;
+		localPosition.y = targetY;
+		camera.transform.localPosition = localPosition;
 		// With useTimer false, Update takes SetTimerOff, so timerLength is stored but not passed
 		// to the countdown for this level.
 		useTimer = false;

@@ -62,16 +62,14 @@ public class Level43Obstacles : MonoBehaviour
 		// line.
 		camera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		// x0 is the value written to the camera's local y. The chained assignment on line 36
-		// writes the same 0 into both _position.y and localX0.
+		// x0 is the value written to the camera's local y.
 		float x0 = 0;
 		// transform.localPosition returns a copy of a Vector3, which is a struct. The position is
 		// therefore read into a local, its y is changed, and it is written back on line 37;
 		// assigning to camera.transform.localPosition.y directly does not compile in C#. Only y
 		// changes: the camera keeps its local x and z and gets y = 0.
 		Vector3 _position = camera.transform.localPosition;
-		float localX0;
-		_position.y = localX0 = x0;
+		_position.y = x0;
 		camera.transform.localPosition = _position;
 		// With useTimer false, Update calls SetTimerOff, so timerLength below is not passed on in
 		// this level; it reaches the timer only through SetTimer.

@@ -84,10 +84,8 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
         // the whole value is assigned back. Writing transform.localPosition.y directly would not
         // compile. The camera keeps its existing x and z.
         UnityEngine.Vector3 position = Camera.transform.localPosition;
-        float y;
-        position.y = y = z;
-        UnityEngine.Vector3 localPosition;
-        Camera.transform.localPosition = (localPosition = position);
+        position.y = z;
+        Camera.transform.localPosition = position;
         // Because this is false, Update calls SetTimerOff, and the 8000 below never reaches the
         // timer.
         useTimer = false;

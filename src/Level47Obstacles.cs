@@ -33,10 +33,8 @@ public class Level47Obstacles : MonoBehaviour
 		// the whole vector is written back below. Setting y on the property directly does not
 		// compile in C#.
 		Vector3 temp_struct_0 = temp_camera_0.transform.localPosition;
-		float temp_float_1;
-		temp_struct_0.y = temp_float_1 = temp_float_0;
-		Vector3 temp_struct_1;
-		temp_camera_0.transform.localPosition = temp_struct_1 = temp_struct_0;
+		temp_struct_0.y = temp_float_0;
+		temp_camera_0.transform.localPosition = temp_struct_0;
 		useTimer = false;
 		// With useTimer false, Update calls SetTimerOff, so this length does not reach the timer
 		// on this level. It only takes effect if useTimer is set to true.

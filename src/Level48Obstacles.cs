@@ -92,8 +92,7 @@ public class Level48Obstacles : MonoBehaviour
             // goes to 0; x and z keep their current values.
             Vector3 expression = Camera_Game_play.transform.localPosition;
 			expression.y = f;
-			Vector3 transformLocalPosition;
-			transformLocalPosition = Camera_Game_play.transform.localPosition = expression; 
+			Camera_Game_play.transform.localPosition = expression;
         }
         // With the timer off, Update calls SetTimerOff. The 8000 stored in timerLength has no
         // effect on this level.

@@ -93,10 +93,8 @@ public class Level5Obstacles : MonoBehaviour
 		// localPosition returns a copy of the Vector3. Changing vector.y alone would not move the
 		// camera, so the whole vector is assigned back two lines down.
 		Vector3 vector = cam.transform.localPosition;
-		float vector2;
-		vector.y = (vector2 = camZAdjust);
-		Vector3 vector3;
-		cam.transform.localPosition = (vector3 = vector);
+		vector.y = camZAdjust;
+		cam.transform.localPosition = vector;
 		// With this false, Update calls SetTimerOff, which writes 10000000 into the timer
 		// controller together with useTimerThisLevel = false.
 		useTimer = false;

@@ -44,10 +44,8 @@ public class Level6Obstacles : MonoBehaviour {
 		// must be changed on a local copy and then assigned back, because setting .y directly on
 		// the property does not compile. Only y becomes 0.89; x and z keep their current values.
 		Vector3 tempVector3  = cameraRef.transform.localPosition;
-		float tempFloat0  = newValue;
-		tempVector3.y = tempFloat0;
-		Vector3 position  = tempVector3;
-		cameraRef.transform.localPosition = position;
+		tempVector3.y = newValue;
+		cameraRef.transform.localPosition = tempVector3;
 		useTimer = false;
 		// timerLength (8000) is only used when useTimer is true. Here it stays unused because
 		// useTimer is false.

@@ -67,9 +67,7 @@ public class Level9Obstacles : MonoBehaviour {
 		
 		// If Main_Camera_Game_Play is not found, or lacks a Camera or CameraMovement, Start has
 		// already thrown above this point. In that case none of the level values below are set,
-		// and the Inspector values stay in place. The chained assignment below leaves both this
-		// variable and the camera's local y at 0.
-		float camPositionChange = 0;
+		// and the Inspector values stay in place.
 		// localPosition hands back a copy of the Vector3 struct. The y change is made on this copy
 		// and then written back, because assigning C.transform.localPosition.y directly does not
 		// compile.
@@ -78,7 +76,7 @@ public class Level9Obstacles : MonoBehaviour {
 		//then we change the camera position.  This need to be done or else the camera stops above the top inside edge of the second inside frame line.
 		//when you open this up in the editor you will see a frame line inside the big frame, and the bane editor by default is not showing the top 
 		//inside frame line.  This is a way to move the camear down to compensate for the added height of the colored pieces that are taller than the extra pieces.
-		gobTempPosition.y = camPositionChange = 0;		
+		gobTempPosition.y = 0;
 		// Writing the whole copy back changes only y; x and z are written back with the values
 		// they already had.
 		C.transform.localPosition = gobTempPosition;
