@@ -29,11 +29,11 @@ public class Level15Obstacles : MonoBehaviour
         // The camera is found by name each time; renaming the scene object breaks this lookup.
         mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement) mainCamera.GetComponent(typeof (CameraMovement))).CameraZoomTarget = 8.910000f;
-        float num2 = 0f;
-        Vector3 vector = mainCamera.transform.localPosition;
+        float camPosY = 0f;
+        Vector3 camPosition = mainCamera.transform.localPosition;
         // Only y is reset to zero, so x and z of the camera's local position stay as they were.
-        vector.y = num2;
-        mainCamera.transform.localPosition = vector;
+        camPosition.y = camPosY;
+        mainCamera.transform.localPosition = camPosition;
         useTimer = true;
         // 0x78 is 120, matching the 120 seconds in the instruction message.
         timerLength = 0x78;
@@ -159,8 +159,8 @@ public class Level15Obstacles : MonoBehaviour
 
     public virtual void UpdateText()
     {
-        GameObject gameObject = GameObject.Find("Instructions");
-        ((TextMesh) gameObject.GetComponent(typeof (TextMesh))).text = instructionMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh) instructionsTextMesh.GetComponent(typeof (TextMesh))).text = instructionMessage;
         GameObject scriptObject = GameObject.Find("Scripts");
         ((checkForEndOfLevel) scriptObject.GetComponent(typeof (checkForEndOfLevel))).winMessage = winMessage;
         ((checkForEndOfLevel) scriptObject.GetComponent(typeof (checkForEndOfLevel))).loseMessage = loseMessage;

@@ -48,14 +48,14 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 		// moves, score and message values after it in Start are then never assigned.
 		camera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		float num = 0;
+		float camPosY = 0;
 		// Vector3 is a struct, so localPosition is a copy. Changing its y has no effect on the
 		// camera until the whole vector is written back to camera.transform.localPosition two
 		// lines below. For the same reason C# rejects assigning camera.transform.localPosition.y
 		// directly.
 		UnityEngine.Vector3 localPosition = camera.transform.localPosition;
 		// Only y is set to 0; the camera's local x and z keep their current values.
-		localPosition.y = num;
+		localPosition.y = camPosY;
 		camera.transform.localPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff. The timerLength of 8000 below is then
 		// never passed on, and matters only if useTimer is turned on.
@@ -829,30 +829,30 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				UnityEngine.GameObject gameObject = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i);
-				UnityEngine.GameObject gameObject2 = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				UnityEngine.GameObject columnObject = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i);
+				UnityEngine.GameObject matchObjectExtra = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The Bg object is looked up for every cell but used only in the hidden branch. A
 				// missing Bg object therefore causes an error only for a cell whose inScene is
 				// false.
-				UnityEngine.GameObject gameObject3 = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				UnityEngine.GameObject bgObject = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// inScene is read back from the play cell right after it was copied, so it equals
 				// the Extra cell's value. Update sets inScene true on all 81 cells for this level,
 				// so on this level this branch never runs and no cell is hidden.
-				if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
 					// Only the three renderers are switched off. The objects stay active, so
 					// FindWithTag still finds them on later lookups, and their components keep
 					// running. Nothing in this class switches these renderers back on.
-					gameObject.renderer.enabled = false;
-					gameObject2.renderer.enabled = false;
-					gameObject3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -864,13 +864,13 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 	public virtual void UpdateText()
 	{
 		// The TextMesh shows each "\n" in instructionMessage as a line break.
-		UnityEngine.GameObject gameObject = UnityEngine.GameObject.Find("Instructions");
-		((UnityEngine.TextMesh)gameObject.GetComponent(typeof(UnityEngine.TextMesh))).text = instructionMessage;
+		UnityEngine.GameObject instructionsTextMesh = UnityEngine.GameObject.Find("Instructions");
+		((UnityEngine.TextMesh)instructionsTextMesh.GetComponent(typeof(UnityEngine.TextMesh))).text = instructionMessage;
 		// "Scripts" must carry checkForEndOfLevel. The two texts are written on it one after the
 		// other.
-		UnityEngine.GameObject gameObject2 = UnityEngine.GameObject.Find("Scripts");
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		UnityEngine.GameObject scriptsGameObject = UnityEngine.GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 	/// <summary>
 	/// Update calls this only when useTimer is true. It is the only place timerLength reaches the
@@ -880,9 +880,9 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 	{
 		// "countdownTime" is found by exact name. Both timer methods write the same two fields, so
 		// whichever one runs fully defines them.
-		UnityEngine.GameObject gameObject = UnityEngine.GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		UnityEngine.GameObject timerTextMesh = UnityEngine.GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 	/// <summary>
 	/// This is the counterpart of SetTimer. The timer gets this fixed value instead of timerLength,
@@ -891,9 +891,9 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		UnityEngine.GameObject gameObject = UnityEngine.GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		UnityEngine.GameObject timerTextMesh = UnityEngine.GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 	/// <summary>
 	/// The controller's useMoves is always written true here, because Update calls this method only
@@ -904,10 +904,10 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 	{
 		// "moves" is found by exact name and must be active with a movesController, or this call
 		// throws.
-		UnityEngine.GameObject gameObject = UnityEngine.GameObject.Find("moves");
-		((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		UnityEngine.GameObject moveControl = UnityEngine.GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 	/// <summary>
 	/// The goal and the score reset happen together, only when useHighScore is true. With a goal of
@@ -916,13 +916,13 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		UnityEngine.GameObject gameObject = UnityEngine.GameObject.Find("ScoreGoal");
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		UnityEngine.GameObject scoreGoalObject = UnityEngine.GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// "Score" is a separate object from "ScoreGoal". Its levelScore is reset after the goal is
 		// written.
-		UnityEngine.GameObject gameObject2 = UnityEngine.GameObject.Find("Score");
-		((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		UnityEngine.GameObject scoreObject = UnityEngine.GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 	public virtual void Main()
 	{

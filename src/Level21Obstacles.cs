@@ -41,10 +41,10 @@ public class Level21Obstacles : MonoBehaviour
 		(mainCam.GetComponent(typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = 8.91f;
 		// Only y is reset to 0. Vector3 is a struct, so the position is copied, changed and
 		// assigned back; changing transform.localPosition.y in place would have no effect.
-		float tempFloat = 0;
-		Vector3 tempVector3 = mainCam.transform.localPosition;
-		tempVector3.y = tempFloat;
-		mainCam.transform.localPosition = tempVector3;
+		float camPosY = 0;
+		Vector3 camPosition = mainCam.transform.localPosition;
+		camPosition.y = camPosY;
+		mainCam.transform.localPosition = camPosition;
 		
 		// With useTimer false, Update calls SetTimerOff, so timerLength is not used in this level.
 		useTimer = false;
@@ -1008,24 +1008,24 @@ public class Level21Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void TunOnObstacles()
 	{
-		var _inner = 1;
+		var r = 1;
 		
-		while (_inner <= 9) 
+		while (r <= 9) 
 		{
-			var _inner2 = 1;
+			var c = 1;
 			
-			while (_inner2 <= 9) 
+			while (c <= 9) 
 			{
 				// The outer counter is the row and the inner one the column, so tags are built as
 				// "Col{column}Row{row}Extra". For example, column 5 and row 3 give
 				// "Col5Row3Extra". Every tag from Col1Row1 to Col9Row9 must exist in the scene, or
 				// FindWithTag returns null and the call below throws.
-				matchObject = GameObject.FindWithTag("Col"+_inner2+"Row"+_inner+"Extra");
+				matchObject = GameObject.FindWithTag("Col"+c+"Row"+r+"Extra");
 				(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).SwapTextures();
-				_inner2++;
+				c++;
 			}
 			
-			_inner++;
+			r++;
 		}
 		
 		// Called only after every texture has been swapped, so the playing layer gets the same
@@ -1040,19 +1040,19 @@ public class Level21Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void TransferVariablesToPlayerLayer()
 	{
-		var _inner = 1;
+		var r = 1;
 		
-		while (_inner <= 9) 
+		while (r <= 9) 
 		{
-			var _inner2 = 1;
+			var c = 1;
 			
-			while (_inner2 <= 9) 
+			while (c <= 9) 
 			{
 				// The column and row order is the same as in TunOnObstacles, so all 81 cells are
 				// visited and none twice.
-				var matchObject1 = GameObject.FindWithTag("Col"+_inner2+"Row"+_inner);
-				var matchObject2 = GameObject.FindWithTag("Col"+_inner2+"Row"+_inner+"Extra");
-				var matchObject3 = GameObject.FindWithTag("Col"+_inner2+"Row"+_inner+"Bg");
+				var matchObject1 = GameObject.FindWithTag("Col"+c+"Row"+r);
+				var matchObject2 = GameObject.FindWithTag("Col"+c+"Row"+r+"Extra");
+				var matchObject3 = GameObject.FindWithTag("Col"+c+"Row"+r+"Bg");
 				
 				var _obstacleObjectMaterialController = matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController;
 				var _objectManagingObstacles = matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles;
@@ -1078,10 +1078,10 @@ public class Level21Obstacles : MonoBehaviour
 					matchObject3.renderer.enabled = false;
 				}
 				
-				_inner2++;
+				c++;
 			}
 			
-			_inner++;
+			r++;
 		}
 	}
 	

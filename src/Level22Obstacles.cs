@@ -67,16 +67,16 @@ public class Level22Obstacles : MonoBehaviour
 		// CameraMovement component, and this level sets CameraMovement's zoom target to 8.91.
 		main = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)main.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		// Despite its name, this value goes into the y coordinate below. The camera's x and z keep
-		// their current local values.
-		float tempZ=0;
+		// This value goes into the y coordinate below. The camera's x and z keep their current
+		// local values.
+		float camPosY=0;
 		// Transform.localPosition hands back a copy of a Vector3 struct, so C# will not allow
 		// writing a single component straight onto the property. The position is read into a
 		// local, changed, and written back whole.
 		Vector3 tempCameraPos=new Vector3();
 		tempCameraPos = main.transform.localPosition;
 		// Only y changes. A camera at local position (x, 5, z) ends up at (x, 0, z).
-		tempCameraPos.y=tempZ;
+		tempCameraPos.y=camPosY;
 		main.transform.localPosition=tempCameraPos;
 		// Speed-round rules: the countdown is on and runs for 90 seconds.
 		useTimer = true;

@@ -1006,16 +1006,16 @@ public class Level26Obstacles : MonoBehaviour {
 	public virtual void TunOnObstacles (){
 		
 		//Change their material
-		for (int index7 = 1; index7 <= 9; index7++) {
-			// index7 is the row and index6 the column. Tags are visited row by row: Col1Row1,
+		for (int r = 1; r <= 9; r++) {
+			// r is the row and c the column. Tags are visited row by row: Col1Row1,
 			// Col2Row1 … Col9Row1, then Col1Row2. This changes only the lookup order, because each
 			// cell is handled on its own.
-			for (int index6 = 1; index6 <= 9; index6++) {
-				// The tag is built by string concatenation. For example index6 = 4 and index7 = 5
+			for (int c = 1; c <= 9; c++) {
+				// The tag is built by string concatenation. For example c = 4 and r = 5
 				// give "Col4Row5Extra". The inclusive bounds 1 to 9 match the 81 tags written out
 				// in Update. matchObject is overwritten on every pass, so after the loop it holds
 				// Col9Row9Extra.
-				matchObject = GameObject.FindWithTag("Col"+index6+"Row"+index7+"Extra");
+				matchObject = GameObject.FindWithTag("Col"+c+"Row"+r+"Extra");
 				
 				(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).SwapTextures();
 			}
@@ -1034,13 +1034,13 @@ public class Level26Obstacles : MonoBehaviour {
 	public virtual void TransferVariablesToPlayerLayer (){
 		
 		// Same traversal as TunOnObstacles: rows in the outer loop, columns in the inner one.
-		for (int index7 = 1; index7 <= 9; index7++) {
-			for (int index6 = 1; index6 <= 9; index6++) {
-				// The base tag has no suffix. For example index6 = 3 and index7 = 9 give
+		for (int r = 1; r <= 9; r++) {
+			for (int c = 1; c <= 9; c++) {
+				// The base tag has no suffix. For example c = 3 and r = 9 give
 				// "Col3Row9", alongside "Col3Row9Extra" and "Col3Row9Bg".
-				GameObject matchObjectRZero = GameObject.FindWithTag("Col"+index6+"Row"+index7);
-				GameObject matchObjectPOne = GameObject.FindWithTag("Col"+index6+"Row"+index7+"Extra");
-				GameObject matchObjectBG = GameObject.FindWithTag("Col"+index6+"Row"+index7+"Bg");
+				GameObject matchObjectRZero = GameObject.FindWithTag("Col"+c+"Row"+r);
+				GameObject matchObjectPOne = GameObject.FindWithTag("Col"+c+"Row"+r+"Extra");
+				GameObject matchObjectBG = GameObject.FindWithTag("Col"+c+"Row"+r+"Bg");
 				
 				(matchObjectRZero.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObjectPOne.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
 

@@ -48,17 +48,17 @@ public class Level29Obstacles : MonoBehaviour
     {
         // GameObject.Find only sees active objects and returns null otherwise, so the camera
         // object must be active when Start runs.
-        GameObject val = GameObject.Find("Main_Camera_Game_Play");
-        Camera component = val.camera;
-        CameraMovement component2 = (CameraMovement)component.GetComponent(typeof(CameraMovement));
-        component2.CameraZoomTarget = 8.91f;
+        GameObject gamePlayCameraObject = GameObject.Find("Main_Camera_Game_Play");
+        Camera cameraGamePlaySetup = gamePlayCameraObject.camera;
+        CameraMovement cameraMovement = (CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement));
+        cameraMovement.CameraZoomTarget = 8.91f;
         // Only y changes; x and z keep their scene values.
         float y = 0f;
         // Vector3 is a struct, so the position is copied, changed and written back. Assigning
         // transform.localPosition.y directly does not compile.
-        Vector3 localPosition = component.transform.localPosition;
+        Vector3 localPosition = cameraGamePlaySetup.transform.localPosition;
         localPosition.y = y;
-        component.transform.localPosition = localPosition;
+        cameraGamePlaySetup.transform.localPosition = localPosition;
         // These assignments overwrite any values set in the Inspector, so this level's rules live
         // here rather than in the scene.
         useTimer = false;
@@ -125,907 +125,907 @@ public class Level29Obstacles : MonoBehaviour
         // Each tile from Col1Row1Extra to Col9Row9Extra gets a block like this one. FindWithTag
         // returns null when no active object has the tag, so all 81 tags must exist in the scene.
         // Otherwise GetComponent throws, and every tile after the failing one is left unset.
-        ObstacleObjectMaterialController val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        ObstacleObjectMaterialController obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
         // All seven flags are written for every tile, not just the ones that differ, so no flag
         // keeps whatever value the controller held before.
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col1Row2Extra
         matchObject = GameObject.FindWithTag("Col1Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col1Row3Extra
         matchObject = GameObject.FindWithTag("Col1Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col1Row4Extra
         matchObject = GameObject.FindWithTag("Col1Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col1Row5Extra
         matchObject = GameObject.FindWithTag("Col1Row5Extra");
         // Row 5 holds this level's obstacles. Wrapper and brick are both true on columns 1–4 and
         // 6–9, eight tiles in all, which is what the "Remove the obstacles" instruction refers to.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = true;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = true;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = true;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = true;
+        obstacle.milk = false;
 
         // Col1Row6Extra
         matchObject = GameObject.FindWithTag("Col1Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col1Row7Extra
         matchObject = GameObject.FindWithTag("Col1Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col1Row8Extra
         matchObject = GameObject.FindWithTag("Col1Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col1Row9Extra
         matchObject = GameObject.FindWithTag("Col1Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col2Row1Extra
         matchObject = GameObject.FindWithTag("Col2Row1Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col2Row2Extra
         matchObject = GameObject.FindWithTag("Col2Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col2Row3Extra
         matchObject = GameObject.FindWithTag("Col2Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col2Row4Extra
         matchObject = GameObject.FindWithTag("Col2Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col2Row5Extra
         matchObject = GameObject.FindWithTag("Col2Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = true;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = true;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = true;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = true;
+        obstacle.milk = false;
 
         // Col2Row6Extra
         matchObject = GameObject.FindWithTag("Col2Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col2Row7Extra
         matchObject = GameObject.FindWithTag("Col2Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col2Row8Extra
         matchObject = GameObject.FindWithTag("Col2Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col2Row9Extra
         matchObject = GameObject.FindWithTag("Col2Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col3Row1Extra
         matchObject = GameObject.FindWithTag("Col3Row1Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col3Row2Extra
         matchObject = GameObject.FindWithTag("Col3Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col3Row3Extra
         matchObject = GameObject.FindWithTag("Col3Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col3Row4Extra
         matchObject = GameObject.FindWithTag("Col3Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col3Row5Extra
         matchObject = GameObject.FindWithTag("Col3Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = true;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = true;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = true;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = true;
+        obstacle.milk = false;
 
         // Col3Row6Extra
         matchObject = GameObject.FindWithTag("Col3Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col3Row7Extra
         matchObject = GameObject.FindWithTag("Col3Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col3Row8Extra
         matchObject = GameObject.FindWithTag("Col3Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col3Row9Extra
         matchObject = GameObject.FindWithTag("Col3Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col4Row1Extra
         matchObject = GameObject.FindWithTag("Col4Row1Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col4Row2Extra
         matchObject = GameObject.FindWithTag("Col4Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col4Row3Extra
         matchObject = GameObject.FindWithTag("Col4Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col4Row4Extra
         matchObject = GameObject.FindWithTag("Col4Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col4Row5Extra
         matchObject = GameObject.FindWithTag("Col4Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = true;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = true;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = true;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = true;
+        obstacle.milk = false;
 
         // Col4Row6Extra
         matchObject = GameObject.FindWithTag("Col4Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col4Row7Extra
         matchObject = GameObject.FindWithTag("Col4Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col4Row8Extra
         matchObject = GameObject.FindWithTag("Col4Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col4Row9Extra
         matchObject = GameObject.FindWithTag("Col4Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row1Extra
         matchObject = GameObject.FindWithTag("Col5Row1Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row2Extra
         matchObject = GameObject.FindWithTag("Col5Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row3Extra
         matchObject = GameObject.FindWithTag("Col5Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row4Extra
         matchObject = GameObject.FindWithTag("Col5Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row5Extra
         matchObject = GameObject.FindWithTag("Col5Row5Extra");
         // The centre of row 5 gets the plain flags like every other tile, so row 5 has a gap at
         // column 5 and only eight obstacles.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row6Extra
         matchObject = GameObject.FindWithTag("Col5Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row7Extra
         matchObject = GameObject.FindWithTag("Col5Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row8Extra
         matchObject = GameObject.FindWithTag("Col5Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col5Row9Extra
         matchObject = GameObject.FindWithTag("Col5Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col6Row1Extra
         matchObject = GameObject.FindWithTag("Col6Row1Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col6Row2Extra
         matchObject = GameObject.FindWithTag("Col6Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col6Row3Extra
         matchObject = GameObject.FindWithTag("Col6Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col6Row4Extra
         matchObject = GameObject.FindWithTag("Col6Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col6Row5Extra
         matchObject = GameObject.FindWithTag("Col6Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = true;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = true;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = true;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = true;
+        obstacle.milk = false;
 
         // Col6Row6Extra
         matchObject = GameObject.FindWithTag("Col6Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col6Row7Extra
         matchObject = GameObject.FindWithTag("Col6Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col6Row8Extra
         matchObject = GameObject.FindWithTag("Col6Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col6Row9Extra
         matchObject = GameObject.FindWithTag("Col6Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col7Row1Extra
         matchObject = GameObject.FindWithTag("Col7Row1Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col7Row2Extra
         matchObject = GameObject.FindWithTag("Col7Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col7Row3Extra
         matchObject = GameObject.FindWithTag("Col7Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col7Row4Extra
         matchObject = GameObject.FindWithTag("Col7Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col7Row5Extra
         matchObject = GameObject.FindWithTag("Col7Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = true;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = true;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = true;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = true;
+        obstacle.milk = false;
 
         // Col7Row6Extra
         matchObject = GameObject.FindWithTag("Col7Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col7Row7Extra
         matchObject = GameObject.FindWithTag("Col7Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col7Row8Extra
         matchObject = GameObject.FindWithTag("Col7Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col7Row9Extra
         matchObject = GameObject.FindWithTag("Col7Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col8Row1Extra
         matchObject = GameObject.FindWithTag("Col8Row1Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col8Row2Extra
         matchObject = GameObject.FindWithTag("Col8Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col8Row3Extra
         matchObject = GameObject.FindWithTag("Col8Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col8Row4Extra
         matchObject = GameObject.FindWithTag("Col8Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col8Row5Extra
         matchObject = GameObject.FindWithTag("Col8Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = true;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = true;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = true;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = true;
+        obstacle.milk = false;
 
         // Col8Row6Extra
         matchObject = GameObject.FindWithTag("Col8Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col8Row7Extra
         matchObject = GameObject.FindWithTag("Col8Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col8Row8Extra
         matchObject = GameObject.FindWithTag("Col8Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col8Row9Extra
         matchObject = GameObject.FindWithTag("Col8Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col9Row1Extra
         matchObject = GameObject.FindWithTag("Col9Row1Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col9Row2Extra
         matchObject = GameObject.FindWithTag("Col9Row2Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col9Row3Extra
         matchObject = GameObject.FindWithTag("Col9Row3Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col9Row4Extra
         matchObject = GameObject.FindWithTag("Col9Row4Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col9Row5Extra
         matchObject = GameObject.FindWithTag("Col9Row5Extra");
         // Row 5 obstacle tile, with the same flags as Col1Row5Extra.
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = true;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = true;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = true;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = true;
+        obstacle.milk = false;
 
         // Col9Row6Extra
         matchObject = GameObject.FindWithTag("Col9Row6Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col9Row7Extra
         matchObject = GameObject.FindWithTag("Col9Row7Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col9Row8Extra
         matchObject = GameObject.FindWithTag("Col9Row8Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // Col9Row9Extra
         matchObject = GameObject.FindWithTag("Col9Row9Extra");
-        val = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-        val.inScene = true;
-        val.clear = true;
-        val.wrapper = false;
-        val.extraWrapper = false;
-        val.bars = false;
-        val.brick = false;
-        val.milk = false;
+        obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+        obstacle.inScene = true;
+        obstacle.clear = true;
+        obstacle.wrapper = false;
+        obstacle.extraWrapper = false;
+        obstacle.bars = false;
+        obstacle.brick = false;
+        obstacle.milk = false;
 
         // This runs only after all 81 tiles have their flags written, so SwapTextures and the copy
         // to the player layer see the finished layout rather than a partly filled board.
@@ -1042,8 +1042,8 @@ public class Level29Obstacles : MonoBehaviour
             for (int j = 1; j <= 9; j++)
             {
                 matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-                ObstacleObjectMaterialController component = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-                component.SwapTextures();
+                ObstacleObjectMaterialController obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+                obstacle.SwapTextures();
             }
         }
         // The copy to the player layer is started only from here, so it happens only after every
@@ -1063,27 +1063,27 @@ public class Level29Obstacles : MonoBehaviour
         {
             for (int j = 1; j <= 9; j++)
             {
-                GameObject val = GameObject.FindWithTag("Col" + j + "Row" + i);
-                GameObject val2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 // The Bg object is looked up only so its renderer can be hidden below.
-                GameObject val3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-                ObjectManagingObstacles component = (ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles));
-                ObstacleObjectMaterialController component2 = (ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController));
-                component.inScene = component2.inScene;
-                component.clear = component2.clear;
-                component.brick = component2.brick;
-                component.milk = component2.milk;
-                component.wrapper = component2.wrapper;
-                component.extraWrapper = component2.extraWrapper;
-                component.bars = component2.bars;
+                GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+                ObjectManagingObstacles cellObstacles = (ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles));
+                ObstacleObjectMaterialController extraController = (ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController));
+                cellObstacles.inScene = extraController.inScene;
+                cellObstacles.clear = extraController.clear;
+                cellObstacles.brick = extraController.brick;
+                cellObstacles.milk = extraController.milk;
+                cellObstacles.wrapper = extraController.wrapper;
+                cellObstacles.extraWrapper = extraController.extraWrapper;
+                cellObstacles.bars = extraController.bars;
                 // Tiles that are not in the scene have the piece, the obstacle layer and the
                 // background renderer turned off. Nothing here turns them back on. On this level
                 // every tile is inScene, so nothing is hidden.
-                if (!component.inScene)
+                if (!cellObstacles.inScene)
                 {
-                    val.renderer.enabled = false;
-                    val2.renderer.enabled = false;
-                    val3.renderer.enabled = false;
+                    columnObject.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -1096,15 +1096,15 @@ public class Level29Obstacles : MonoBehaviour
     /// </summary>
     public virtual void UpdateText()
     {
-        GameObject val = GameObject.Find("Instructions");
-        TextMesh component = (TextMesh)val.GetComponent(typeof(TextMesh));
-        component.text = instructionMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        TextMesh instructionsText = (TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh));
+        instructionsText.text = instructionMessage;
         // win and lose text must reach checkForEndOfLevel before the level ends, which is why they
         // are pushed during preparation rather than read later.
-        GameObject val2 = GameObject.Find("Scripts");
-        checkForEndOfLevel component2 = (checkForEndOfLevel)val2.GetComponent(typeof(checkForEndOfLevel));
-        component2.winMessage = winMessage;
-        component2.loseMessage = loseMessage;
+        GameObject scriptsGameObject = GameObject.Find("Scripts");
+        checkForEndOfLevel endOfLevel = (checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel));
+        endOfLevel.winMessage = winMessage;
+        endOfLevel.loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -1112,45 +1112,45 @@ public class Level29Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-        GameObject val = GameObject.Find("countdownTime");
-        timerController component = (timerController)val.GetComponent(typeof(timerController));
-        component.timer = timerLength;
-        component.useTimerThisLevel = true;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        timerController timer = (timerController)timerTextMesh.GetComponent(typeof(timerController));
+        timer.timer = timerLength;
+        timer.useTimerThisLevel = true;
     }
 
     public virtual void SetTimerOff()
     {
         // The "countdownTime" object must be active here as well, because the timer is switched
         // off through the same controller that SetTimer uses.
-        GameObject val = GameObject.Find("countdownTime");
-        timerController component = (timerController)val.GetComponent(typeof(timerController));
-        component.timer = 10000000;
-        component.useTimerThisLevel = false;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        timerController timer = (timerController)timerTextMesh.GetComponent(typeof(timerController));
+        timer.timer = 10000000;
+        timer.useTimerThisLevel = false;
     }
 
     public virtual void SetMovesVariable()
     {
-        GameObject val = GameObject.Find("moves");
+        GameObject moveControl = GameObject.Find("moves");
         // useMoves is written as true on the controller whatever this class holds. The method only
         // runs when this class's useMoves is true, so the two agree.
-        movesController component = (movesController)val.GetComponent(typeof(movesController));
-        component.movesLeft = movesLeft;
-        component.useMoves = true;
-        component.useMovesThisLevel = useMovesThisLevel;
+        movesController movesCounter = (movesController)moveControl.GetComponent(typeof(movesController));
+        movesCounter.movesLeft = movesLeft;
+        movesCounter.useMoves = true;
+        movesCounter.useMovesThisLevel = useMovesThisLevel;
     }
 
     public virtual void SetHighScore()
     {
         // "ScoreGoal" and "Score" must both be active objects, or the lookups return null and the
         // score is not reset.
-        GameObject val = GameObject.Find("ScoreGoal");
-        scoreGoalController component = (scoreGoalController)val.GetComponent(typeof(scoreGoalController));
-        component.usescoreGoal = true;
-        component.scoreGoal = highScoreGoal;
-        GameObject val2 = GameObject.Find("Score");
+        GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+        scoreGoalController goalController = (scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController));
+        goalController.usescoreGoal = true;
+        goalController.scoreGoal = highScoreGoal;
+        GameObject scoreObject = GameObject.Find("Score");
         // The level score is reset to 0 only here, so it is reset only when useHighScore is true.
-        LevelScore component2 = (LevelScore)val2.GetComponent(typeof(LevelScore));
-        component2.levelScore = 0;
+        LevelScore levelScore = (LevelScore)scoreObject.GetComponent(typeof(LevelScore));
+        levelScore.levelScore = 0;
     }
 
     public virtual void Main()

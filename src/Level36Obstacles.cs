@@ -847,7 +847,7 @@ public class Level36Obstacles : MonoBehaviour
                 // The three objects for one cell are paired only by sharing the same ColXRowY
                 // prefix. If a tag is placed on the wrong object in the scene, flags are copied to
                 // a piece from another cell.
-                GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
                 // This is the same object TunOnObstacles just called SwapTextures on. It is looked
                 // up again, not reused.
                 GameObject extraObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
@@ -857,7 +857,7 @@ public class Level36Obstacles : MonoBehaviour
                 // The piece must carry ObjectManagingObstacles and the Extra object must carry
                 // ObstacleObjectMaterialController. Otherwise the cast gives null and the first
                 // field copy below throws.
-                ObjectManagingObstacles playerPiece = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
+                ObjectManagingObstacles playerPiece = (ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles));
                 ObstacleObjectMaterialController obstacleSettings = (ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController));
                 // All seven flags are copied one by one. A flag added to
                 // ObstacleObjectMaterialController is not carried to the piece unless a matching
@@ -878,7 +878,7 @@ public class Level36Obstacles : MonoBehaviour
                     // Renderer.enabled only stops drawing. The objects stay active and their
                     // scripts keep running. Each of the three objects needs a Renderer, or this
                     // access yields null and throws.
-                    gameObject.renderer.enabled = false;
+                    columnObject.renderer.enabled = false;
                     extraObject.renderer.enabled = false;
                     bgObject.renderer.enabled = false;
                 }
@@ -893,13 +893,13 @@ public class Level36Obstacles : MonoBehaviour
     /// </summary>
     public virtual void UpdateText()
     {
-        GameObject gameObject = GameObject.Find("Instructions");
-        ((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
         // checkForEndOfLevel is looked up on each of the next two lines. Both writes reach the
         // first such component on "Scripts".
-        GameObject gameObject2 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-        ((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+        GameObject scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -909,9 +909,9 @@ public class Level36Obstacles : MonoBehaviour
     public virtual void SetTimer()
     {
         // "countdownTime" must be active and carry timerController, or the first write throws.
-        GameObject gameObject = GameObject.Find("countdownTime");
-        ((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-        ((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
 
     /// <summary>
@@ -921,9 +921,9 @@ public class Level36Obstacles : MonoBehaviour
     public virtual void SetTimerOff()
     {
         // "countdownTime" must be active and carry timerController.
-        GameObject gameObject = GameObject.Find("countdownTime");
-        ((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-        ((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -934,10 +934,10 @@ public class Level36Obstacles : MonoBehaviour
     {
         // "moves" must be active and carry movesController, or the first write throws before any
         // value is set.
-        GameObject gameObject = GameObject.Find("moves");
-        ((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-        ((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-        ((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+        GameObject moveControl = GameObject.Find("moves");
+        ((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
     }
 
     /// <summary>
@@ -947,13 +947,13 @@ public class Level36Obstacles : MonoBehaviour
     public virtual void SetHighScore()
     {
         // "ScoreGoal" must be active and carry scoreGoalController.
-        GameObject gameObject = GameObject.Find("ScoreGoal");
-        ((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+        GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
         // The score reset depends on "Score" carrying LevelScore. If that lookup fails, the goal
         // above is already set but the score is not reset.
-        GameObject gameObject2 = GameObject.Find("Score");
-        ((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+        GameObject scoreObject = GameObject.Find("Score");
+        ((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
 
     /// <summary>

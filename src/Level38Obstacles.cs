@@ -39,10 +39,10 @@ public class Level38Obstacles : MonoBehaviour
 		// does not compile in C#. Only y is forced to 0 in the parent's space. The x and z the
 		// camera already had are kept as they were.
 		float YLocation	= 0;
-		Vector3 tempV15 = MainCameraControl.transform.localPosition;
+		Vector3 camPosition = MainCameraControl.transform.localPosition;
 		
-		tempV15.y = YLocation;
-		MainCameraControl.transform.localPosition = tempV15;
+		camPosition.y = YLocation;
+		MainCameraControl.transform.localPosition = camPosition;
 		
 		// From here on, Start assigns every UI field declared above, so values set in the
 		// Inspector for them are replaced. Unity calls Start before this component's first Update,

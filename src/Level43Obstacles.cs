@@ -62,15 +62,15 @@ public class Level43Obstacles : MonoBehaviour
 		// line.
 		camera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		// x0 is the value written to the camera's local y.
-		float x0 = 0;
+		// camPosY is the value written to the camera's local y.
+		float camPosY = 0;
 		// transform.localPosition returns a copy of a Vector3, which is a struct. The position is
 		// therefore read into a local, its y is changed, and it is written back on line 37;
 		// assigning to camera.transform.localPosition.y directly does not compile in C#. Only y
 		// changes: the camera keeps its local x and z and gets y = 0.
-		Vector3 _position = camera.transform.localPosition;
-		_position.y = x0;
-		camera.transform.localPosition = _position;
+		Vector3 camPosition = camera.transform.localPosition;
+		camPosition.y = camPosY;
+		camera.transform.localPosition = camPosition;
 		// With useTimer false, Update calls SetTimerOff, so timerLength below is not passed on in
 		// this level; it reaches the timer only through SetTimer.
 		useTimer = false;
@@ -1004,9 +1004,9 @@ public class Level43Obstacles : MonoBehaviour
 		// GameObject.Find returns null for a missing or inactive object, and the next line then
 		// throws. In that case the win and lose messages are not passed on, and the setup stops
 		// before the board is laid out.
-		GameObject _object = GameObject.Find("Scripts");
-		((checkForEndOfLevel)_object.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)_object.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 	
 	/// <summary>
@@ -1017,9 +1017,9 @@ public class Level43Obstacles : MonoBehaviour
 	{
 		// The timer object is found by name on every call, so renaming "countdownTime" in the
 		// scene breaks both SetTimer and SetTimerOff.
-		GameObject _object = GameObject.Find("countdownTime");
-		((timerController)_object.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)_object.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 	
 	/// <summary>
@@ -1029,9 +1029,9 @@ public class Level43Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject _object = GameObject.Find("countdownTime");
-		((timerController)_object.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)_object.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 	
 	/// <summary>
@@ -1041,10 +1041,10 @@ public class Level43Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject _object = GameObject.Find("moves");
-		((movesController)_object.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)_object.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)_object.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 	
 	/// <summary>
@@ -1054,14 +1054,14 @@ public class Level43Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject _object = GameObject.Find("ScoreGoal");
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
 		
-		((scoreGoalController)_object.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)_object.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		
 		// "Score" is a separate object from "ScoreGoal"; both must be present and active.
 		// Otherwise the goal may be set while the score is not reset.
-		GameObject _object2 = GameObject.Find("Score");
-		((LevelScore)_object2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 }

@@ -78,13 +78,13 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
         // stored on CameraMovement.
         Camera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)Camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
-        // Despite its name, z holds 0 and is written into the camera's y coordinate.
-        float z = (float)0;
+        // camPosY holds 0 and is written into the camera's y coordinate.
+        float camPosY = (float)0;
         // Vector3 is a struct, so the position is copied into a local, its y is changed there, and
         // the whole value is assigned back. Writing transform.localPosition.y directly would not
         // compile. The camera keeps its existing x and z.
         UnityEngine.Vector3 position = Camera.transform.localPosition;
-        position.y = z;
+        position.y = camPosY;
         Camera.transform.localPosition = position;
         // Because this is false, Update calls SetTimerOff, and the 8000 below never reaches the
         // timer.

@@ -70,15 +70,15 @@ public class Level46Obstacles : MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        // Despite its name this variable holds the Camera component, not a GameObject. Find
-        // returns null when no active object has this name, and the next line would then throw.
-        var gameObject = GameObject.Find("Main_Camera_Game_Play").camera;
-        ((CameraMovement) gameObject.GetComponent(typeof (CameraMovement))).CameraZoomTarget = 8.91f;
+        // Find returns null when no active object has this name, and the next line would then
+        // throw.
+        var cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+        ((CameraMovement) cameraGamePlaySetup.GetComponent(typeof (CameraMovement))).CameraZoomTarget = 8.91f;
         // Vector3 is a struct, so the position is copied out, changed and assigned back; setting
         // localPosition.y directly on the property does not compile in C#.
-        var transform = gameObject.transform.localPosition;
-        transform.y = 0;
-        gameObject.transform.localPosition = transform;
+        var camPosition = cameraGamePlaySetup.transform.localPosition;
+        camPosition.y = 0;
+        cameraGamePlaySetup.transform.localPosition = camPosition;
         // With this false, Update calls SetTimerOff, which writes its own fixed value, so
         // timerLength below is never used.
         useTimer = false;
@@ -1405,42 +1405,42 @@ public class Level46Obstacles : MonoBehaviour
                 // Each cell has three tagged objects that share one name stem: "ColjRowi" holds
                 // ObjectManagingObstacles, "ColjRowiExtra" holds ObstacleObjectMaterialController,
                 // and "ColjRowiBg" is only touched when the cell is hidden.
-                var gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
-                var gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                var columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                var matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 // The Bg object is looked up on every pass, even though it is read only when
                 // inScene is false.
-                var gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-                ((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).inScene =
-                    ((ObstacleObjectMaterialController) (gameObject2.GetComponent(typeof (ObstacleObjectMaterialController)))).
+                var bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+                ((ObjectManagingObstacles) (columnObject.GetComponent(typeof (ObjectManagingObstacles)))).inScene =
+                    ((ObstacleObjectMaterialController) (matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController)))).
                         inScene;
-                ((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).clear =
-                    ((ObstacleObjectMaterialController) (gameObject2.GetComponent(typeof (ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles) (columnObject.GetComponent(typeof (ObjectManagingObstacles)))).clear =
+                    ((ObstacleObjectMaterialController) (matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController)))).
                         clear;
-                ((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).brick =
-                    ((ObstacleObjectMaterialController) (gameObject2.GetComponent(typeof (ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles) (columnObject.GetComponent(typeof (ObjectManagingObstacles)))).brick =
+                    ((ObstacleObjectMaterialController) (matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController)))).
                         brick;
-                ((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).milk =
-                    ((ObstacleObjectMaterialController) (gameObject2.GetComponent(typeof (ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles) (columnObject.GetComponent(typeof (ObjectManagingObstacles)))).milk =
+                    ((ObstacleObjectMaterialController) (matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController)))).
                         milk;
-                ((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).wrapper =
-                    ((ObstacleObjectMaterialController) (gameObject2.GetComponent(typeof (ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles) (columnObject.GetComponent(typeof (ObjectManagingObstacles)))).wrapper =
+                    ((ObstacleObjectMaterialController) (matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController)))).
                         wrapper;
-                ((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).extraWrapper =
-                    ((ObstacleObjectMaterialController) (gameObject2.GetComponent(typeof (ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles) (columnObject.GetComponent(typeof (ObjectManagingObstacles)))).extraWrapper =
+                    ((ObstacleObjectMaterialController) (matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController)))).
                         extraWrapper;
-                ((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).bars =
-                    ((ObstacleObjectMaterialController) (gameObject2.GetComponent(typeof (ObstacleObjectMaterialController)))).
+                ((ObjectManagingObstacles) (columnObject.GetComponent(typeof (ObjectManagingObstacles)))).bars =
+                    ((ObstacleObjectMaterialController) (matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController)))).
                         bars;
                 // Update sets inScene true on all 81 cells, so this level never reaches the hiding
                 // lines below. They only act on cells whose inScene is false.
-                if (((ObjectManagingObstacles) (gameObject.GetComponent(typeof (ObjectManagingObstacles)))).inScene)
+                if (((ObjectManagingObstacles) (columnObject.GetComponent(typeof (ObjectManagingObstacles)))).inScene)
                     continue;
                 // The play cell, the Extra cell and the Bg cell are all hidden together. Nothing
                 // here re-enables a renderer, so cells that stay in scene keep whatever visibility
                 // they already had.
-                gameObject.renderer.enabled = false;
-                gameObject2.renderer.enabled = false;
-                gameObject3.renderer.enabled = false;
+                columnObject.renderer.enabled = false;
+                matchObjectExtra.renderer.enabled = false;
+                bgObject.renderer.enabled = false;
             }
     }
 
@@ -1452,11 +1452,11 @@ public class Level46Obstacles : MonoBehaviour
     {
         // Find matches by object name, not by tag. If no active object has this name, it returns
         // null and the next line throws.
-        var gameObject = GameObject.Find("Instructions");
-        ((TextMesh) (gameObject.GetComponent(typeof (TextMesh)))).text = instructionMessage;
-        var gameObject2 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel) (gameObject2.GetComponent(typeof (checkForEndOfLevel)))).winMessage = winMessage;
-        ((checkForEndOfLevel) (gameObject2.GetComponent(typeof (checkForEndOfLevel)))).loseMessage = loseMessage;
+        var instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh) (instructionsTextMesh.GetComponent(typeof (TextMesh)))).text = instructionMessage;
+        var scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel) (scriptsGameObject.GetComponent(typeof (checkForEndOfLevel)))).winMessage = winMessage;
+        ((checkForEndOfLevel) (scriptsGameObject.GetComponent(typeof (checkForEndOfLevel)))).loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -1464,9 +1464,9 @@ public class Level46Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-        var gameObject = GameObject.Find("countdownTime");
-        ((timerController) (gameObject.GetComponent(typeof (timerController)))).timer = timerLength;
-        ((timerController) (gameObject.GetComponent(typeof (timerController)))).useTimerThisLevel = true;
+        var timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController) (timerTextMesh.GetComponent(typeof (timerController)))).timer = timerLength;
+        ((timerController) (timerTextMesh.GetComponent(typeof (timerController)))).useTimerThisLevel = true;
     }
 
     /// <summary>
@@ -1475,9 +1475,9 @@ public class Level46Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimerOff()
     {
-        var gameObject = GameObject.Find("countdownTime");
-        ((timerController) (gameObject.GetComponent(typeof (timerController)))).timer = 10000000;
-        ((timerController) (gameObject.GetComponent(typeof (timerController)))).useTimerThisLevel = false;
+        var timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController) (timerTextMesh.GetComponent(typeof (timerController)))).timer = 10000000;
+        ((timerController) (timerTextMesh.GetComponent(typeof (timerController)))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -1486,10 +1486,10 @@ public class Level46Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetMovesVariable()
     {
-        var gameObject = GameObject.Find("moves");
-        ((movesController) (gameObject.GetComponent(typeof (movesController)))).movesLeft = movesLeft;
-        ((movesController) (gameObject.GetComponent(typeof (movesController)))).useMoves = true;
-        ((movesController) (gameObject.GetComponent(typeof (movesController)))).useMovesThisLevel = useMovesThisLevel;
+        var moveControl = GameObject.Find("moves");
+        ((movesController) (moveControl.GetComponent(typeof (movesController)))).movesLeft = movesLeft;
+        ((movesController) (moveControl.GetComponent(typeof (movesController)))).useMoves = true;
+        ((movesController) (moveControl.GetComponent(typeof (movesController)))).useMovesThisLevel = useMovesThisLevel;
     }
 
     /// <summary>
@@ -1498,12 +1498,12 @@ public class Level46Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetHighScore()
     {
-        var gameObject = GameObject.Find("ScoreGoal");
-        ((scoreGoalController) (gameObject.GetComponent(typeof (scoreGoalController)))).usescoreGoal = true;
-        ((scoreGoalController) (gameObject.GetComponent(typeof (scoreGoalController)))).scoreGoal = highScoreGoal;
+        var scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController) (scoreGoalObject.GetComponent(typeof (scoreGoalController)))).usescoreGoal = true;
+        ((scoreGoalController) (scoreGoalObject.GetComponent(typeof (scoreGoalController)))).scoreGoal = highScoreGoal;
         // The score reset happens only on this path, so a level with useHighScore false keeps
         // whatever levelScore it had.
-        var gameObject2 = GameObject.Find("Score");
-        ((LevelScore) (gameObject2.GetComponent(typeof (LevelScore)))).levelScore = 0;
+        var scoreObject = GameObject.Find("Score");
+        ((LevelScore) (scoreObject.GetComponent(typeof (LevelScore)))).levelScore = 0;
     }
 }

@@ -20,21 +20,21 @@ public class Level47Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		Camera temp_camera_0 = null;
+		Camera cameraGamePlaySetup = null;
 		// GameObject.Find matches only an active object with exactly this name and returns null
 		// otherwise. The camera access then throws, and Start stops before any of the level values
 		// below are set. In that case those fields keep their Inspector values.
-		temp_camera_0 = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)temp_camera_0.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera is moved to this height. Only y changes, while x and z keep their current
 		// local values: (2, 5, -10) becomes (2, 0, -10).
-		float temp_float_0 = 0;
+		float camPosY = 0;
 		// localPosition hands back a copy of a Vector3 struct. So y is changed on the copy, and
 		// the whole vector is written back below. Setting y on the property directly does not
 		// compile in C#.
-		Vector3 temp_struct_0 = temp_camera_0.transform.localPosition;
-		temp_struct_0.y = temp_float_0;
-		temp_camera_0.transform.localPosition = temp_struct_0;
+		Vector3 camPosition = cameraGamePlaySetup.transform.localPosition;
+		camPosition.y = camPosY;
+		cameraGamePlaySetup.transform.localPosition = camPosition;
 		useTimer = false;
 		// With useTimer false, Update calls SetTimerOff, so this length does not reach the timer
 		// on this level. It only takes effect if useTimer is set to true.

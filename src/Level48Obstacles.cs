@@ -86,13 +86,13 @@ public class Level48Obstacles : MonoBehaviour
         ((CameraMovement)Camera_Game_play.GetComponent(typeof(CameraMovement))).CameraZoomTarget = (float) 8.91;
         checked
         {
-            float f = 0;
+            float camPosY = 0;
             // Vector3 is a struct, so localPosition hands back a copy. The copy is changed and
             // written back, because assigning y on the property result alone would be lost. Only y
             // goes to 0; x and z keep their current values.
-            Vector3 expression = Camera_Game_play.transform.localPosition;
-			expression.y = f;
-			Camera_Game_play.transform.localPosition = expression;
+            Vector3 camPosition = Camera_Game_play.transform.localPosition;
+			camPosition.y = camPosY;
+			Camera_Game_play.transform.localPosition = camPosition;
         }
         // With the timer off, Update calls SetTimerOff. The 8000 stored in timerLength has no
         // effect on this level.

@@ -90,11 +90,11 @@ public class Level5Obstacles : MonoBehaviour
 		// This value goes into the camera's local y, not z. For example, a local position of (x,
 		// y, z) becomes (x, 0.89, z), with x and z unchanged.
 		float camZAdjust = 0.89f;
-		// localPosition returns a copy of the Vector3. Changing vector.y alone would not move the
+		// localPosition returns a copy of the Vector3. Changing camPosition.y alone would not move the
 		// camera, so the whole vector is assigned back two lines down.
-		Vector3 vector = cam.transform.localPosition;
-		vector.y = camZAdjust;
-		cam.transform.localPosition = vector;
+		Vector3 camPosition = cam.transform.localPosition;
+		camPosition.y = camZAdjust;
+		cam.transform.localPosition = camPosition;
 		// With this false, Update calls SetTimerOff, which writes 10000000 into the timer
 		// controller together with useTimerThisLevel = false.
 		useTimer = false;

@@ -43,9 +43,9 @@ public class Level6Obstacles : MonoBehaviour {
 		// localPosition returns a Vector3, which is a struct, so it arrives as a copy. The y value
 		// must be changed on a local copy and then assigned back, because setting .y directly on
 		// the property does not compile. Only y becomes 0.89; x and z keep their current values.
-		Vector3 tempVector3  = cameraRef.transform.localPosition;
-		tempVector3.y = newValue;
-		cameraRef.transform.localPosition = tempVector3;
+		Vector3 camPosition  = cameraRef.transform.localPosition;
+		camPosition.y = newValue;
+		cameraRef.transform.localPosition = camPosition;
 		useTimer = false;
 		// timerLength (8000) is only used when useTimer is true. Here it stays unused because
 		// useTimer is false.
