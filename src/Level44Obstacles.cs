@@ -79,7 +79,7 @@ public class Level44Obstacles : UnityEngine.MonoBehaviour
         Camera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)Camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
         // camPosY holds 0 and is written into the camera's y coordinate.
-        float camPosY = (float)0;
+        float camPosY = 0;
         // Vector3 is a struct, so the position is copied into a local, its y is changed there, and
         // the whole value is assigned back. Writing transform.localPosition.y directly would not
         // compile. The camera keeps its existing x and z.
