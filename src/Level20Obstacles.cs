@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -62,20 +61,16 @@ public class Level20Obstacles : MonoBehaviour
         // missing or inactive, this line throws before any of the level values below are set, and
         // Update would then run the set-up with the Inspector values.
         camera = GameObject.Find("Main_Camera_Game_Play").camera;
-        ((CameraMovement) ((Component) camera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+        ((CameraMovement) camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         float targetY = default(float);
         targetY = 0;
         Vector3 localPosition = default(Vector3);
         // Transform.localPosition returns a copy, and Vector3 is a struct, so setting y changes
         // only the copy. The whole vector has to be assigned back for the move to take effect. x
         // and z keep the camera's current values, and only y is forced to 0.
-        localPosition = ((Component) camera).transform.localPosition;
-        float newY = default(float);
-        newY = targetY;
-        localPosition.y = newY;
-        Vector3 newPosition = default(Vector3);
-        newPosition = localPosition;
-        ((Component) camera).transform.localPosition = newPosition;
+        localPosition = camera.transform.localPosition;
+        localPosition.y = targetY;
+        camera.transform.localPosition = localPosition;
         // Start runs after Unity has loaded the serialized public fields, so these assignments
         // replace any values entered in the Inspector for this component. Level values have to be
         // changed here, not in the scene. With useTimer false, Update calls SetTimerOff, so
@@ -856,7 +851,7 @@ public class Level20Obstacles : MonoBehaviour
                 // Update writes them in. Every cell is still visited once. If a tag has no active
                 // object, FindWithTag returns null and the next line throws, and the cells after
                 // it do not get SwapTextures.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 ((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -884,9 +879,9 @@ public class Level20Obstacles : MonoBehaviour
                 // Col7Row2, Col7Row2Extra and Col7Row2Bg. FindWithTag returns a single object per
                 // tag, so each of these tags must belong to exactly one active object. Otherwise a
                 // piece can be paired with the wrong cell, or get null and throw on the next line.
-                GameObject playerObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
-                GameObject extraObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
-                GameObject backgroundObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+                GameObject playerObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                GameObject extraObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                GameObject backgroundObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 ((ObjectManagingObstacles) playerObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles) playerObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles) playerObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

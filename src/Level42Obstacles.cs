@@ -1,6 +1,5 @@
 using System;
 using Boo.Lang;
-using Boo.Lang.Runtime;
 using UnityEngine;
 /// <summary>
 /// Level script. Start fills in the level's limits, goal and messages. Update, once triggered,
@@ -67,17 +66,15 @@ public class Level42Obstacles : MonoBehaviour
 		// case .camera throws, and the rest of Start, including every level setting below, is
 		// skipped.
 		camera = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)((Component)camera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera's local y is forced to 0, while x and z keep their scene values.
 		float targetY = 0;
 		// Vector3 is a struct and localPosition returns a copy, so y has to be changed on a local
 		// and the whole vector written back. Assigning transform.localPosition.y directly does not
 		// compile in C#.
-		Vector3 localPosition = ((Component)camera).transform.localPosition;
-		float assignedY = default(float);
-		localPosition.y = assignedY = targetY;
-		Vector3 assignedPosition = default(Vector3);
-		((Component)camera).transform.localPosition = assignedPosition = localPosition;
+		Vector3 localPosition = camera.transform.localPosition;
+		localPosition.y = targetY;
+		camera.transform.localPosition = localPosition;
 		// With useTimer false, Update takes SetTimerOff, so timerLength is stored but not passed
 		// to the countdown for this level.
 		useTimer = false;
@@ -829,9 +826,8 @@ public class Level42Obstacles : MonoBehaviour
 			for (int j = 1; j <= 9; j++)
 			{
 				// i is the row and j is the column, but the column comes first in the tag: i = 4,
-				// j = 6 gives "Col6Row4Extra". RuntimeServices.op_Addition is the Boo runtime's
-				// string +, which turns the int into text before joining it.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				// j = 6 gives "Col6Row4Extra".
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -854,12 +850,12 @@ public class Level42Obstacles : MonoBehaviour
 			{
 				// With an empty suffix the player piece's tag is just the column and row, for
 				// example "Col6Row4".
-				GameObject playerObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), ""));
-				GameObject extraObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				GameObject playerObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject extraObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// backgroundObject is used only inside the hiding branch. A missing Bg object
 				// therefore throws only for a cell whose inScene is false, while a missing player
 				// or Extra object throws on the first copy line.
-				GameObject backgroundObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+				GameObject backgroundObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

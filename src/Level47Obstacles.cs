@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
@@ -21,23 +20,21 @@ public class Level47Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		Camera temp_camera_0 = null;
+		Camera cameraGamePlaySetup = null;
 		// GameObject.Find matches only an active object with exactly this name and returns null
 		// otherwise. The camera access then throws, and Start stops before any of the level values
 		// below are set. In that case those fields keep their Inspector values.
-		temp_camera_0 = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)((UnityEngine.Component)temp_camera_0).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera is moved to this height. Only y changes, while x and z keep their current
 		// local values: (2, 5, -10) becomes (2, 0, -10).
-		float temp_float_0 = 0;
+		float camPosY = 0;
 		// localPosition hands back a copy of a Vector3 struct. So y is changed on the copy, and
 		// the whole vector is written back below. Setting y on the property directly does not
 		// compile in C#.
-		Vector3 temp_struct_0 = ((UnityEngine.Component)temp_camera_0).transform.localPosition;
-		float temp_float_1;
-		temp_struct_0.y = temp_float_1 = temp_float_0;
-		Vector3 temp_struct_1;
-		((UnityEngine.Component)temp_camera_0).transform.localPosition = temp_struct_1 = temp_struct_0;
+		Vector3 camPosition = cameraGamePlaySetup.transform.localPosition;
+		camPosition.y = camPosY;
+		cameraGamePlaySetup.transform.localPosition = camPosition;
 		useTimer = false;
 		// With useTimer false, Update calls SetTimerOff, so this length does not reach the timer
 		// on this level. It only takes effect if useTimer is set to true.
@@ -859,11 +856,10 @@ public class Level47Obstacles : MonoBehaviour
 			// the tag.
 			for(int j = 1; j<= 9; j ++)
 			{
-				// Boo's runtime addition joins the strings and the numbers as text. For example, i
-				// = 3 and j = 7 give "Col7Row3Extra". The column comes first in the tag even
-				// though the outer loop is the row. Cells are therefore visited as Col1Row1,
+				// For example, i = 3 and j = 7 give "Col7Row3Extra". The column comes first in the
+				// tag even though the outer loop is the row. Cells are therefore visited as Col1Row1,
 				// Col2Row1 … Col9Row1, then Col1Row2, and so on.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col",j),"Row"),i),"Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -890,14 +886,14 @@ public class Level47Obstacles : MonoBehaviour
 				// The playing-layer tag has no suffix: i = 2 and j = 4 give "Col4Row2". If this
 				// lookup returns null, the first copy below throws. The cells after it, in loop
 				// order, then get no flags.
-				GameObject currentLayerTag = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col",j),"Row"),i));
+				GameObject currentLayerTag = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// This is the Extra layer of the same cell and the source of all seven flags: i =
 				// 2 and j = 4 give "Col4Row2Extra".
-				GameObject extraLayerTag = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col",j),"Row"),i),"Extra"));
+				GameObject extraLayerTag = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// This is the background layer of the same cell, "Col4Row2Bg" for i = 2 and j = 4.
 				// Its renderer is touched only when the cell is out of the scene. A missing Bg
 				// object therefore throws only for a hidden cell.
-				GameObject bgLayerTag  = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col",j),"Row"),i),"Bg"));
+				GameObject bgLayerTag  = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				
 				//current layer
 				((ObjectManagingObstacles) currentLayerTag.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraLayerTag.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -87,14 +86,13 @@ public class Level48Obstacles : MonoBehaviour
         ((CameraMovement)Camera_Game_play.GetComponent(typeof(CameraMovement))).CameraZoomTarget = (float) 8.91;
         checked
         {
-            float f = 0;
+            float camPosY = 0;
             // Vector3 is a struct, so localPosition hands back a copy. The copy is changed and
             // written back, because assigning y on the property result alone would be lost. Only y
             // goes to 0; x and z keep their current values.
-            Vector3 expression = Camera_Game_play.transform.localPosition;
-			expression.y = f;
-			Vector3 transformLocalPosition;
-			transformLocalPosition = Camera_Game_play.transform.localPosition = expression; 
+            Vector3 camPosition = Camera_Game_play.transform.localPosition;
+			camPosition.y = camPosY;
+			Camera_Game_play.transform.localPosition = camPosition;
         }
         // With the timer off, Update calls SetTimerOff. The 8000 stored in timerLength has no
         // effect on this level.
@@ -841,10 +839,7 @@ public class Level48Obstacles : MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				// RuntimeServices.op_Addition joins the mixed string and int pieces into one tag
-				// string. It yields the same tags as the plain + in
-				// TransferVariablesToPlayerLayer.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}

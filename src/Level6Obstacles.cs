@@ -28,7 +28,7 @@ public class Level6Obstacles : MonoBehaviour {
 	/// on.
 	/// </summary>
 	public virtual void Start () {
-		Camera cameraRef  = (Camera) null;
+		Camera cameraRef  = null;
 		// GameObject.Find matches by exact name and only finds active objects. A missing camera
 		// object throws here. The camera property is Unity's shortcut to the object's Camera
 		// component.
@@ -43,11 +43,9 @@ public class Level6Obstacles : MonoBehaviour {
 		// localPosition returns a Vector3, which is a struct, so it arrives as a copy. The y value
 		// must be changed on a local copy and then assigned back, because setting .y directly on
 		// the property does not compile. Only y becomes 0.89; x and z keep their current values.
-		Vector3 tempVector3  = cameraRef.transform.localPosition;
-		float tempFloat0  = newValue;
-		tempVector3.y = tempFloat0;
-		Vector3 position  = tempVector3;
-		cameraRef.transform.localPosition = position;
+		Vector3 camPosition  = cameraRef.transform.localPosition;
+		camPosition.y = newValue;
+		cameraRef.transform.localPosition = camPosition;
 		useTimer = false;
 		// timerLength (8000) is only used when useTimer is true. Here it stays unused because
 		// useTimer is false.
@@ -858,7 +856,7 @@ public class Level6Obstacles : MonoBehaviour {
 				// The tag puts the column (j) before the row (i). For example, i = 5 and j = 4
 				// give "Col4Row5Extra". The outer loop is the row, so cells are visited row by
 				// row.
-				matchObject = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat(string.Concat("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				ObstacleObjectMaterialController matchObjectRef  = (ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
 				matchObjectRef.SwapTextures();
 			}
@@ -879,9 +877,9 @@ public class Level6Obstacles : MonoBehaviour {
 			{
 				// Without a suffix, this tag names the piece itself, which holds
 				// ObjectManagingObstacles.
-				GameObject regularObject  = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat(string.Concat("Col", j), "Row"), i)));
-				GameObject matchExtraOjbect  = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat(string.Concat("Col", j), "Row"), i), "Extra"));
-				GameObject matchBGObject  = GameObject.FindWithTag(string.Concat(string.Concat(string.Concat(string.Concat("Col", j), "Row"), i), "Bg"));
+				GameObject regularObject  = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchExtraOjbect  = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject matchBGObject  = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				ObjectManagingObstacles regularObjectRef  = (ObjectManagingObstacles) regularObject.GetComponent(typeof(ObjectManagingObstacles));
 				// All seven flags are read from the same Extra component and copied as they stand
 				// after SwapTextures. Each line repeats the GetComponent lookup on that one
