@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -863,7 +862,7 @@ public class Level54Obstacles : MonoBehaviour
 				// Col1Row1Extra to Col9Row9Extra. FindWithTag throws if the tag is not defined and
 				// returns null if no active object carries it; a null result makes the
 				// GetComponent call on the next line throw.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", w), "Row"), h), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + w + "Row" + h + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -890,11 +889,11 @@ public class Level54Obstacles : MonoBehaviour
 				// ObstacleObjectMaterialController written in Update, and "ColwRowhBg" is touched
 				// only when the cell is hidden. For example, w = 3 and h = 7 gives "Col3Row7",
 				// "Col3Row7Extra" and "Col3Row7Bg".
-				GameObject backTileObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", w), "Row"), h));
-				GameObject matchObjectExtra = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", w), "Row"), h), "Extra"));
+				GameObject backTileObject = GameObject.FindWithTag("Col" + w + "Row" + h);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + w + "Row" + h + "Extra");
 				// The Bg object is used only inside the hide branch, so a null result here throws
 				// only for a cell that is not inScene.
-				GameObject backObjectBg = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", w), "Row"), h), "Bg"));
+				GameObject backObjectBg = GameObject.FindWithTag("Col" + w + "Row" + h + "Bg");
 				((ObjectManagingObstacles)backTileObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)backTileObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)backTileObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -800,7 +799,7 @@ public class Level59Obstacles : MonoBehaviour
                 // Builds the tag from column j and row i. For example, i = 5 and j = 3 give
                 // "Col3Row5Extra", one of the brick cells set in Update. Every one of the 81 tags
                 // must resolve, or the GetComponent call on the result throws.
-                this.matchObject = GameObject.FindWithTag(string.Concat(new object[] {"Col", j, "Row", i, "Extra"}));
+                this.matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 this.matchObject.GetComponent<ObstacleObjectMaterialController>().SwapTextures();
             }
         }
@@ -825,9 +824,9 @@ public class Level59Obstacles : MonoBehaviour
                 // "Col{j}Row{i}Bg". For i = 2 and j = 7 that is "Col7Row2", "Col7Row2Extra" and
                 // "Col7Row2Bg". All 243 must exist and be active, because each is dereferenced
                 // without a check.
-                GameObject obstaclePlace = GameObject.FindWithTag(string.Concat(new object[] {"Col", j, "Row", i}));
-                GameObject extraPlace = GameObject.FindWithTag(string.Concat(new object[] {"Col", j, "Row", i, "Extra"}));
-                GameObject backgroundPlace = GameObject.FindWithTag(string.Concat(new object[] {"Col", j, "Row", i, "Bg"}));
+                GameObject obstaclePlace = GameObject.FindWithTag("Col" + j + "Row" + i);
+                GameObject extraPlace = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                GameObject backgroundPlace = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 // The flags are copied as they stand on the Extra object at this moment. A later
                 // change to an Extra flag reaches the play layer only if this method runs again.
                 obstaclePlace.GetComponent<ObjectManagingObstacles>().inScene = extraPlace.GetComponent<ObstacleObjectMaterialController>().inScene;

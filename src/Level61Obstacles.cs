@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Level61Obstacles is the setup script for one level. Start stores the level's constants. When
@@ -851,10 +850,10 @@ public class Level61Obstacles : MonoBehaviour
 			for (int j = 1; j <= 9; j++)
 			{
 				// The tag is built as "Col" + column + "Row" + row + "Extra", with
-				// RuntimeServices.op_Addition joining each string and int. For example, i = 2 and
+				// + joining each string and int. For example, i = 2 and
 				// j = 5 give "Col5Row2Extra", so the column number comes first even though the
 				// outer loop runs over rows.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				(((matchObject as GameObject).GetComponent(typeof(ObstacleObjectMaterialController))) as ObstacleObjectMaterialController).SwapTextures();
 			}
 		}
@@ -885,16 +884,16 @@ public class Level61Obstacles : MonoBehaviour
 				// cell object tagged "Col{j}Row{i}", not the object this script is attached to. A
 				// rename has to cover every use in the loop body, or some lines would start
 				// writing to this script's own object.
-				GameObject gameObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
+				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// The Extra object is the source of every flag copied below. Its controller must
 				// already hold the table values from Update.
-				GameObject extraPart = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				GameObject extraPart = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The Bg object is looked up for every cell, although it is used only on the hide
 				// path. FindWithTag throws for a tag that is not defined, so all 81
 				// "Col{j}Row{i}Bg" tags must exist even when nothing is hidden. A defined tag with
 				// no active object returns null, and that null matters only when the cell is
 				// hidden, where reading bg.renderer throws NullReferenceException.
-				GameObject bg = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+				GameObject bg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				(((gameObject as GameObject).GetComponent(typeof(ObjectManagingObstacles))) as ObjectManagingObstacles).inScene = (((extraPart as GameObject).GetComponent(typeof(ObstacleObjectMaterialController))) as ObstacleObjectMaterialController).inScene;
 				(((gameObject as GameObject).GetComponent(typeof(ObjectManagingObstacles))) as ObjectManagingObstacles).clear = (((extraPart as GameObject).GetComponent(typeof(ObstacleObjectMaterialController))) as ObstacleObjectMaterialController).clear;
 				(((gameObject as GameObject).GetComponent(typeof(ObjectManagingObstacles))) as ObjectManagingObstacles).brick = (((extraPart as GameObject).GetComponent(typeof(ObstacleObjectMaterialController))) as ObstacleObjectMaterialController).brick;

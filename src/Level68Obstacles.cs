@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -804,9 +803,9 @@ public class Level68Obstacles : MonoBehaviour
       for (int column = 1; column <= 9; ++column)
       {
         // The tag puts the column first, even though the outer loop runs over rows. Column 3, row
-        // 7 gives "Col3Row7Extra". The Boo op_Addition calls only concatenate strings with the
+        // 7 gives "Col3Row7Extra". The + operators only concatenate strings with the
         // loop integers.
-        this.matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) column), "Row"), (object) row), "Extra"));
+        this.matchObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
         (this.matchObject.GetComponent(typeof (ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).SwapTextures();
       }
     }
@@ -833,9 +832,9 @@ public class Level68Obstacles : MonoBehaviour
         // 4, row 2 these are "Col4Row2" (the tile that receives the flags), "Col4Row2Extra" (the
         // flag source) and "Col4Row2Bg" (the background). All three tags must exist in the scene
         // for every cell from 1 to 9, or the GetComponent calls below fail on a null object.
-        GameObject tile = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) column), "Row"), (object) row));
-        GameObject extraTile = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) column), "Row"), (object) row), "Extra"));
-        GameObject backgroundTile = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) column), "Row"), (object) row), "Bg"));
+        GameObject tile = GameObject.FindWithTag("Col" + column + "Row" + row);
+        GameObject extraTile = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
+        GameObject backgroundTile = GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
         (tile.GetComponent(typeof (ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (extraTile.GetComponent(typeof (ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
         (tile.GetComponent(typeof (ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (extraTile.GetComponent(typeof (ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
         (tile.GetComponent(typeof (ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (extraTile.GetComponent(typeof (ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -820,9 +819,9 @@ public class Level74Obstacles : MonoBehaviour
                 // The outer counter c fills the Row digit and the inner counter r fills the Col
                 // digit, so this walks the board one Row number at a time. For example, c = 2 and
                 // r = 5 build "Col5Row2Extra". All 81 tags are still visited, each exactly once.
-                // RuntimeServices.op_Addition writes each int as plain decimal digits, so the tags
+                // String concatenation writes each int as plain decimal digits, so the tags
                 // carry no padding and must match "Col1Row1Extra" through "Col9Row9Extra" exactly.
-                this.matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", r), "Row"), c), "Extra"));
+                this.matchObject = GameObject.FindWithTag("Col" + r + "Row" + c + "Extra");
                 ((ObstacleObjectMaterialController)this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -848,14 +847,14 @@ public class Level74Obstacles : MonoBehaviour
                 // Uses the same swapped counters as TunOnObstacles: c picks the Row digit and r
                 // the Col digit. The playable tile's tag is the bare "Col{r}Row{c}" with no
                 // suffix; r = 3 and c = 8 give "Col3Row8".
-                GameObject matchObPlayer = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", r), "Row"), c));
+                GameObject matchObPlayer = GameObject.FindWithTag("Col" + r + "Row" + c);
                 // Same cell as matchObPlayer with the "Extra" suffix: the tile whose flags Update
                 // set.
-                GameObject matchObLevel = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", r), "Row"), c), "Extra"));
+                GameObject matchObLevel = GameObject.FindWithTag("Col" + r + "Row" + c + "Extra");
                 // The Bg tile is looked up for every cell but used only inside the hide branch
                 // below. A missing Bg object therefore only shows up for a cell that is out of
                 // scene.
-                GameObject matchObLevelBg = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", r), "Row"), c), "Bg"));
+                GameObject matchObLevelBg = GameObject.FindWithTag("Col" + r + "Row" + c + "Bg");
                 ((ObjectManagingObstacles)matchObPlayer.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObLevel.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)matchObPlayer.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObLevel.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)matchObPlayer.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObLevel.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

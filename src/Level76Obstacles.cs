@@ -1,6 +1,5 @@
 using System;
 using Boo.Lang;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -804,9 +803,9 @@ public class Level76Obstacles : MonoBehaviour
 			{
 				// The inner loop variable fills the Col part of the tag, and the outer one fills
 				// the Row part. Both ranges are 1 to 9, so every tag is still reached exactly
-				// once. RuntimeServices.op_Addition joins text and numbers: row 3 with col 5 gives
+				// once. The + operator joins text and numbers: row 3 with col 5 gives
 				// "Col3Row5Extra".
-				matchObject = ((GameObject)GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Extra")));
+				matchObject = ((GameObject)GameObject.FindWithTag("Col" + row + "Row" + col + "Extra"));
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -829,9 +828,9 @@ public class Level76Obstacles : MonoBehaviour
 				// Row. For example, row 2 with col 7 gives "Col2Row7", "Col2Row7Extra" and
 				// "Col2Row7Bg". All three objects of a cell have to exist and be active. Otherwise
 				// a null reference stops the loop partway, and the later cells are never copied.
-				GameObject associatedObstacle = ((GameObject)GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col)));
-				GameObject extra = ((GameObject)GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Extra")));
-				GameObject bg = ((GameObject)GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Bg")));
+				GameObject associatedObstacle = ((GameObject)GameObject.FindWithTag("Col" + row + "Row" + col));
+				GameObject extra = ((GameObject)GameObject.FindWithTag("Col" + row + "Row" + col + "Extra"));
+				GameObject bg = ((GameObject)GameObject.FindWithTag("Col" + row + "Row" + col + "Bg"));
 				((ObjectManagingObstacles)associatedObstacle.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)associatedObstacle.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)associatedObstacle.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

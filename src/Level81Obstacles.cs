@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Boo;
-using Boo.Lang.Runtime;
 using Boo.Lang;
 using UnityScript;
 using UnityScript.Lang;
@@ -807,7 +806,7 @@ public class Level81Obstacles : MonoBehaviour
                 // the inner counter supplies the Col number. With rowIncrement 3 and colIncrement
                 // 5 it reads "Col3Row5Extra". Both counters run from 1 to 9, so all 81 tags are
                 // visited either way, matching the 81 tiles set by hand in Update.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", rowIncrement), "Row"), colIncrement), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement + "Extra");
                 // Called once per tile, after Update has set every flag, so each tile works from
                 // its final state for this level.
                 matchObject.GetComponent<ObstacleObjectMaterialController>().SwapTextures();
@@ -841,9 +840,9 @@ public class Level81Obstacles : MonoBehaviour
                 // TunOnObstacles, so both methods pair the same objects. All three tags must be
                 // defined in the tag manager: FindWithTag throws for an undefined tag and returns
                 // null when no active object has it.
-                var theRudeMatch = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", rowIncrement), "Row"), colIncrement));
-                var theGumDropMatch = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", rowIncrement), "Row"), colIncrement), "Extra"));
-                var theWintergreenMatch = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", rowIncrement), "Row"), colIncrement), "Bg"));
+                var theRudeMatch = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement);
+                var theGumDropMatch = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement + "Extra");
+                var theWintergreenMatch = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement + "Bg");
 
 
 

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 /// <summary>
 /// Level setup for a 9 × 9 board. Start only stores the level values and positions the camera. The
 /// timer, moves, score goal, texts and board are pushed out in Update when
@@ -823,10 +822,10 @@ public class Level94Obstacles : MonoBehaviour
         for (var i = 1; i <= 9; i++)
             for (var j = 1; j <= 9; j++)
             {
-                // RuntimeServices.op_Addition joins a string and an int into one string, so i = 3,
+                // The + operator joins a string and an int into one string, so i = 3,
                 // j = 5 gives "Col5Row3Extra". The same names are written out literally in Update,
                 // and both places must keep the ColNRowMExtra form with no padding of the numbers.
-                this.matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+                this.matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 ((ObstacleObjectMaterialController)this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         // The copy to the base layer runs once, after SwapTextures has been called on all 81 Extra
@@ -848,14 +847,14 @@ public class Level94Obstacles : MonoBehaviour
             {
                 // This is the cell's base object, whose tag has no suffix: i = 2, j = 7 gives
                 // "Col7Row2".
-                GameObject layer = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
+                GameObject layer = GameObject.FindWithTag("Col" + j + "Row" + i);
                 // This is the same cell's Extra object, the source of the flags: "Col7Row2Extra"
                 // for i = 2, j = 7.
-                GameObject extraLayer = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+                GameObject extraLayer = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 // This is the cell's background object, "Col7Row2Bg" for i = 2, j = 7. It is used
                 // only when the cell is hidden, but it is looked up for every cell, so the Bg tag
                 // must exist for all 81.
-                GameObject bg = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+                GameObject bg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 ((ObjectManagingObstacles)layer.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraLayer.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)layer.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraLayer.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)layer.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraLayer.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
