@@ -89,10 +89,10 @@ public class Level54Obstacles : MonoBehaviour
 		// GameObject.Find matches the exact name and finds only active objects. The camera
 		// property gives null if that object has no Camera. Either null makes the next line throw.
 		mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)((Component)mainCamera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The target local y for the camera, 0 in this level.
 		float cameraAdjustmentForNewObject2 = 0;
-		Vector3 vector2 = ((Component)mainCamera).transform.localPosition;
+		Vector3 vector2 = mainCamera.transform.localPosition;
 		float num2;
 		// Vector3 is a struct and transform.localPosition returns a copy. The y change reaches the
 		// camera only through the assignment on the next line; changing vector2.y alone would
@@ -100,7 +100,7 @@ public class Level54Obstacles : MonoBehaviour
 		// (2, 0, -10).
 		vector2.y = num2 = cameraAdjustmentForNewObject2;
 		Vector3 vector3;
-		((Component)mainCamera).transform.localPosition = vector3 = vector2;
+		mainCamera.transform.localPosition = vector3 = vector2;
 		// Everything set below takes effect only when Update later hands it to the controllers.
 		useTimer = false;
 		timerLength = 8000;

@@ -68,7 +68,7 @@ public class Level57Obstacles : MonoBehaviour {
 		// only once the copy is assigned back two lines down; writing localPosition.y directly
 		// does not compile in C#.
 		Vector3 cameraPosition = myCamera.transform.localPosition;
-		cameraPosition.y = (float) 0;
+		cameraPosition.y = 0;
 		// Only y is forced to 0; x and z keep the camera's current local values. The zoom above is
 		// stored as CameraZoomTarget on CameraMovement, while this position goes straight to the
 		// transform.

@@ -2,14 +2,14 @@ using System;
 using UnityEngine;
 
 [System.Serializable]
-public class Level78Obstacles : UnityEngine.MonoBehaviour
+public class Level78Obstacles : MonoBehaviour
 {
 	/// <summary>
 	/// Set by other code to trigger setup; Update consumes it and runs the board setup once per
 	/// trigger.
 	/// </summary>
 	public bool ReadyToPrepareLevelToAddObstacles;
-	private UnityEngine.GameObject matchObject;
+	private GameObject matchObject;
 	public bool useTimer;
 	public int timerLength;
 	public bool useMoves;
@@ -23,16 +23,16 @@ public class Level78Obstacles : UnityEngine.MonoBehaviour
 
 	public virtual void Start()
 	{
-		UnityEngine.Camera camera = null;
-		var gameObject = UnityEngine.GameObject.Find("Main_Camera_Game_Play");
+		Camera camera = null;
+		var gameObject = GameObject.Find("Main_Camera_Game_Play");
 		camera = gameObject.camera;
-		((CameraMovement)(object)((UnityEngine.Component)camera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		var zero = 0;
-		var Vector3 = ((UnityEngine.Component)camera).transform.localPosition;
+		var Vector3 = camera.transform.localPosition;
 		// Vector3 is a struct copy of localPosition, so setting y alone does not move the camera
 		// until it is assigned back on the next line.
 		var localPosition = Vector3.y = zero;
-		var pos = ((UnityEngine.Component)camera).transform.localPosition = Vector3;
+		var pos = camera.transform.localPosition = Vector3;
 		useTimer = false;
 		timerLength = 8000;
 		useMovesThisLevel = true;
@@ -62,8 +62,8 @@ public class Level78Obstacles : UnityEngine.MonoBehaviour
 			{
 				for (int rowIndx = 1; rowIndx <= 9; rowIndx++)
 				{
-					matchObject = UnityEngine.GameObject.FindWithTag("Col" + colIndx + "Row" + rowIndx + "Extra");
-					var obstacle = (ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+					matchObject = GameObject.FindWithTag("Col" + colIndx + "Row" + rowIndx + "Extra");
+					var obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
 					// Every cell is marked in play, so the hiding branch in
 					// TransferVariablesToPlayerLayer hides nothing after this setup.
 					obstacle.inScene = true;
@@ -93,8 +93,8 @@ public class Level78Obstacles : UnityEngine.MonoBehaviour
 			{
 				// The tag is built with the indices in the other order than in Update, but both
 				// loops run 1..9, so all 81 cells are still visited once.
-				matchObject = UnityEngine.GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Extra");
-				((ObstacleObjectMaterialController)(object)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
+				matchObject = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Extra");
+				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
 		TransferVariablesToPlayerLayer();
@@ -108,19 +108,19 @@ public class Level78Obstacles : UnityEngine.MonoBehaviour
 			{
 				// Tags give three layers per cell: the piece, its "Extra" obstacle layer and its
 				// "Bg" background; all three tags must exist or GetComponent is called on null.
-				var obj1 = UnityEngine.GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx);
-				var obj2 = UnityEngine.GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Extra");
-				var obj3 = UnityEngine.GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Bg");
-				((ObjectManagingObstacles)(object)obj1.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)(object)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)(object)obj1.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)(object)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)(object)obj1.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)(object)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)(object)obj1.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)(object)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)(object)obj1.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)(object)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)(object)obj1.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)(object)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)(object)obj1.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)(object)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				var obj1 = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx);
+				var obj2 = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Extra");
+				var obj3 = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Bg");
+				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// A cell out of play is hidden on all three layers; only the renderers are turned
 				// off, and the objects stay active.
-				if (((ObjectManagingObstacles)(object)obj1.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
+				if (((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
 				{
 					obj1.renderer.enabled = false;
 					obj2.renderer.enabled = false;
@@ -132,43 +132,43 @@ public class Level78Obstacles : UnityEngine.MonoBehaviour
 
 	public virtual void UpdateText()
 	{
-		var ins = UnityEngine.GameObject.Find("Instructions");
-		((UnityEngine.TextMesh)(object)ins.GetComponent(typeof(UnityEngine.TextMesh))).text = instructionMessage;
-		var scripts = UnityEngine.GameObject.Find("Scripts");
-		((checkForEndOfLevel)(object)scripts.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)(object)scripts.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		var ins = GameObject.Find("Instructions");
+		((TextMesh)ins.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		var scripts = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scripts.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scripts.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	public virtual void SetTimer()
 	{
-		var countdownTimer = UnityEngine.GameObject.Find("countdownTime");
-		((timerController)(object)countdownTimer.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)(object)countdownTimer.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		var countdownTimer = GameObject.Find("countdownTime");
+		((timerController)countdownTimer.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)countdownTimer.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	public virtual void SetTimerOff()
 	{
-		var countdownTimer = UnityEngine.GameObject.Find("countdownTime");
-		((timerController)(object)countdownTimer.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)(object)countdownTimer.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		var countdownTimer = GameObject.Find("countdownTime");
+		((timerController)countdownTimer.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)countdownTimer.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	public virtual void SetMovesVariable()
 	{
-		var movesObject = UnityEngine.GameObject.Find("moves");
-		((movesController)(object)movesObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)(object)movesObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)(object)movesObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		var movesObject = GameObject.Find("moves");
+		((movesController)movesObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)movesObject.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)movesObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	public virtual void SetHighScore()
 	{
-		var highScore = UnityEngine.GameObject.Find("ScoreGoal");
-		((scoreGoalController)(object)highScore.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)(object)highScore.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		var highScore = GameObject.Find("ScoreGoal");
+		((scoreGoalController)highScore.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)highScore.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// The running score is reset whenever a score goal is set, so the goal is measured from
 		// zero for this level.
-		var score = UnityEngine.GameObject.Find("Score");
-		((LevelScore)(object)score.GetComponent(typeof(LevelScore))).levelScore = 0;
+		var score = GameObject.Find("Score");
+		((LevelScore)score.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 }

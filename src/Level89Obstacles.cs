@@ -975,13 +975,13 @@ public class Level89Obstacles : MonoBehaviour {
 				
 				// The match object, obstacle and background for the same slot must all exist under
 				// these exact tags. Each one is dereferenced below without a check.
-				GameObject _matchObject = (GameObject)GameObject.FindWithTag("Col"+ii+"Row"+i);
+				GameObject _matchObject = GameObject.FindWithTag("Col"+ii+"Row"+i);
 				// Carries the flags set in Update. They are copied from this object onto the match
 				// object.
-				GameObject _obstacle = (GameObject)GameObject.FindWithTag("Col"+ii+"Row"+i+"Extra");
+				GameObject _obstacle = GameObject.FindWithTag("Col"+ii+"Row"+i+"Extra");
 				// The background is read only to hide it when the slot is not in the scene; none
 				// of its data is copied.
-				GameObject _background = (GameObject)GameObject.FindWithTag("Col"+ii+"Row"+i+"Bg");
+				GameObject _background = GameObject.FindWithTag("Col"+ii+"Row"+i+"Bg");
 				
 				//copy the variables from the obstacles to the match objects
 				((ObjectManagingObstacles)_matchObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)_obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;

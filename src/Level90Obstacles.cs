@@ -41,18 +41,18 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 		// legacy shortcut to its Camera component. If the object is missing, this line throws.
 		// CameraMovement is looked up on the same object as the camera and gets this level's zoom
 		// target; if it is absent, the next line throws.
-		mainCamera = ((UnityEngine.Camera)((UnityEngine.Component)((UnityEngine.GameObject)UnityEngine.GameObject.Find("Main_Camera_Game_Play")).camera));
-		((CameraMovement)((UnityEngine.Component)mainCamera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
+		mainCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
 		
 		float yPos  = default(float) ;
-		UnityEngine.Vector3 move  = ((UnityEngine.Component)mainCamera).transform.localPosition;
+		UnityEngine.Vector3 move  = mainCamera.transform.localPosition;
 		// Vector3 is a struct, so move is a copy of the camera's local position. Setting its y
 		// changes nothing on screen until the copy is written back on the next line. Only y
 		// becomes 0; x and z keep whatever the camera already had, and newY and yPos also end up
 		// as 0.
 		float newY = move.y = yPos = 0;
 		UnityEngine.Vector3 newPosition;
-		((UnityEngine.Component)mainCamera).transform.localPosition = newPosition = move;
+		mainCamera.transform.localPosition = newPosition = move;
 		
 		useTimer = false;
 		// timerLength reaches the timer only through SetTimer, which Update calls only when
