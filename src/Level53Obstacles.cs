@@ -95,14 +95,10 @@ public class Level53Obstacles : MonoBehaviour
 		// localPosition returns a copy of the Vector3 struct. C# does not allow assigning to
 		// localPosition.y directly, so the copy is edited and then written back below.
 		Vector3 cameraPosition = main_Camera_Game_Play.transform.localPosition;
-		float yscale;
-		// The chained assignment writes the same value into the local yscale and into the copy's
-		// y. Only the copy is written back to the transform.
-		cameraPosition.y = yscale = cameraPositionAtEnd;
-		Vector3 position;
+		cameraPosition.y = cameraPositionAtEnd;
 		// This write-back is what actually moves the camera. Without it, the edit to the struct
 		// copy is lost.
-		main_Camera_Game_Play.transform.localPosition = position = cameraPosition;
+		main_Camera_Game_Play.transform.localPosition = cameraPosition;
 		// With this false, Update calls SetTimerOff. That overwrites any timer value the
 		// countdownTime controller already had.
 		useTimer = false;

@@ -49,13 +49,12 @@ public class Level56Obstacles : MonoBehaviour {
 		CameraMovement cm = (CameraMovement)createLevelCamera.GetComponent(typeof(CameraMovement));
 		// The zoom is written as a target on CameraMovement, not to the camera itself.
 		cm.CameraZoomTarget = 8.91f;
-		float temp = 0;
 		Vector3 tempTransform;
 		// localPosition returns a Vector3 by value, so the copy is edited and then assigned back.
 		// Changing tempTransform.y alone would not move the camera. Only y is forced to 0; x and z
 		// keep whatever the camera already had.
 		tempTransform = createLevelCamera.transform.localPosition;
-		tempTransform.y = temp;
+		tempTransform.y = 0;
 		createLevelCamera.transform.localPosition = tempTransform;
 
 		// useTimer is forced false, so Update calls SetTimerOff for this level.

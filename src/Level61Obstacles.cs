@@ -70,17 +70,13 @@ public class Level61Obstacles : MonoBehaviour
 		// Inspector values instead.
 		go = GameObject.Find("Main_Camera_Game_Play").camera;
 		(go.GetComponent(typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = 8.91f;
-		// The variable named z holds the value that is written to the y component. For example, a
-		// camera at local (2, 5, -10) ends at (2, 0, -10).
-		float z = 0;
+		// For example, a camera at local (2, 5, -10) ends at (2, 0, -10).
 		// localPosition returns a copy of a Vector3 struct, so C# does not allow assigning y
 		// through the property directly. The copy is changed and then written back whole. The
 		// camera keeps its current x and z and moves only along its local y.
 		Vector3 position = go.transform.localPosition;
-		float ycomponent;
-		position.y = ycomponent = z;
-		Vector3 value;
-		go.transform.localPosition = value = position;
+		position.y = 0;
+		go.transform.localPosition = position;
 		// useTimer is false, so Update calls SetTimerOff and timerLength never reaches the timer
 		// in this level. The 8000 takes effect only if useTimer is set to true.
 		useTimer = false;

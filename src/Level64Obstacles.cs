@@ -40,13 +40,12 @@ public class Level64Obstacles : MonoBehaviour
         // Vector3 is a struct, so this is a copy. Editing it changes nothing on the camera until
         // it is assigned back below. Multiplying by 1 leaves x, y and z as they were.
         var localPosition = 1 * cameraObject.transform.localPosition;
-        float y;
         // Only y is forced to 0, while x and z keep the scene's values. For example, (3, 5, -10)
         // becomes (3, 0, -10).
-        localPosition.y = y = 0;
+        localPosition.y = 0;
         // This write-back is what actually moves the camera. The position is local, so it is
         // relative to the camera's parent if it has one.
-        Vector3 cameraPosition; cameraObject.transform.localPosition = cameraPosition = localPosition;
+        cameraObject.transform.localPosition = localPosition;
         // With useTimer false, Update calls SetTimerOff, so timerLength is never sent for this
         // level.
         useTimer = false;

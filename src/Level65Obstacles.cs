@@ -42,13 +42,11 @@ public string instructionMessage;
 	// found, or has no CameraMovement, the next line throws.
 	milk = GameObject.Find("Main_Camera_Game_Play").camera;
 	((CameraMovement)milk.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-	float cameraposcheck;
-		cameraposcheck = 0;
 		// Vector3 is a struct, so the position is copied, changed and written back; assigning to
 		// localPosition.y directly does not compile. Only y is forced to 0. x and z keep whatever
 		// the camera had, relative to its parent.
 		Vector3 cameraPosition = milk.transform.localPosition;
-		cameraPosition.y = cameraposcheck;
+		cameraPosition.y = 0;
 		milk.transform.localPosition = cameraPosition;
 		useTimer = false;
 				// timerLength is applied only by SetTimer, which Update calls only when useTimer

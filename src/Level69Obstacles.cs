@@ -67,12 +67,10 @@ public class Level69Obstacles : MonoBehaviour
 		// This sets only the target value that CameraMovement reads.
 		cameraMovement.CameraZoomTarget = 8.91f;
 		
-		float num = 0;
 		Vector3 localPosition = camera.transform.localPosition;
-		float y;
 		// Vector3 is a struct, so the position is copied, changed and written back. Assigning
 		// transform.localPosition.y directly does not compile.
-		localPosition.y = y = num;
+		localPosition.y = 0;
 		camera.transform.localPosition = localPosition;
 		useTimer = false;
 		// timerLength goes unused in this level because useTimer is false. Update then calls

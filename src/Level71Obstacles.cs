@@ -52,9 +52,8 @@ public class Level71Obstacles : MonoBehaviour
 		// assigned back, because writing transform.localPosition.y directly does not compile.
 		Vector3 MyTempVec =  GamePlayCamera.transform.localPosition;
 		
-		float aFloat = 0;
 		// Only y is reset to 0. x and z keep whatever the camera already had in the scene.
-		MyTempVec.y = aFloat;
+		MyTempVec.y = 0;
 		
 		GamePlayCamera.transform.localPosition = MyTempVec;
 

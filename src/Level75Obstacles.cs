@@ -52,13 +52,11 @@ public class Level75Obstacles : MonoBehaviour
 		//To add the Instruction Text to Game Play, I moved the Game Play Position up so the full text shows. The test area is 'close to the top' only
 		//for testing purposes and is in no way a position that would be used in the final version.
 		
-		float fld;
-		fld = 0;
 		Vector3 newGamePosition;
 		newGamePosition = cameraMatch.transform.localPosition;
 		// Only y is replaced. x and z keep their scene values, and the position is relative to the
 		// camera's parent, not world space.
-		newGamePosition.y = fld;
+		newGamePosition.y = 0;
 		cameraMatch.transform.localPosition = newGamePosition;
 		
 		

@@ -24,15 +24,13 @@ public class Level78Obstacles : MonoBehaviour
 	public virtual void Start()
 	{
 		Camera camera = null;
-		var gameObject = GameObject.Find("Main_Camera_Game_Play");
-		camera = gameObject.camera;
+		camera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		var zero = 0;
 		var Vector3 = camera.transform.localPosition;
 		// Vector3 is a struct copy of localPosition, so setting y alone does not move the camera
 		// until it is assigned back on the next line.
-		var localPosition = Vector3.y = zero;
-		var pos = camera.transform.localPosition = Vector3;
+		Vector3.y = 0;
+		camera.transform.localPosition = Vector3;
 		useTimer = false;
 		timerLength = 8000;
 		useMovesThisLevel = true;

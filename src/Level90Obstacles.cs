@@ -44,15 +44,12 @@ public class Level90Obstacles : UnityEngine.MonoBehaviour
 		mainCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
 		
-		float yPos  = default(float) ;
 		UnityEngine.Vector3 move  = mainCamera.transform.localPosition;
 		// Vector3 is a struct, so move is a copy of the camera's local position. Setting its y
 		// changes nothing on screen until the copy is written back on the next line. Only y
-		// becomes 0; x and z keep whatever the camera already had, and newY and yPos also end up
-		// as 0.
-		float newY = move.y = yPos = 0;
-		UnityEngine.Vector3 newPosition;
-		mainCamera.transform.localPosition = newPosition = move;
+		// becomes 0; x and z keep whatever the camera already had.
+		move.y = 0;
+		mainCamera.transform.localPosition = move;
 		
 		useTimer = false;
 		// timerLength reaches the timer only through SetTimer, which Update calls only when
