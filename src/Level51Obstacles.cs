@@ -58,9 +58,9 @@ public class Level51Obstacles : MonoBehaviour {
 		// Vector3 is a struct, so localPosition is copied, y is changed on the copy, and the whole
 		// vector is written back. Assigning localPosition.y directly does not compile in C#. The x
 		// and z values keep what the camera already had.
-		var vector = levelCamera.transform.localPosition;
-		vector.y = 0;
-		levelCamera.transform.localPosition = (vector);
+		var camPosition = levelCamera.transform.localPosition;
+		camPosition.y = 0;
+		levelCamera.transform.localPosition = camPosition;
 	    useTimer = false;
 	    timerLength = 8000;
 	    useMovesThisLevel = true;

@@ -27,9 +27,9 @@ public class Level52Obstacles : MonoBehaviour {
 		Camera levelCamera = null;
 		levelCamera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)(levelCamera.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
-		var vector = levelCamera.transform.localPosition;
-		vector.y = 0;
-		levelCamera.transform.localPosition = (vector);
+		var camPosition = levelCamera.transform.localPosition;
+		camPosition.y = 0;
+		levelCamera.transform.localPosition = camPosition;
 		useTimer = false;
 		timerLength = 8000;
 		useMovesThisLevel = true;

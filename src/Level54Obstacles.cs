@@ -92,13 +92,13 @@ public class Level54Obstacles : MonoBehaviour
 		((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The target local y for the camera, 0 in this level.
 		float cameraAdjustmentForNewObject2 = 0;
-		Vector3 vector2 = mainCamera.transform.localPosition;
+		Vector3 camPosition = mainCamera.transform.localPosition;
 		// Vector3 is a struct and transform.localPosition returns a copy. The y change reaches the
-		// camera only through the assignment on the next line; changing vector2.y alone would
+		// camera only through the assignment on the next line; changing camPosition.y alone would
 		// leave the camera where it was. Only y changes: a local position of (2, 5, -10) becomes
 		// (2, 0, -10).
-		vector2.y = cameraAdjustmentForNewObject2;
-		mainCamera.transform.localPosition = vector2;
+		camPosition.y = cameraAdjustmentForNewObject2;
+		mainCamera.transform.localPosition = camPosition;
 		// Everything set below takes effect only when Update later hands it to the controllers.
 		useTimer = false;
 		timerLength = 8000;

@@ -977,38 +977,38 @@ public class Level58Obstacles : MonoBehaviour {
 		for(int index = 1 ; index <= 9 ; index++){	
 			for(int counter = 1 ; counter <= 9 ; counter++){
 				//UI Boxes or "player" layer
-				GameObject match1 	= GameObject.FindWithTag("Col" + counter + "Row" + index);
+				GameObject columnObject 	= GameObject.FindWithTag("Col" + counter + "Row" + index);
 				
 				//UI Extras or "object" layer
-				GameObject match2 	= GameObject.FindWithTag("Col" + counter + "Row" + index + "Extra");
+				GameObject matchObjectExtra 	= GameObject.FindWithTag("Col" + counter + "Row" + index + "Extra");
 				
 				//Background Boxes or "loc" layer
-				GameObject match3 	= GameObject.FindWithTag("Col" + counter + "Row" + index + "Bg");
+				GameObject bgObject 	= GameObject.FindWithTag("Col" + counter + "Row" + index + "Bg");
 				
 				//Reassigned UI Extras or "object" layer variables to "player" layer variables
-				match1.GetComponent<ObjectManagingObstacles>().inScene  = match2.GetComponent<ObstacleObjectMaterialController>().inScene;	
+				columnObject.GetComponent<ObjectManagingObstacles>().inScene  = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().inScene;	
 				// The player-layer component takes its flags from the Extra object of the same
 				// cell. The values are read after every SwapTextures call in TunOnObstacles has
 				// run.
-				match1.GetComponent<ObjectManagingObstacles>().clear = match2.GetComponent<ObstacleObjectMaterialController>().clear;
-				match1.GetComponent<ObjectManagingObstacles>().brick = match2.GetComponent<ObstacleObjectMaterialController>().brick;	
-				match1.GetComponent<ObjectManagingObstacles>().milk = match2.GetComponent<ObstacleObjectMaterialController>().milk;
-				match1.GetComponent<ObjectManagingObstacles>().wrapper = match2.GetComponent<ObstacleObjectMaterialController>().wrapper;
-				match1.GetComponent<ObjectManagingObstacles>().extraWrapper = match2.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
-				match1.GetComponent<ObjectManagingObstacles>().bars = match2.GetComponent<ObstacleObjectMaterialController>().bars;
+				columnObject.GetComponent<ObjectManagingObstacles>().clear = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().clear;
+				columnObject.GetComponent<ObjectManagingObstacles>().brick = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().brick;	
+				columnObject.GetComponent<ObjectManagingObstacles>().milk = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().milk;
+				columnObject.GetComponent<ObjectManagingObstacles>().wrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().wrapper;
+				columnObject.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
+				columnObject.GetComponent<ObjectManagingObstacles>().bars = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().bars;
 					
 				//If an object isn't suppose to be on screen then hide it
-				if( match1.GetComponent<ObjectManagingObstacles>().inScene == false){
+				if( columnObject.GetComponent<ObjectManagingObstacles>().inScene == false){
 					// Only the renderers are switched off. The three GameObjects stay active, so
 					// their scripts and colliders keep running. Nothing here turns a renderer back
 					// on, so a cell hidden earlier stays hidden even if its inScene is later true.
 					// Update sets every cell to inScene = true, so this level hides none.
-					match1.renderer.enabled = false;
-					match2.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
 					// This is the only place the Bg lookup is used. A missing Bg object shows up
 					// here as a NullReferenceException, and only for a cell whose inScene is
 					// false.
-					match3.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}			
 			}			
 		}		

@@ -875,12 +875,7 @@ public class Level61Obstacles : MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				// Inside this loop the local named gameObject hides the inherited
-				// Component.gameObject member. Every use of gameObject below therefore means the
-				// cell object tagged "Col{j}Row{i}", not the object this script is attached to. A
-				// rename has to cover every use in the loop body, or some lines would start
-				// writing to this script's own object.
-				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// The Extra object is the source of every flag copied below. Its controller must
 				// already hold the table values from Update.
 				GameObject extraPart = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
@@ -890,25 +885,25 @@ public class Level61Obstacles : MonoBehaviour
 				// no active object returns null, and that null matters only when the cell is
 				// hidden, where reading bg.renderer throws NullReferenceException.
 				GameObject bg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				(gameObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
-				(gameObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
-				(gameObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
-				(gameObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
-				(gameObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
-				(gameObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
-				(gameObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (extraPart.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
 				// This test reads inScene back from ObjectManagingObstacles right after the copy
 				// above, so it follows the value the Extra controller held. The table in Update
 				// gives every one of the 81 cells inScene = true. With that table, this branch
 				// never runs in this level and no cell is hidden.
-				if ((gameObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene == false)
+				if ((columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene == false)
 				{
 					// Only the three renderers are switched off. The objects stay active, so later
 					// FindWithTag and GameObject.Find calls for these tags and names still return
 					// them. Nothing in this class turns these renderers back on. A cell hidden
 					// here stays hidden even if its inScene flag later becomes true, unless some
 					// other code enables the renderers again.
-					gameObject.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
 					extraPart.renderer.enabled = false;
 					bg.renderer.enabled = false;
 				}

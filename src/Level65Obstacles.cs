@@ -37,17 +37,17 @@ public string instructionMessage;
 	public virtual void  Start (){
 	// This frames the board for this level. It sets the zoom target on CameraMovement, not on the
 	// camera itself, and moves the camera to y 0.
-	Camera milk;
+	Camera cameraGamePlaySetup;
 	// GameObject.Find matches the exact name and skips inactive objects. If the camera is not
 	// found, or has no CameraMovement, the next line throws.
-	milk = GameObject.Find("Main_Camera_Game_Play").camera;
-	((CameraMovement)milk.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+	cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+	((CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// Vector3 is a struct, so the position is copied, changed and written back; assigning to
 		// localPosition.y directly does not compile. Only y is forced to 0. x and z keep whatever
 		// the camera had, relative to its parent.
-		Vector3 cameraPosition = milk.transform.localPosition;
+		Vector3 cameraPosition = cameraGamePlaySetup.transform.localPosition;
 		cameraPosition.y = 0;
-		milk.transform.localPosition = cameraPosition;
+		cameraGamePlaySetup.transform.localPosition = cameraPosition;
 		useTimer = false;
 				// timerLength is applied only by SetTimer, which Update calls only when useTimer
 				// is true. With useTimer false here, 8000 never reaches the timer and SetTimerOff
@@ -838,39 +838,39 @@ public string instructionMessage;
 		int aCol;
 		for (aRow = 1; aRow<=9; aRow++){
 			for (aCol = 1; aCol<=9; aCol++){
-				GameObject lizard;
+				GameObject columnObject;
 				// Each cell has three objects tagged from the same stem. The bare tag is the piece
 				// with ObjectManagingObstacles, "Extra" is the obstacle with
 				// ObstacleObjectMaterialController, and "Bg" is the background. For column 2, row
 				// 5 these are "Col2Row5", "Col2Row5Extra" and "Col2Row5Bg".
-				lizard = GameObject.FindWithTag("Col"+ aCol + "Row" + aRow);
-				GameObject dog;
-				dog = GameObject.FindWithTag("Col"+ aCol + "Row" + aRow + "Extra");
+				columnObject = GameObject.FindWithTag("Col"+ aCol + "Row" + aRow);
+				GameObject matchObjectExtra;
+				matchObjectExtra = GameObject.FindWithTag("Col"+ aCol + "Row" + aRow + "Extra");
 				
-				GameObject cat;
+				GameObject bgObject;
 				// The Bg lookup runs for every cell, not only hidden ones. The "Bg" tag must
 				// therefore be defined for all 81 cells, or FindWithTag throws even when the cell
 				// stays visible.
-				cat = GameObject.FindWithTag("Col"+ aCol + "Row" + aRow + "Bg");
-				((ObjectManagingObstacles)lizard.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)dog.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)lizard.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)dog.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)lizard.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)dog.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)lizard.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)dog.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)lizard.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)dog.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)lizard.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)dog.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)lizard.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)dog.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				bgObject = GameObject.FindWithTag("Col"+ aCol + "Row" + aRow + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// The seven flags above are copied one for one from the obstacle object to the
 				// piece. A flag added to both components is not passed on unless it is added to
 				// that list. This test reads the value just copied, so it always matches the
 				// obstacle's inScene.
-				if (((ObjectManagingObstacles)lizard.GetComponent(typeof(ObjectManagingObstacles))).inScene == false){
+				if (((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene == false){
 					// Only the renderers are switched off and the objects stay active, so later
 					// FindWithTag calls still reach them. Nothing here turns a renderer back on
 					// for a cell that is in the scene. On the path from Update every cell is set
 					// inScene true, so this branch hides nothing in this level.
-					lizard.renderer.enabled = false;
-						dog.renderer.enabled = false;
-						cat.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+						matchObjectExtra.renderer.enabled = false;
+						bgObject.renderer.enabled = false;
 				}
 			}
 		}

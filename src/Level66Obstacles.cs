@@ -972,10 +972,10 @@ public class Level66Obstacles : MonoBehaviour
 		GameObject textObject = GameObject.Find("Instructions");
 		(textObject.GetComponent(typeof(TextMesh)) as TextMesh).text = instructionMessage;
 		
-		GameObject go;		
-		go = GameObject.Find("Scripts");
-		(go.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).winMessage = winMessage;
-		(go.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = loseMessage;
+		GameObject scriptsGameObject;		
+		scriptsGameObject = GameObject.Find("Scripts");
+		(scriptsGameObject.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).winMessage = winMessage;
+		(scriptsGameObject.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = loseMessage;
 	}
 
 
@@ -985,18 +985,18 @@ public class Level66Obstacles : MonoBehaviour
 	/// </summary>
 	public void SetTimer()
 	{
-		GameObject go = GameObject.Find("countdownTime");
-		(go.GetComponent(typeof(timerController)) as timerController).timer = timerLength; // in seconds
-		(go.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = true; // turns timer on
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		(timerTextMesh.GetComponent(typeof(timerController)) as timerController).timer = timerLength; // in seconds
+		(timerTextMesh.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = true; // turns timer on
 	}
 	
 	public void SetTimerOff()
 	{
 		// Writes a fixed value as well as turning the flag off, so the controller never keeps this
 		// level's timerLength when the timer is off.
-		GameObject go = GameObject.Find("countdownTime");
-		(go.GetComponent(typeof(timerController)) as timerController).timer = 10000000; // in seconds		
-		(go.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = false; // turns timer off
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		(timerTextMesh.GetComponent(typeof(timerController)) as timerController).timer = 10000000; // in seconds		
+		(timerTextMesh.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = false; // turns timer off
 	}
 
 
@@ -1007,10 +1007,10 @@ public class Level66Obstacles : MonoBehaviour
 	/// </summary>
 	public void SetMovesVariable()
 	{
-		GameObject go = GameObject.Find("moves");
-		(go.GetComponent(typeof(movesController)) as movesController).movesLeft = movesLeft; // number of moves
-		(go.GetComponent(typeof(movesController)) as movesController).useMoves = true; // use moves variable when true
-		(go.GetComponent(typeof(movesController)) as movesController).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		(moveControl.GetComponent(typeof(movesController)) as movesController).movesLeft = movesLeft; // number of moves
+		(moveControl.GetComponent(typeof(movesController)) as movesController).useMoves = true; // use moves variable when true
+		(moveControl.GetComponent(typeof(movesController)) as movesController).useMovesThisLevel = useMovesThisLevel;
 	}
 
 
@@ -1020,13 +1020,13 @@ public class Level66Obstacles : MonoBehaviour
 	/// </summary>
 	public void SetHighScore()
 	{
-		GameObject go = GameObject.Find("ScoreGoal");
-		(go.GetComponent(typeof(scoreGoalController)) as scoreGoalController).usescoreGoal = true; // on or off
-		(go.GetComponent(typeof(scoreGoalController)) as scoreGoalController).scoreGoal = highScoreGoal; // high score goal for this level
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		(scoreGoalObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).usescoreGoal = true; // on or off
+		(scoreGoalObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).scoreGoal = highScoreGoal; // high score goal for this level
 		
 		// The level score is set back to 0 every time this runs. Setting the ready flag again
 		// mid-level therefore clears the points scored so far.
-		GameObject go2 = GameObject.Find("Score");
-		(go2.GetComponent(typeof(LevelScore)) as LevelScore).levelScore = 0; // to match null high score goal level ****
+		GameObject scoreObject = GameObject.Find("Score");
+		(scoreObject.GetComponent(typeof(LevelScore)) as LevelScore).levelScore = 0; // to match null high score goal level ****
 	}
 }

@@ -867,9 +867,9 @@ public class Level68Obstacles : MonoBehaviour
     (GameObject.Find("Instructions").GetComponent(typeof (TextMesh)) as TextMesh).text = this.instructionMessage;
     // checkForEndOfLevel keeps its own copies of the messages. Changing winMessage or loseMessage
     // on this component after this call does not reach it.
-    GameObject gameObject = GameObject.Find("Scripts");
-    (gameObject.GetComponent(typeof (checkForEndOfLevel)) as checkForEndOfLevel).winMessage = this.winMessage;
-    (gameObject.GetComponent(typeof (checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = this.loseMessage;
+    GameObject scriptsGameObject = GameObject.Find("Scripts");
+    (scriptsGameObject.GetComponent(typeof (checkForEndOfLevel)) as checkForEndOfLevel).winMessage = this.winMessage;
+    (scriptsGameObject.GetComponent(typeof (checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = this.loseMessage;
   }
 
   /// <summary>
@@ -880,9 +880,9 @@ public class Level68Obstacles : MonoBehaviour
   {
     // The countdown object is found by name, so it must be active in the scene or the calls below
     // fail on a null object.
-    GameObject gameObject = GameObject.Find("countdownTime");
-    (gameObject.GetComponent(typeof (timerController)) as timerController).timer = this.timerLength;
-    (gameObject.GetComponent(typeof (timerController)) as timerController).useTimerThisLevel = true;
+    GameObject timerTextMesh = GameObject.Find("countdownTime");
+    (timerTextMesh.GetComponent(typeof (timerController)) as timerController).timer = this.timerLength;
+    (timerTextMesh.GetComponent(typeof (timerController)) as timerController).useTimerThisLevel = true;
   }
 
   /// <summary>
@@ -893,9 +893,9 @@ public class Level68Obstacles : MonoBehaviour
   {
     // Same lookup by name as in SetTimer. The object must be present even when the timer is not
     // used, because the settings below are still written.
-    GameObject gameObject = GameObject.Find("countdownTime");
-    (gameObject.GetComponent(typeof (timerController)) as timerController).timer = 10000000;
-    (gameObject.GetComponent(typeof (timerController)) as timerController).useTimerThisLevel = false;
+    GameObject timerTextMesh = GameObject.Find("countdownTime");
+    (timerTextMesh.GetComponent(typeof (timerController)) as timerController).timer = 10000000;
+    (timerTextMesh.GetComponent(typeof (timerController)) as timerController).useTimerThisLevel = false;
   }
 
   /// <summary>
@@ -905,10 +905,10 @@ public class Level68Obstacles : MonoBehaviour
   public virtual void SetMovesVariable()
   {
     // The "moves" object is found by name and must be active when this runs.
-    GameObject gameObject = GameObject.Find("moves");
-    (gameObject.GetComponent(typeof (movesController)) as movesController).movesLeft = this.movesLeft;
-    (gameObject.GetComponent(typeof (movesController)) as movesController).useMoves = true;
-    (gameObject.GetComponent(typeof (movesController)) as movesController).useMovesThisLevel = this.useMovesThisLevel;
+    GameObject moveControl = GameObject.Find("moves");
+    (moveControl.GetComponent(typeof (movesController)) as movesController).movesLeft = this.movesLeft;
+    (moveControl.GetComponent(typeof (movesController)) as movesController).useMoves = true;
+    (moveControl.GetComponent(typeof (movesController)) as movesController).useMovesThisLevel = this.useMovesThisLevel;
   }
 
   /// <summary>

@@ -1001,14 +1001,14 @@ public class Level69Obstacles : MonoBehaviour
 				// Each cell has three tagged objects: the base object, the Extra object and the Bg
 				// object. The Bg object is only touched when the cell is out of scene, so a
 				// missing Bg object only throws on that path.
-				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
-				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 
 				// The base object needs ObjectManagingObstacles and the Extra object needs
 				// ObstacleObjectMaterialController, or the assignments below throw.
-				ObjectManagingObstacles objectManagingObstacles = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
-				ObstacleObjectMaterialController obstacleObjectMaterialController = (ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController));
+				ObjectManagingObstacles objectManagingObstacles = (ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles));
+				ObstacleObjectMaterialController obstacleObjectMaterialController = (ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController));
 				// The play layer gets the same seven flags the Extra object holds after
 				// SwapTextures has run. Any change SwapTextures makes to them is therefore what
 				// ObjectManagingObstacles receives.
@@ -1024,9 +1024,9 @@ public class Level69Obstacles : MonoBehaviour
 				// changes that flag.
 				if (!objectManagingObstacles.inScene)
 				{
-					gameObject.renderer.enabled = false;
-					gameObject2.renderer.enabled = false;
-					gameObject3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -1039,11 +1039,11 @@ public class Level69Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject gameObject = GameObject.Find("Instructions");
-		TextMesh textMesh = (TextMesh)gameObject.GetComponent(typeof(TextMesh));
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		TextMesh textMesh = (TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh));
 		textMesh.text = instructionMessage;
-		GameObject gameObject2 = GameObject.Find("Scripts");
-		checkForEndOfLevel checkForEndOfLevel = (checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel));
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		checkForEndOfLevel checkForEndOfLevel = (checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel));
 		checkForEndOfLevel.winMessage = winMessage;
 		checkForEndOfLevel.loseMessage = loseMessage;
 	}
@@ -1053,8 +1053,8 @@ public class Level69Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		timerController timerController = (timerController)gameObject.GetComponent(typeof(timerController));
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		timerController timerController = (timerController)timerTextMesh.GetComponent(typeof(timerController));
 		timerController.timer = timerLength;
 		timerController.useTimerThisLevel = true;
 	}
@@ -1065,8 +1065,8 @@ public class Level69Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		timerController timerController = (timerController)gameObject.GetComponent(typeof(timerController));
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		timerController timerController = (timerController)timerTextMesh.GetComponent(typeof(timerController));
 		timerController.timer = 10000000;
 		timerController.useTimerThisLevel = false;
 	}
@@ -1077,8 +1077,8 @@ public class Level69Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject gameObject = GameObject.Find("moves");
-		movesController movesController = (movesController)gameObject.GetComponent(typeof(movesController));
+		GameObject moveControl = GameObject.Find("moves");
+		movesController movesController = (movesController)moveControl.GetComponent(typeof(movesController));
 		movesController.movesLeft = movesLeft;
 		movesController.useMoves = true;
 		movesController.useMovesThisLevel = useMovesThisLevel;
@@ -1090,12 +1090,12 @@ public class Level69Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject gameObject = GameObject.Find("ScoreGoal");
-		scoreGoalController scoreGoalController = (scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController));
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		scoreGoalController scoreGoalController = (scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController));
 		scoreGoalController.usescoreGoal = true;
 		scoreGoalController.scoreGoal = highScoreGoal;
-		GameObject gameObject2 = GameObject.Find("Score");
-		LevelScore levelScore = (LevelScore)gameObject2.GetComponent(typeof(LevelScore));
+		GameObject scoreObject = GameObject.Find("Score");
+		LevelScore levelScore = (LevelScore)scoreObject.GetComponent(typeof(LevelScore));
 		// Setting the score to 0 here is why the setup must run only once. A second run would wipe
 		// out points already scored in the level.
 		levelScore.levelScore = 0;

@@ -210,23 +210,23 @@ public class Level70Obstacles : MonoBehaviour
 		{
 			for (int col = 1; col <= 9; col++)
 			{
-				GameObject gameObj1 = GameObject.FindWithTag("Col" + col + "Row" + row);
-				GameObject gameObj2 = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
-				GameObject gameObj3 = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
-				((ObjectManagingObstacles) gameObj1.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) gameObj2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles) gameObj1.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) gameObj2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles) gameObj1.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) gameObj2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles) gameObj1.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController) gameObj2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles) gameObj1.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController) gameObj2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles) gameObj1.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController) gameObj2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles) gameObj1.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController) gameObj2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				GameObject columnObject = GameObject.FindWithTag("Col" + col + "Row" + row);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
+				GameObject bgObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// Renderers are only ever switched off here, never on. Every cell in this level is
 				// set inScene, so nothing gets hidden.
-				if (!((ObjectManagingObstacles) gameObj1.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (!((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
-					gameObj1.renderer.enabled = false;
-					gameObj2.renderer.enabled = false;
-					gameObj3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -234,41 +234,41 @@ public class Level70Obstacles : MonoBehaviour
 
 	public virtual void UpdateText()
 	{
-		GameObject gameObj1 = GameObject.Find("Instructions");
-		((TextMesh) gameObj1.GetComponent(typeof(TextMesh))).text = instructionMessage;
-		GameObject gameObj2 = GameObject.Find("Scripts");
-		((checkForEndOfLevel) gameObj2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel) gameObj2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh) instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel) scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel) scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	public virtual void SetTimer()
 	{
-		GameObject gameObj = GameObject.Find("countdownTime");
-		((timerController) gameObj.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController) gameObj.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	public virtual void SetTimerOff()
 	{
-		GameObject gameObj = GameObject.Find("countdownTime");
-		((timerController) gameObj.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController) gameObj.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	public virtual void SetMovesVariable()
 	{
-		GameObject gameObj = GameObject.Find("moves");
-		((movesController) gameObj.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController) gameObj.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController) gameObj.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController) moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController) moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController) moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	public virtual void SetHighScore()
 	{
-		GameObject gameObj1 = GameObject.Find("ScoreGoal");
-		((scoreGoalController) gameObj1.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController) gameObj1.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-		GameObject gameObj2 = GameObject.Find("Score");
-		((LevelScore) gameObj2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore) scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 }

@@ -84,9 +84,9 @@ public class Level77Obstacles : MonoBehaviour
 		// then written back. Changing only the copy would leave the camera where it was. Only y
 		// changes; x and z keep their scene values. Example: a camera at local (2, 5, -10) ends at
 		// (2, 0, -10).
-		Vector3  v = camera. transform . localPosition ; 
-		v. y = y ; 
-		camera. transform. localPosition = v ; 
+		Vector3  camPosition = camera. transform . localPosition ; 
+		camPosition. y = y ; 
+		camera. transform. localPosition = camPosition ; 
 		// Because useTimer is false, Update calls SetTimerOff, so the timerLength set on the next
 		// line does not reach the timer in this level.
 		useTimer = false ; 

@@ -26,11 +26,11 @@ public class Level78Obstacles : MonoBehaviour
 		Camera camera = null;
 		camera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		var Vector3 = camera.transform.localPosition;
-		// Vector3 is a struct copy of localPosition, so setting y alone does not move the camera
+		var camPosition = camera.transform.localPosition;
+		// camPosition is a struct copy of localPosition, so setting y alone does not move the camera
 		// until it is assigned back on the next line.
-		Vector3.y = 0;
-		camera.transform.localPosition = Vector3;
+		camPosition.y = 0;
+		camera.transform.localPosition = camPosition;
 		useTimer = false;
 		timerLength = 8000;
 		useMovesThisLevel = true;
@@ -106,23 +106,23 @@ public class Level78Obstacles : MonoBehaviour
 			{
 				// Tags give three layers per cell: the piece, its "Extra" obstacle layer and its
 				// "Bg" background; all three tags must exist or GetComponent is called on null.
-				var obj1 = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx);
-				var obj2 = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Extra");
-				var obj3 = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Bg");
-				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				var columnObject = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx);
+				var matchObjectExtra = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Extra");
+				var bgObject = GameObject.FindWithTag("Col" + rowIndx + "Row" + colIndx + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// A cell out of play is hidden on all three layers; only the renderers are turned
 				// off, and the objects stay active.
-				if (((ObjectManagingObstacles)obj1.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
+				if (((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
 				{
-					obj1.renderer.enabled = false;
-					obj2.renderer.enabled = false;
-					obj3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}

@@ -931,9 +931,9 @@ matchObject = GameObject.FindWithTag ("Col9Row9Extra");
 	/// </summary>
 	public virtual void TransferVariablesToPlayerLayer()
 	{
-		GameObject o;
-		GameObject p;
-		GameObject q;
+		GameObject columnObject;
+		GameObject matchObjectExtra;
+		GameObject bgObject;
 		
 		
 		// Same walk as TunOnObstacles, with i as row and j as column. All seven flags are copied
@@ -946,33 +946,33 @@ matchObject = GameObject.FindWithTag ("Col9Row9Extra");
 				
 				// The plain "ColXRowY" object. It must carry ObjectManagingObstacles, or the copy
 				// below throws.
-				o = GameObject.FindWithTag("Col" + j + "Row" + i);
+				columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// The same "Extra" object the layout in Update wrote. It is the source of every
 				// copied flag.
-				p = GameObject.FindWithTag("Col" + j + "Row" + i +"Extra");
+				matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i +"Extra");
 				// The "Bg" object is looked up for every cell but used only when the cell is
 				// hidden. A missing one therefore throws only in that branch.
-				q = GameObject.FindWithTag("Col" + j + "Row" + i +"Bg");
+				bgObject = GameObject.FindWithTag("Col" + j + "Row" + i +"Bg");
 				
-				(o.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (p.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
-				(o.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (p.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
-				(o.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (p.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
-				(o.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (p.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
-				(o.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (p.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
-				(o.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (p.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;			
-				(o.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (p.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;			
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
 				
 				// Hiding only turns off the three renderers. The objects stay active, so
 				// FindWithTag still finds them on a later setup pass. Nothing in this class sets
 				// enabled back to true, so a cell hidden once stays hidden even if a later pass
 				// marks it inScene. This level's layout sets inScene on all 81 cells, so this
 				// branch hides nothing unless that flag has changed by the time it is copied.
-				if(!(o.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
+				if(!(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
 					{
 						// Only drawing stops; the three objects and their components stay active.
-						o.renderer.enabled = false;
-						p.renderer.enabled = false;
-						q.renderer.enabled = false;
+						columnObject.renderer.enabled = false;
+						matchObjectExtra.renderer.enabled = false;
+						bgObject.renderer.enabled = false;
 					}
 			}
 		}

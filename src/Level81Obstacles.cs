@@ -34,9 +34,9 @@ public class Level81Obstacles : MonoBehaviour
         // transform.localPosition returns a Vector3 struct by value, so y has to be changed on a
         // local copy and the copy assigned back. Writing to the property's y directly does not
         // compile in C#. Only y is forced to 0; x and z keep their current values.
-        var tempVector3_0 = TargetObjectMainCamera.transform.localPosition;
-        tempVector3_0.y = y;
-        TargetObjectMainCamera.transform.localPosition = tempVector3_0;
+        var camPosition = TargetObjectMainCamera.transform.localPosition;
+        camPosition.y = y;
+        TargetObjectMainCamera.transform.localPosition = camPosition;
 
         // With useTimer false, Update calls SetTimerOff rather than SetTimer. timerLength reaches
         // the countdown only when useTimer is true.
@@ -840,9 +840,9 @@ public class Level81Obstacles : MonoBehaviour
                 // TunOnObstacles, so both methods pair the same objects. All three tags must be
                 // defined in the tag manager: FindWithTag throws for an undefined tag and returns
                 // null when no active object has it.
-                var theRudeMatch = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement);
-                var theGumDropMatch = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement + "Extra");
-                var theWintergreenMatch = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement + "Bg");
+                var columnObject = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement);
+                var matchObjectExtra = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement + "Extra");
+                var bgObject = GameObject.FindWithTag("Col" + rowIncrement + "Row" + colIncrement + "Bg");
 
 
 
@@ -851,23 +851,23 @@ public class Level81Obstacles : MonoBehaviour
                 // Copies the seven obstacle flags from the Extra object's controller to the game
                 // piece. This is a one-time copy; later changes on either side are not mirrored by
                 // this class.
-                theRudeMatch.GetComponent<ObjectManagingObstacles>().inScene = theGumDropMatch.GetComponent<ObstacleObjectMaterialController>().inScene;
-                theRudeMatch.GetComponent<ObjectManagingObstacles>().clear = theGumDropMatch.GetComponent<ObstacleObjectMaterialController>().clear;
-                theRudeMatch.GetComponent<ObjectManagingObstacles>().brick = theGumDropMatch.GetComponent<ObstacleObjectMaterialController>().brick;
-                theRudeMatch.GetComponent<ObjectManagingObstacles>().milk = theGumDropMatch.GetComponent<ObstacleObjectMaterialController>().milk;
-                theRudeMatch.GetComponent<ObjectManagingObstacles>().wrapper = theGumDropMatch.GetComponent<ObstacleObjectMaterialController>().wrapper;
-                theRudeMatch.GetComponent<ObjectManagingObstacles>().extraWrapper = theGumDropMatch.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
-                theRudeMatch.GetComponent<ObjectManagingObstacles>().bars = theGumDropMatch.GetComponent<ObstacleObjectMaterialController>().bars;
+                columnObject.GetComponent<ObjectManagingObstacles>().inScene = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().inScene;
+                columnObject.GetComponent<ObjectManagingObstacles>().clear = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().clear;
+                columnObject.GetComponent<ObjectManagingObstacles>().brick = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().brick;
+                columnObject.GetComponent<ObjectManagingObstacles>().milk = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().milk;
+                columnObject.GetComponent<ObjectManagingObstacles>().wrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().wrapper;
+                columnObject.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
+                columnObject.GetComponent<ObjectManagingObstacles>().bars = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().bars;
 
                 // All three objects of a tile that is not inScene are hidden. Every tile in this
                 // level is set inScene, so nothing is hidden here. The Bg object is touched only
                 // on this path, so a missing Bg object only throws when a tile is out of the
                 // scene.
-                if (theRudeMatch.GetComponent<ObjectManagingObstacles>().inScene == false)
+                if (columnObject.GetComponent<ObjectManagingObstacles>().inScene == false)
                 {
-                    theRudeMatch.renderer.enabled = false;
-                    theGumDropMatch.renderer.enabled = false;
-                    theWintergreenMatch.renderer.enabled = false;
+                    columnObject.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }

@@ -875,21 +875,21 @@ public class Level88Obstacles : MonoBehaviour
     /// </summary>
     public virtual void TunOnObstacles()
     {
-        // num is the row index, 1 to 9 inclusive.
-        int num;
+        // r is the row index, 1 to 9 inclusive.
+        int r;
         // Inclusive bounds match the 1-based tag names; 0 or 10 would build tags that have no
         // cell.
-        for (num = 1; num <= 9; num++)
+        for (r = 1; r <= 9; r++)
         {
-            // num2 is the column index, 1 to 9 inclusive.
-            int num2;
-            for (num2 = 1; num2 <= 9; num2++)
+            // c is the column index, 1 to 9 inclusive.
+            int c;
+            for (c = 1; c <= 9; c++)
             {
-                // Column comes from the inner loop and row from the outer loop. For num = 7 and
-                // num2 = 3 the tag is "Col3Row7Extra". An undefined tag makes FindWithTag throw. A
+                // Column comes from the inner loop and row from the outer loop. For r = 7 and
+                // c = 3 the tag is "Col3Row7Extra". An undefined tag makes FindWithTag throw. A
                 // defined tag with no active object gives null, and the cast call on it then
                 // throws.
-                matchObject = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Extra");
+                matchObject = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -905,42 +905,42 @@ public class Level88Obstacles : MonoBehaviour
     public virtual void TransferVariablesToPlayerLayer()
     {
         // Same row-outer, column-inner order as TunOnObstacles.
-        int num;
-        for (num = 1; num <= 9; num++)
+        int r;
+        for (r = 1; r <= 9; r++)
         {
-            int num2;
+            int c;
             // Covers all 81 cells, one base, Extra and Bg object each.
-            for (num2 = 1; num2 <= 9; num2++)
+            for (c = 1; c <= 9; c++)
             {
-                // Each cell is three objects that share the "Col{c}Row{r}" stem. For num = 2 and
-                // num2 = 5 they are "Col5Row2", "Col5Row2Extra" and "Col5Row2Bg". The Bg object is
+                // Each cell is three objects that share the "Col{c}Row{r}" stem. For r = 2 and
+                // c = 5 they are "Col5Row2", "Col5Row2Extra" and "Col5Row2Bg". The Bg object is
                 // used only when the cell is hidden.
-                GameObject gameObject = GameObject.FindWithTag("Col" + num2 + "Row" + num);
+                GameObject columnObject = GameObject.FindWithTag("Col" + c + "Row" + r);
                 // The source of the flags; Update has already set them on this object.
-                GameObject gameObject2 = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Extra");
+                GameObject matchObjectExtra = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
                 // Looked up for every cell, but only used when the cell is hidden.
-                GameObject gameObject3 = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Bg");
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+                GameObject bgObject = GameObject.FindWithTag("Col" + c + "Row" + r + "Bg");
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
                 // This reads the inScene value that was just copied, so it matches the Extra
                 // cell's value. Update sets inScene true on all 81 Extra cells. With this layout
                 // the branch therefore hides nothing unless a value changes before the copy.
-                if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+                if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
                 {
                     // Only the renderers are switched off; the GameObjects stay active.
                     // FindWithTag searches only active objects, so a hidden cell can still be
                     // found by tag. Nothing in this class turns these renderers back on.
-                    gameObject.renderer.enabled = false;
+                    columnObject.renderer.enabled = false;
                     // The Extra overlay is hidden together with the cell, so no obstacle image
                     // shows over an empty square.
-                    gameObject2.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
                     // The background is hidden too, so the square is left fully blank.
-                    gameObject3.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -952,13 +952,13 @@ public class Level88Obstacles : MonoBehaviour
     public virtual void UpdateText()
     {
         // Found by name among active objects; if it is missing, the TextMesh access below throws.
-        GameObject gameObject = GameObject.Find("Instructions");
-        ((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
         // The end-of-level messages are stored on the checkForEndOfLevel component of the
         // "Scripts" object.
-        GameObject gameObject2 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-        ((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+        GameObject scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
     }
     /// <summary>
     /// Writes timerLength (8000 in Start) and turns the timer on. Update reaches it only when
@@ -967,9 +967,9 @@ public class Level88Obstacles : MonoBehaviour
     public virtual void SetTimer()
     {
         // The same "countdownTime" object that SetTimerOff writes to.
-        GameObject gameObject = GameObject.Find("countdownTime");
-        ((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-        ((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
     /// <summary>
     /// Turns the timer off and also overwrites timer, so no value from an earlier level carries
@@ -978,9 +978,9 @@ public class Level88Obstacles : MonoBehaviour
     public virtual void SetTimerOff()
     {
         // Found by name; a missing or inactive object makes the calls below throw.
-        GameObject gameObject = GameObject.Find("countdownTime");
-        ((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-        ((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
     /// <summary>
     /// The controller's useMoves is always set to true here, whatever this class's useMoves holds.
@@ -989,10 +989,10 @@ public class Level88Obstacles : MonoBehaviour
     public virtual void SetMovesVariable()
     {
         // The "moves" object must be active to be found by name.
-        GameObject gameObject = GameObject.Find("moves");
-        ((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-        ((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-        ((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+        GameObject moveControl = GameObject.Find("moves");
+        ((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
     }
     /// <summary>
     /// Switches the score goal on and resets the level score to 0, so the goal of 60 is counted
@@ -1001,12 +1001,12 @@ public class Level88Obstacles : MonoBehaviour
     public virtual void SetHighScore()
     {
         // The goal is stored on scoreGoalController; its usescoreGoal is always set to true here.
-        GameObject gameObject = GameObject.Find("ScoreGoal");
-        ((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+        GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
         // The score is kept on a separate "Score" object; it is reset every time this runs.
-        GameObject gameObject2 = GameObject.Find("Score");
-        ((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+        GameObject scoreObject = GameObject.Find("Score");
+        ((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
     public virtual void Main()
     {

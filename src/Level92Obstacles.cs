@@ -54,9 +54,9 @@ public class Level92Obstacles : MonoBehaviour
 		float y = 0;
 		
 		// This changes the height above the floor
-		Vector3 temp = camera.transform.localPosition;
-		temp.y = y;
-		camera.transform.localPosition = temp;
+		Vector3 camPosition = camera.transform.localPosition;
+		camPosition.y = y;
+		camera.transform.localPosition = camPosition;
 		
 		// Turn counter on or off
 		useTimer = false;
@@ -822,8 +822,8 @@ public class Level92Obstacles : MonoBehaviour
 	{
 		// These two are locals, while matchObject is the shared field, so the field ends up
 		// holding the last play-layer object found.
-		GameObject matchObject2;
-		GameObject matchObject3;
+		GameObject matchObjectExtra;
+		GameObject bgObject;
 		for(int a=1; a<10; a++)
 		{
 			for(int w=1; w<10; w++)
@@ -833,18 +833,18 @@ public class Level92Obstacles : MonoBehaviour
 				// the "Bg" object only needs a renderer. All three must exist and be active for
 				// all 81 cells, or the loop throws partway through.
 				matchObject = GameObject.FindWithTag("Col" + w + "Row" + a);
-				matchObject2 = GameObject.FindWithTag("Col" + w + "Row" + a + "Extra");
-				matchObject3 = GameObject.FindWithTag("Col" + w + "Row" + a + "Bg");
+				matchObjectExtra = GameObject.FindWithTag("Col" + w + "Row" + a + "Extra");
+				bgObject = GameObject.FindWithTag("Col" + w + "Row" + a + "Bg");
 				// The seven flags are copied one to one. A flag added to
 				// ObstacleObjectMaterialController reaches the play layer only if a line for it is
 				// added here too.
-				matchObject.GetComponent<ObjectManagingObstacles>().inScene = matchObject2.GetComponent<ObstacleObjectMaterialController>().inScene;
-				matchObject.GetComponent<ObjectManagingObstacles>().clear = matchObject2.GetComponent<ObstacleObjectMaterialController>().clear;
-				matchObject.GetComponent<ObjectManagingObstacles>().brick = matchObject2.GetComponent<ObstacleObjectMaterialController>().brick;
-				matchObject.GetComponent<ObjectManagingObstacles>().milk = matchObject2.GetComponent<ObstacleObjectMaterialController>().milk;
-				matchObject.GetComponent<ObjectManagingObstacles>().wrapper = matchObject2.GetComponent<ObstacleObjectMaterialController>().wrapper;
-				matchObject.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObject2.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
-				matchObject.GetComponent<ObjectManagingObstacles>().bars = matchObject2.GetComponent<ObstacleObjectMaterialController>().bars;
+				matchObject.GetComponent<ObjectManagingObstacles>().inScene = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().inScene;
+				matchObject.GetComponent<ObjectManagingObstacles>().clear = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().clear;
+				matchObject.GetComponent<ObjectManagingObstacles>().brick = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().brick;
+				matchObject.GetComponent<ObjectManagingObstacles>().milk = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().milk;
+				matchObject.GetComponent<ObjectManagingObstacles>().wrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().wrapper;
+				matchObject.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
+				matchObject.GetComponent<ObjectManagingObstacles>().bars = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().bars;
 				
 				// to hide items that are not on the screen.
 				if(matchObject.GetComponent<ObjectManagingObstacles>().inScene == false)
@@ -852,8 +852,8 @@ public class Level92Obstacles : MonoBehaviour
 				    // The legacy renderer shortcut needs a Renderer on each of the three objects.
 				    // Without one, this line throws before the cell is hidden.
 				    matchObject.renderer.enabled = false;
-					matchObject2.renderer.enabled = false;
-					matchObject3.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 				
 			}
@@ -863,67 +863,67 @@ public class Level92Obstacles : MonoBehaviour
 	public virtual void UpdateText()
 	{
 		// This puts an instruction message on the top of the screen.
-		GameObject g6;
-		g6 = GameObject.Find("Instructions");
+		GameObject instructionsTextMesh;
+		instructionsTextMesh = GameObject.Find("Instructions");
 		// TextMesh renders "\n" as a line break, so the instruction shows on two lines.
-		g6.GetComponent<TextMesh>().text = instructionMessage;
+		instructionsTextMesh.GetComponent<TextMesh>().text = instructionMessage;
 		
 		// This puts an win and lose messages on the stat sheet.
-		GameObject g7;
-		g7 = GameObject.Find("Scripts");
+		GameObject scriptsGameObject;
+		scriptsGameObject = GameObject.Find("Scripts");
 		// checkForEndOfLevel on the "Scripts" object holds both end messages. Setting them here
 		// replaces any values it had.
-		g7.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
-		g7.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;
+		scriptsGameObject.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
+		scriptsGameObject.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;
 	}
 	
 	public virtual void SetTimer()
 	{
 		// Timer bar setup.
-		GameObject g1;
-		g1 = GameObject.Find("countdownTime");
+		GameObject timerTextMesh;
+		timerTextMesh = GameObject.Find("countdownTime");
 		// The timer is given timerLength as is, with no conversion.
-		g1.GetComponent<timerController>().timer = timerLength;
-		g1.GetComponent<timerController>().useTimerThisLevel = true;
+		timerTextMesh.GetComponent<timerController>().timer = timerLength;
+		timerTextMesh.GetComponent<timerController>().useTimerThisLevel = true;
 	}
 	
 	public virtual void SetTimerOff()
 	{
 		// "Time" goal setup.
-		GameObject g1;
-		g1 = GameObject.Find("countdownTime");
+		GameObject timerTextMesh;
+		timerTextMesh = GameObject.Find("countdownTime");
 		// Make sure that the timer actually stops - so the level won't lose.
-		g1.GetComponent<timerController>().timer = 10000000;
+		timerTextMesh.GetComponent<timerController>().timer = 10000000;
 		// Both the large timer value and the off flag are written. The timer therefore holds a
 		// value far above any level length even if some code reads it without checking the flag.
-		g1.GetComponent<timerController>().useTimerThisLevel=false;
+		timerTextMesh.GetComponent<timerController>().useTimerThisLevel=false;
 	}
 	
 	public virtual void SetMovesVariable()
 	{
 		// This sets the number of moves that can be made for the level.
-		GameObject g3;
-		g3 = GameObject.Find("moves");
-		g3.GetComponent<movesController>().movesLeft = movesLeft;
+		GameObject moveControl;
+		moveControl = GameObject.Find("moves");
+		moveControl.GetComponent<movesController>().movesLeft = movesLeft;
 		// The controller's useMoves is always set true whenever this method runs. Only
 		// useMovesThisLevel varies with this class's field.
-		g3.GetComponent<movesController>().useMoves = true;
-		g3.GetComponent<movesController>().useMovesThisLevel = useMovesThisLevel;
+		moveControl.GetComponent<movesController>().useMoves = true;
+		moveControl.GetComponent<movesController>().useMovesThisLevel = useMovesThisLevel;
 	}
 	
 	public virtual void SetHighScore()
 	{
 		// This sets the score needed to end the level.
-		GameObject g5;
-		g5 = GameObject.Find("ScoreGoal");
+		GameObject scoreGoalObject;
+		scoreGoalObject = GameObject.Find("ScoreGoal");
 		// The score goal is always switched on whenever this method runs. Update calls it only
 		// when useHighScore is true.
-		g5.GetComponent<scoreGoalController>().usescoreGoal = true;
-		g5.GetComponent<scoreGoalController>().scoreGoal = highScoreGoal;
-		GameObject g8;
-		g8 = GameObject.Find("Score");
+		scoreGoalObject.GetComponent<scoreGoalController>().usescoreGoal = true;
+		scoreGoalObject.GetComponent<scoreGoalController>().scoreGoal = highScoreGoal;
+		GameObject scoreObject;
+		scoreObject = GameObject.Find("Score");
 		// The score goes back to 0 in the same pass that sets the goal, so no score from earlier
 		// play counts toward it.
-		g8.GetComponent<LevelScore>().levelScore = 0;
+		scoreObject.GetComponent<LevelScore>().levelScore = 0;
 	}
 } 

@@ -987,31 +987,31 @@ public class Level93Obstacles : MonoBehaviour {
 	       // Each cell uses three tags with the same Col/Row stem: the bare tag for the playing
 	       // piece, "Extra" for the obstacle layer, and "Bg" for the background. For column 4, row
 	       // 2 these are "Col4Row2", "Col4Row2Extra" and "Col4Row2Bg".
-	       GameObject gameObject1 = GameObject.FindWithTag("Col" + col + "Row" + row);
-	       GameObject gameObject2 = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
+	       GameObject columnObject = GameObject.FindWithTag("Col" + col + "Row" + row);
+	       GameObject matchObjectExtra = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 		   // The Bg object is used only to switch its renderer off for hidden cells, but it is
 		   // looked up for every cell. A missing Bg tag therefore throws even for cells that stay
 		   // in scene.
-		   GameObject gameObject3 = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
+		   GameObject bgObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 		   
-	     ((ObjectManagingObstacles)gameObject1.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-	     ((ObjectManagingObstacles)gameObject1.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+	     ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+	     ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 	      
-         ((ObjectManagingObstacles)gameObject1.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-	     ((ObjectManagingObstacles)gameObject1.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-	     ((ObjectManagingObstacles)gameObject1.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-	     ((ObjectManagingObstacles)gameObject1.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-	     ((ObjectManagingObstacles)gameObject1.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+         ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+	     ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+	     ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+	     ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+	     ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 		 
 		  // A hidden cell has its base, Extra and Bg renderers switched off, but its objects stay
 		  // active. Later FindWithTag lookups by cell tag therefore still find them. Nothing in
 		  // this script switches a renderer back on, so in-scene cells keep whatever renderer
 		  // state they already had.
-		  if(((ObjectManagingObstacles)gameObject1.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
+		  if(((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
 		 {
-		   gameObject1.renderer.enabled = false;
-		   gameObject2.renderer.enabled = false;
-		   gameObject3.renderer.enabled = false;
+		   columnObject.renderer.enabled = false;
+		   matchObjectExtra.renderer.enabled = false;
+		   bgObject.renderer.enabled = false;
 		   
 		 }
 		 

@@ -48,9 +48,9 @@ public class Level95Obstacles : MonoBehaviour
 		// localPosition returns a copy of the Vector3 struct. The copy is changed and then
 		// assigned back; setting .y on the property directly would not compile. Only y is changed;
 		// x and z keep their scene values.
-		Vector3 temp = camera.transform.localPosition;
-		temp.y = newPos;
-		camera.transform.localPosition = temp;
+		Vector3 camPosition = camera.transform.localPosition;
+		camPosition.y = newPos;
+		camera.transform.localPosition = camPosition;
 		
 		// game instructions ////////////////////////////////////////////////////////////
 		useTimer = false;

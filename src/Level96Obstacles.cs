@@ -66,9 +66,9 @@ public class Level96Obstacles : MonoBehaviour
 		// CameraMovement component. If either is missing, this throws and the rest of Start is
 		// skipped, leaving every level value at its default.
 		Camera cameraToAddZoom = GameObject.Find("Main_Camera_Game_Play").camera;
-		CameraMovement m263970ATemp1 = (CameraMovement)cameraToAddZoom.GetComponent((typeof(CameraMovement)));
+		CameraMovement camman = (CameraMovement)cameraToAddZoom.GetComponent((typeof(CameraMovement)));
 		// Per-level zoom target read by CameraMovement. This level uses 8.91.
-		m263970ATemp1.CameraZoomTarget = 8.91F;
+		camman.CameraZoomTarget = 8.91F;
 		
 		// Vector3 is a struct and localPosition returns a copy. So y is changed on the copy and
 		// then written back; assigning to transform.localPosition.y directly does not compile.
@@ -927,28 +927,28 @@ public class Level96Obstacles : MonoBehaviour
 				// Three objects per cell share the Col{j}Row{i} stem: the piece, its "Extra"
 				// overlay and its "Bg" background. FindWithTag returns a single object, so if a
 				// tag sat on more than one object, only one of them would be updated.
-				GameObject matchObject1 =  GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject columnObject =  GameObject.FindWithTag("Col" + j + "Row" + i);
 				GameObject currentMatchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The background is only looked up here so it can be hidden along with the cell.
 				GameObject currentMatchObjectBg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				
-				((ObjectManagingObstacles)matchObject1.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)matchObject1.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)matchObject1.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)matchObject1.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)matchObject1.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)matchObject1.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)matchObject1.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)currentMatchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				
 				
 				// Reads the value just copied from the overlay. The layout in Update marks every
 				// cell inScene, so nothing is hidden for this level. Nothing here ever turns a
 				// renderer back on.
-				if (((ObjectManagingObstacles)matchObject1.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
+				if (((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
 				{
 					// Only the renderers are switched off; the objects stay active. Each of the
 					// three objects needs a Renderer, or this throws.
-					matchObject1.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
 					currentMatchObject.renderer.enabled = false;
 					currentMatchObjectBg.renderer.enabled = false;
 					

@@ -955,7 +955,7 @@ public class Level98Obstacles : MonoBehaviour
 		/// </summary>
 		public virtual void  TransferVariablesToPlayerLayer (){
 	
-	GameObject  temporaryObject2;
+	GameObject  columnObject;
 	GameObject  temporaryObject;
 	GameObject  tempBg;
 	for (int col = 1 ;col!=10 ; col++)
@@ -964,24 +964,24 @@ public class Level98Obstacles : MonoBehaviour
 		{
 		// All three tags must exist for every cell; a null from any lookup makes the next
 		// GetComponent or renderer access throw.
-		temporaryObject2 = GameObject.FindWithTag( "Col" + col + "Row" + row);
+		columnObject = GameObject.FindWithTag( "Col" + col + "Row" + row);
 		temporaryObject = GameObject.FindWithTag( "Col" + col + "Row" + row + "Extra");
 		tempBg = GameObject.FindWithTag( "Col" + col + "Row" + row + "Bg");
-		temporaryObject2.GetComponent<ObjectManagingObstacles>().inScene = temporaryObject.GetComponent<ObstacleObjectMaterialController>().inScene;		
-		temporaryObject2.GetComponent<ObjectManagingObstacles>().clear = temporaryObject.GetComponent<ObstacleObjectMaterialController>().clear;
-		temporaryObject2.GetComponent<ObjectManagingObstacles>().brick = temporaryObject.GetComponent<ObstacleObjectMaterialController>().brick;
-		temporaryObject2.GetComponent<ObjectManagingObstacles>().milk = temporaryObject.GetComponent<ObstacleObjectMaterialController>().milk;
-		temporaryObject2.GetComponent<ObjectManagingObstacles>().wrapper = temporaryObject.GetComponent<ObstacleObjectMaterialController>().wrapper;
-		temporaryObject2.GetComponent<ObjectManagingObstacles>().extraWrapper = temporaryObject.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
-		temporaryObject2.GetComponent<ObjectManagingObstacles>().bars = temporaryObject.GetComponent<ObstacleObjectMaterialController>().bars;
+		columnObject.GetComponent<ObjectManagingObstacles>().inScene = temporaryObject.GetComponent<ObstacleObjectMaterialController>().inScene;		
+		columnObject.GetComponent<ObjectManagingObstacles>().clear = temporaryObject.GetComponent<ObstacleObjectMaterialController>().clear;
+		columnObject.GetComponent<ObjectManagingObstacles>().brick = temporaryObject.GetComponent<ObstacleObjectMaterialController>().brick;
+		columnObject.GetComponent<ObjectManagingObstacles>().milk = temporaryObject.GetComponent<ObstacleObjectMaterialController>().milk;
+		columnObject.GetComponent<ObjectManagingObstacles>().wrapper = temporaryObject.GetComponent<ObstacleObjectMaterialController>().wrapper;
+		columnObject.GetComponent<ObjectManagingObstacles>().extraWrapper = temporaryObject.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
+		columnObject.GetComponent<ObjectManagingObstacles>().bars = temporaryObject.GetComponent<ObstacleObjectMaterialController>().bars;
 		
 		// This check reads inScene back from the managing component just written, so it sees the
 		// copied value. A cell with inScene false has its own, its Extra and its Bg renderers
 		// turned off. Every cell in this level sets inScene to true, so none are hidden here.
 		// There is no else branch, so a renderer that is already off is never turned back on.
-		if (!temporaryObject2.GetComponent<ObjectManagingObstacles>().inScene)
+		if (!columnObject.GetComponent<ObjectManagingObstacles>().inScene)
 			{
-				temporaryObject2.renderer.enabled = false;
+				columnObject.renderer.enabled = false;
 				temporaryObject.renderer.enabled = false;
 				tempBg.renderer.enabled = false;	
 			}
