@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -90,18 +89,16 @@ public class Level54Obstacles : MonoBehaviour
 		// GameObject.Find matches the exact name and finds only active objects. The camera
 		// property gives null if that object has no Camera. Either null makes the next line throw.
 		mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)((Component)mainCamera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The target local y for the camera, 0 in this level.
 		float cameraAdjustmentForNewObject2 = 0;
-		Vector3 vector2 = ((Component)mainCamera).transform.localPosition;
-		float num2;
+		Vector3 camPosition = mainCamera.transform.localPosition;
 		// Vector3 is a struct and transform.localPosition returns a copy. The y change reaches the
-		// camera only through the assignment on the next line; changing vector2.y alone would
+		// camera only through the assignment on the next line; changing camPosition.y alone would
 		// leave the camera where it was. Only y changes: a local position of (2, 5, -10) becomes
 		// (2, 0, -10).
-		vector2.y = num2 = cameraAdjustmentForNewObject2;
-		Vector3 vector3;
-		((Component)mainCamera).transform.localPosition = vector3 = vector2;
+		camPosition.y = cameraAdjustmentForNewObject2;
+		mainCamera.transform.localPosition = camPosition;
 		// Everything set below takes effect only when Update later hands it to the controllers.
 		useTimer = false;
 		timerLength = 8000;
@@ -863,7 +860,7 @@ public class Level54Obstacles : MonoBehaviour
 				// Col1Row1Extra to Col9Row9Extra. FindWithTag throws if the tag is not defined and
 				// returns null if no active object carries it; a null result makes the
 				// GetComponent call on the next line throw.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", w), "Row"), h), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + w + "Row" + h + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -890,11 +887,11 @@ public class Level54Obstacles : MonoBehaviour
 				// ObstacleObjectMaterialController written in Update, and "ColwRowhBg" is touched
 				// only when the cell is hidden. For example, w = 3 and h = 7 gives "Col3Row7",
 				// "Col3Row7Extra" and "Col3Row7Bg".
-				GameObject backTileObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", w), "Row"), h));
-				GameObject matchObjectExtra = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", w), "Row"), h), "Extra"));
+				GameObject backTileObject = GameObject.FindWithTag("Col" + w + "Row" + h);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + w + "Row" + h + "Extra");
 				// The Bg object is used only inside the hide branch, so a null result here throws
 				// only for a cell that is not inScene.
-				GameObject backObjectBg = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", w), "Row"), h), "Bg"));
+				GameObject backObjectBg = GameObject.FindWithTag("Col" + w + "Row" + h + "Bg");
 				((ObjectManagingObstacles)backTileObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)backTileObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)backTileObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -804,9 +803,9 @@ public class Level68Obstacles : MonoBehaviour
       for (int column = 1; column <= 9; ++column)
       {
         // The tag puts the column first, even though the outer loop runs over rows. Column 3, row
-        // 7 gives "Col3Row7Extra". The Boo op_Addition calls only concatenate strings with the
+        // 7 gives "Col3Row7Extra". The + operators only concatenate strings with the
         // loop integers.
-        this.matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) column), "Row"), (object) row), "Extra"));
+        this.matchObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
         (this.matchObject.GetComponent(typeof (ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).SwapTextures();
       }
     }
@@ -833,9 +832,9 @@ public class Level68Obstacles : MonoBehaviour
         // 4, row 2 these are "Col4Row2" (the tile that receives the flags), "Col4Row2Extra" (the
         // flag source) and "Col4Row2Bg" (the background). All three tags must exist in the scene
         // for every cell from 1 to 9, or the GetComponent calls below fail on a null object.
-        GameObject tile = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) column), "Row"), (object) row));
-        GameObject extraTile = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) column), "Row"), (object) row), "Extra"));
-        GameObject backgroundTile = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) column), "Row"), (object) row), "Bg"));
+        GameObject tile = GameObject.FindWithTag("Col" + column + "Row" + row);
+        GameObject extraTile = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
+        GameObject backgroundTile = GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
         (tile.GetComponent(typeof (ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (extraTile.GetComponent(typeof (ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
         (tile.GetComponent(typeof (ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (extraTile.GetComponent(typeof (ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
         (tile.GetComponent(typeof (ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (extraTile.GetComponent(typeof (ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
@@ -868,9 +867,9 @@ public class Level68Obstacles : MonoBehaviour
     (GameObject.Find("Instructions").GetComponent(typeof (TextMesh)) as TextMesh).text = this.instructionMessage;
     // checkForEndOfLevel keeps its own copies of the messages. Changing winMessage or loseMessage
     // on this component after this call does not reach it.
-    GameObject gameObject = GameObject.Find("Scripts");
-    (gameObject.GetComponent(typeof (checkForEndOfLevel)) as checkForEndOfLevel).winMessage = this.winMessage;
-    (gameObject.GetComponent(typeof (checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = this.loseMessage;
+    GameObject scriptsGameObject = GameObject.Find("Scripts");
+    (scriptsGameObject.GetComponent(typeof (checkForEndOfLevel)) as checkForEndOfLevel).winMessage = this.winMessage;
+    (scriptsGameObject.GetComponent(typeof (checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = this.loseMessage;
   }
 
   /// <summary>
@@ -881,9 +880,9 @@ public class Level68Obstacles : MonoBehaviour
   {
     // The countdown object is found by name, so it must be active in the scene or the calls below
     // fail on a null object.
-    GameObject gameObject = GameObject.Find("countdownTime");
-    (gameObject.GetComponent(typeof (timerController)) as timerController).timer = this.timerLength;
-    (gameObject.GetComponent(typeof (timerController)) as timerController).useTimerThisLevel = true;
+    GameObject timerTextMesh = GameObject.Find("countdownTime");
+    (timerTextMesh.GetComponent(typeof (timerController)) as timerController).timer = this.timerLength;
+    (timerTextMesh.GetComponent(typeof (timerController)) as timerController).useTimerThisLevel = true;
   }
 
   /// <summary>
@@ -894,9 +893,9 @@ public class Level68Obstacles : MonoBehaviour
   {
     // Same lookup by name as in SetTimer. The object must be present even when the timer is not
     // used, because the settings below are still written.
-    GameObject gameObject = GameObject.Find("countdownTime");
-    (gameObject.GetComponent(typeof (timerController)) as timerController).timer = 10000000;
-    (gameObject.GetComponent(typeof (timerController)) as timerController).useTimerThisLevel = false;
+    GameObject timerTextMesh = GameObject.Find("countdownTime");
+    (timerTextMesh.GetComponent(typeof (timerController)) as timerController).timer = 10000000;
+    (timerTextMesh.GetComponent(typeof (timerController)) as timerController).useTimerThisLevel = false;
   }
 
   /// <summary>
@@ -906,10 +905,10 @@ public class Level68Obstacles : MonoBehaviour
   public virtual void SetMovesVariable()
   {
     // The "moves" object is found by name and must be active when this runs.
-    GameObject gameObject = GameObject.Find("moves");
-    (gameObject.GetComponent(typeof (movesController)) as movesController).movesLeft = this.movesLeft;
-    (gameObject.GetComponent(typeof (movesController)) as movesController).useMoves = true;
-    (gameObject.GetComponent(typeof (movesController)) as movesController).useMovesThisLevel = this.useMovesThisLevel;
+    GameObject moveControl = GameObject.Find("moves");
+    (moveControl.GetComponent(typeof (movesController)) as movesController).movesLeft = this.movesLeft;
+    (moveControl.GetComponent(typeof (movesController)) as movesController).useMoves = true;
+    (moveControl.GetComponent(typeof (movesController)) as movesController).useMovesThisLevel = this.useMovesThisLevel;
   }
 
   /// <summary>
