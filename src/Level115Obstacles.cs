@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -940,10 +939,10 @@ public class Level115Obstacles : MonoBehaviour
         {
             for (int column = 1; column <= 9; column++)
             {
-                // Boo's RuntimeServices.op_Addition joins the string and the boxed int. Column 3
+                // The + joins the string and the int. Column 3
                 // and row 7 give "Col3Row7Extra", the same text as the tags written out by hand in
                 // Update. The column comes first in the tag even though row is the outer loop.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object)column), "Row"), (object)row), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -968,16 +967,16 @@ public class Level115Obstacles : MonoBehaviour
                 // This local shares its name with the field and shadows it, so this method never
                 // changes the field's reference. The tag has no suffix, for example "Col3Row7";
                 // this is the playing piece that holds the ObjectManagingObstacles component.
-                GameObject matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object)column), "Row"), (object)row));
+                GameObject matchObject = GameObject.FindWithTag("Col" + column + "Row" + row);
                 // Built by the same concatenation as in TunOnObstacles, so for column 3 and row 7
                 // this is "Col3Row7Extra". The flags copied below are read from this object's
                 // controller after SwapTextures has run on it.
-                GameObject obstacleRenderObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object)column), "Row"), (object)row), "Extra"));
+                GameObject obstacleRenderObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
                 // The background object is used only when a cell is hidden, but it is looked up
                 // for every cell. Its tag must therefore be defined even where the cell stays
                 // visible. An undefined tag makes FindWithTag throw, while an undefined object
                 // only yields null, which is never touched unless inScene is false.
-                GameObject backgroundObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object)column), "Row"), (object)row), "Bg"));
+                GameObject backgroundObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
                 ((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obstacleRenderObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obstacleRenderObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)obstacleRenderObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -862,7 +861,7 @@ public class Level122Obstacles : MonoBehaviour
 				// i = 5 gives "Col3Row5Extra". The names are 1-based, so the loops run from 1 to 9
 				// inclusive. FindWithTag returns only active objects, and an undefined tag or a
 				// missing object makes this line throw and stops the pass.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -886,13 +885,13 @@ public class Level122Obstacles : MonoBehaviour
 			for (int j = 1; j <= 9; j++)
 			{
 				// The cell's main object, tagged for example "Col4Row7". It receives the flags.
-				GameObject gameObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
+				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// The same cell's Extra object, for example "Col4Row7Extra". It is the source of
 				// the flags.
-				GameObject gameObject2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The same cell's Bg object, for example "Col4Row7Bg". It is used only when the
 				// cell is hidden.
-				GameObject gameObject3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -863,11 +863,11 @@ public class Level123Obstacles : UnityEngine.MonoBehaviour
                     {
                         break;
                     }
-                    // The Boo op_Addition calls join text and numbers into one tag. For column 3,
+                    // The + operators join text and numbers into one tag. For column 3,
                     // row 7 the string grows "Col3", then "Col3Row", then "Col3Row7", then
                     // "Col3Row7Extra". Column comes first in the tag even though row drives the
                     // outer loop.
-                    this.matchObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
+                    this.matchObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
                     ((ObstacleObjectMaterialController)this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
                     column = column + 1;
                     continue;
@@ -915,9 +915,9 @@ public class Level123Obstacles : UnityEngine.MonoBehaviour
                     // obstacle layer and its "Bg" background. For column 2, row 4 they are
                     // "Col2Row4", "Col2Row4Extra" and "Col2Row4Bg". The background object is used
                     // only for its renderer, and only when the cell is off-board.
-                    cellObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row));
-                    extraObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
-                    backgroundObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row), "Bg"));
+                    cellObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row);
+                    extraObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
+                    backgroundObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
                     ((ObjectManagingObstacles)cellObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                     ((ObjectManagingObstacles)cellObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                     ((ObjectManagingObstacles)cellObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

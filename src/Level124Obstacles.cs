@@ -1,6 +1,5 @@
 using System;
 using Boo.Lang;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -892,7 +891,7 @@ public class Level124Obstacles : MonoBehaviour
 			{
 				// FindWithTag returns null when no object carries the tag. GetComponent on that
 				// null then throws, and the remaining cells are left without SwapTextures.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object)col), "Row"), (object)row), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 				var typed = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
 				// SwapTextures runs in row-major order, row 1 first. The order matters only if
 				// SwapTextures depends on neighbouring cells.
@@ -916,9 +915,9 @@ public class Level124Obstacles : MonoBehaviour
 			{
 				// Three tags are needed per cell: "Col5Row2", "Col5Row2Extra" and "Col5Row2Bg". If
 				// any one is missing, the loop stops at that cell with a null reference.
-				var gameObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object)col), "Row"), (object)row));
-				var gameObject2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object)col), "Row"), (object)row), "Extra"));
-				var gameObject3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object)col), "Row"), (object)row), "Bg"));
+				var gameObject = GameObject.FindWithTag("Col" + col + "Row" + row);
+				var gameObject2 = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
+				var gameObject3 = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 				// Each GetComponent pair below fetches the same two components again. One copy per
 				// flag keeps the seven transfers independent: inScene, clear, brick, milk,
 				// wrapper, extraWrapper and bars.

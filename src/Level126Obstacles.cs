@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -848,7 +847,7 @@ public class Level126Obstacles : MonoBehaviour
 			{
 				// Column j comes first in the tag even though it is the inner loop. For example, i
 				// = 2 and j = 7 give "Col7Row2Extra".
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -870,12 +869,12 @@ public class Level126Obstacles : MonoBehaviour
 				// For i = 3 and j = 4 the three lookups are "Col4Row3", "Col4Row3Extra" and
 				// "Col4Row3Bg". The first two must find active objects with the right components,
 				// or the copy lines throw.
-				GameObject gameObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
-				GameObject gameObject2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The Bg tag must be defined, or FindWithTag throws. The object itself is touched
 				// only in the hide branch, so a null result matters only for cells with inScene
 				// false.
-				GameObject gameObject3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

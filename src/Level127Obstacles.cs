@@ -1,5 +1,4 @@
 using UnityEngine;
-using Boo.Lang.Runtime;
 /// <summary>
 /// The class is marked Serializable, and its public fields below are serialized by Unity and shown
 /// in the Inspector. Start overwrites every one of the level fields, so Inspector values for them

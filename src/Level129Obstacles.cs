@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = System.Random;
@@ -1407,14 +1406,8 @@ public class Level129Obstacles : MonoBehaviour
                 // inner loop variable fills the Col slot. For example, rowWrapper 3 with
                 // colWrapper 7 gives "Col3Row7Extra". Both loops run 1 to 9, so each of the 81
                 // Extra tags is still visited exactly once. The order is Col1Row1, Col2Row1 …
-                // Col9Row1, then Col1Row2 and so on. RuntimeServices.op_Addition is the Boo
-                // runtime's + operator, and here it joins the text with each boxed int.
-                matchObject =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(
-                                RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) rowWrapper),
-                                    "Row"), (object) colWrapper), "Extra"));
+                // Col9Row1, then Col1Row2 and so on.
+                matchObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Extra");
                 ((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))
                     .SwapTextures();
             }
@@ -1443,31 +1436,17 @@ public class Level129Obstacles : MonoBehaviour
                 // colWrapper 7 give "Col3Row7". This is the playable tile that receives the flags.
                 // The Extra object is the source, and the Bg object is fetched only so it can be
                 // hidden along with the other two.
-                var receiverObject =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) rowWrapper),
-                                "Row"), (object) colWrapper));
+                var receiverObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper);
                 // receiverObject1 supplies all seven flags copied below: inScene, clear, brick,
                 // milk, wrapper, extraWrapper and bars. Every one of these ObjectManagingObstacles
                 // fields is overwritten on each pass, so anything set on the tile before this
                 // point is replaced by the Extra cell's value.
-                var receiverObject1 =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(
-                                RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) rowWrapper),
-                                    "Row"), (object) colWrapper), "Extra"));
+                var receiverObject1 = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Extra");
                 // This is looked up on every pass but used only in the hide branch. FindWithTag
                 // throws on a tag that is not defined. If the tag exists but no active object
                 // carries it, the result is null, and that fails only for a cell whose inScene is
                 // false.
-                var receiverObject2 =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(
-                                RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) rowWrapper),
-                                    "Row"), (object) colWrapper), "Bg"));
+                var receiverObject2 = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Bg");
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles)))
                     .inScene =
                     ((ObstacleObjectMaterialController) receiverObject1.GetComponent(

@@ -829,12 +829,12 @@ public class Level146Obstacles : MonoBehaviour
 				{
 					while (true)
 					{
-						// Boo's op_Addition joins strings and ints into the same tag text that
+						// The + joins strings and ints into the same tag text that
 						// Update writes by hand. The inner counter num3 is the column and the
 						// outer counter num is the row, so num3 = 4 and num = 7 give
 						// "Col4Row7Extra". Swapping the two counters would still reach all 81
 						// cells, but in a different order.
-						matchObject = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", num3), "Row"), num), "Extra"));
+						matchObject = GameObject.FindWithTag("Col" + num3 + "Row" + num + "Extra");
 						((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 						// The test comes before the increment, so the last pass uses exactly 9 and
 						// the counter never reaches 10. This makes the loop equivalent to an
@@ -884,16 +884,16 @@ public class Level146Obstacles : MonoBehaviour
 						// The plain tag, with no suffix, names the playing piece that carries
 						// ObjectManagingObstacles. The same column-first order applies as for the
 						// overlay tags, so column 6, row 2 gives "Col6Row2".
-						GameObject obj = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", num3), "Row"), num));
+						GameObject obj = GameObject.FindWithTag("Col" + num3 + "Row" + num);
 						// This is the overlay that Update configured. It is the source of every
 						// value copied below. The piece never writes back to it.
-						GameObject gameObject = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", num3), "Row"), num), "Extra"));
+						GameObject gameObject = GameObject.FindWithTag("Col" + num3 + "Row" + num + "Extra");
 						// The background tile is looked up for every cell, even though it is only
 						// used when the cell is hidden. FindWithTag throws if a tag is not
 						// defined, and a missing object makes renderer a null dereference, so all
 						// 81 "Bg" tags must exist even on a level where every cell is in the
 						// scene.
-						GameObject gameObject2 = GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", num3), "Row"), num), "Bg"));
+						GameObject gameObject2 = GameObject.FindWithTag("Col" + num3 + "Row" + num + "Bg");
 						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

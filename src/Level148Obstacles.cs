@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -1410,7 +1409,7 @@ public class Level148Obstacles : MonoBehaviour
                 // and the outer loop moves down the board. For j = 3 and i = 5 the tag is
                 // "Col3Row5Extra". All 81 cells have their flags written before this runs, so the
                 // visiting order does not change the result.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -1435,13 +1434,13 @@ public class Level148Obstacles : MonoBehaviour
             {
                 // The cell's playing piece. It must carry ObjectManagingObstacles, which receives
                 // every flag below.
-                GameObject gameObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
+                GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
                 // The same cell's Extra object, whose flags were set in Update. For j = 9 and i =
                 // 1 this is "Col9Row1Extra".
-                GameObject gameObject2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+                GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 // The cell's background object. Only its renderer is touched here, and only when
                 // the cell is not in the scene.
-                GameObject gameObject3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+                GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

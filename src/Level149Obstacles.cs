@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -822,8 +821,8 @@ public class Level149Obstacles : MonoBehaviour
 				// walks the Row number and the inner loop walks the Col number. For example,
 				// the_Xaxis = 2 and the_Yaxis = 5 give "Col5Row2Extra". Both loops run from 1 to 9
 				// inclusive, so each of the 81 "Extra" objects written in Update is visited
-				// exactly once. RuntimeServices.op_Addition joins the int's text onto the string.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", the_Yaxis), "Row"), the_Xaxis), "Extra"));
+				// exactly once. The + joins the int's text onto the string.
+				matchObject = GameObject.FindWithTag("Col" + the_Yaxis + "Row" + the_Xaxis + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -849,13 +848,13 @@ public class Level149Obstacles : MonoBehaviour
 				// cell therefore needs three tagged, active objects. If any of the three is
 				// missing, FindWithTag returns null and the first member access on it below throws
 				// a NullReferenceException.
-				GameObject newObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", the_Yaxis), "Row"), the_Xaxis));
+				GameObject newObject = GameObject.FindWithTag("Col" + the_Yaxis + "Row" + the_Xaxis);
 				// The "Extra" object is the flag source and was already refreshed by SwapTextures
 				// before this loop runs.
-				GameObject tempObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", the_Yaxis), "Row"), the_Xaxis), "Extra"));
+				GameObject tempObject = GameObject.FindWithTag("Col" + the_Yaxis + "Row" + the_Xaxis + "Extra");
 				// The "Bg" object is read only to hide its renderer. None of its fields are
 				// copied.
-				GameObject bgObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", the_Yaxis), "Row"), the_Xaxis), "Bg"));
+				GameObject bgObject = GameObject.FindWithTag("Col" + the_Yaxis + "Row" + the_Xaxis + "Bg");
 				((ObjectManagingObstacles)newObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)tempObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)newObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)tempObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)newObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)tempObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
