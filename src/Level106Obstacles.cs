@@ -843,7 +843,7 @@ public class Level106Obstacles : MonoBehaviour
 				// "Col5Row2Extra". Each of the 81 tags must exist in the scene. FindWithTag
 				// returns null for a missing tag, and the next call would then throw before the
 				// rest of the board is handled.
-				matchObject = GameObject.FindWithTag(((("Col" + j) + "Row") + i) + "Extra");
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -861,9 +861,9 @@ public class Level106Obstacles : MonoBehaviour
 				// All three tags share the same column and row pair. The plain tag names the
 				// playing piece, "Extra" names the obstacle tile and "Bg" names the background
 				// tile. If any of the three is missing, the component lookups below fail.
-				GameObject playerTile = GameObject.FindWithTag(("Col" + j) + "Row" + i);
-				GameObject extraTile = GameObject.FindWithTag(((("Col" + j) + "Row") + i) + "Extra");
-				GameObject backgroundTile = GameObject.FindWithTag(((("Col" + j) + "Row") + i) + "Bg");
+				GameObject playerTile = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject extraTile = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject backgroundTile = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)playerTile.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)playerTile.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)playerTile.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

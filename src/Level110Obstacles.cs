@@ -813,7 +813,7 @@ public class Level110Obstacles : UnityEngine.MonoBehaviour {
 			for (column = 1; column <= 9; column++) {
 				// For column 3, row 7 this builds "Col3Row7Extra". This loop goes row by row,
 				// whereas the blocks in Update go column by column; both cover the same 81 cells.
-				matchObject = UnityEngine.GameObject.FindWithTag(("Col" + column) + "Row" + row + "Extra");
+				matchObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -837,9 +837,9 @@ public class Level110Obstacles : UnityEngine.MonoBehaviour {
 				// the three tags are "Col3Row7", "Col3Row7Extra" and "Col3Row7Bg". FindWithTag
 				// returns null when no object has the tag, and the GetComponent call below would
 				// then throw. This means all 243 tagged tiles (81 cells × 3 layers) must exist.
-				UnityEngine.GameObject baseTile = UnityEngine.GameObject.FindWithTag(("Col" + column) + "Row" + row);
-				UnityEngine.GameObject extraTile = UnityEngine.GameObject.FindWithTag(("Col" + column) + "Row" + row + "Extra");
-				UnityEngine.GameObject bgTile = UnityEngine.GameObject.FindWithTag(("Col" + column) + "Row" + row + "Bg");
+				UnityEngine.GameObject baseTile = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row);
+				UnityEngine.GameObject extraTile = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
+				UnityEngine.GameObject bgTile = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
 				((ObjectManagingObstacles)baseTile.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)baseTile.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)baseTile.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -174,7 +174,7 @@ public class Level134Obstacles : UnityEngine.MonoBehaviour {
 	public void TunOnObstacles() {
 		for (int staticRow = 1; staticRow <= 9; staticRow++) {
 			for (int staticCol = 1; staticCol <= 9; staticCol++) {
-				matchObject = UnityEngine.GameObject.FindWithTag(((((("Col" + staticCol) + "Row") + staticRow) + "Extra")));
+				matchObject = UnityEngine.GameObject.FindWithTag("Col" + staticCol + "Row" + staticRow + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -190,9 +190,9 @@ public class Level134Obstacles : UnityEngine.MonoBehaviour {
 	public void TransferVariablesToPlayerLayer() {
 		for (int staticRow = 1; staticRow <= 9; staticRow++) {
 			for (int staticCol = 1; staticCol <= 9; staticCol++) {
-				UnityEngine.GameObject ObjectToAdjust = UnityEngine.GameObject.FindWithTag((((("Col" + staticCol) + "Row") + staticRow)));
-				UnityEngine.GameObject ObjectToGetAdjustmentFrom = UnityEngine.GameObject.FindWithTag(((((("Col" + staticCol) + "Row") + staticRow) + "Extra")));
-				UnityEngine.GameObject ObjectBgToAdjust = UnityEngine.GameObject.FindWithTag(((((("Col" + staticCol) + "Row") + staticRow) + "Bg")));
+				UnityEngine.GameObject ObjectToAdjust = UnityEngine.GameObject.FindWithTag("Col" + staticCol + "Row" + staticRow);
+				UnityEngine.GameObject ObjectToGetAdjustmentFrom = UnityEngine.GameObject.FindWithTag("Col" + staticCol + "Row" + staticRow + "Extra");
+				UnityEngine.GameObject ObjectBgToAdjust = UnityEngine.GameObject.FindWithTag("Col" + staticCol + "Row" + staticRow + "Bg");
 				((ObjectManagingObstacles)ObjectToAdjust.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)ObjectToGetAdjustmentFrom.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)ObjectToAdjust.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)ObjectToGetAdjustmentFrom.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)ObjectToAdjust.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)ObjectToGetAdjustmentFrom.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

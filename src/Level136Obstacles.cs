@@ -940,7 +940,7 @@ public class Level136Obstacles : MonoBehaviour
 				// and returns null if no active object carries it, so the next line throws. Either
 				// way the scan stops at that cell. No later cell gets SwapTextures, and
 				// TransferVariablesToPlayerLayer is not reached.
-				matchObject = GameObject.FindWithTag(("Col" + j + "Row" + i + "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).SwapTextures();
 			}
 		}
@@ -964,13 +964,13 @@ public class Level136Obstacles : MonoBehaviour
 				// The plain, Extra and Bg tags must all exist and be on active objects. A missing
 				// one makes the member access or the as cast on that object throw
 				// NullReferenceException.
-				GameObject matchObject1 = GameObject.FindWithTag(("Col" + j + "Row" + i));
-				GameObject matchObject2 = GameObject.FindWithTag(("Col" + j + "Row" + i + "Extra"));
+				GameObject matchObject1 = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// Each cell has three tagged objects sharing the Col/Row name. The plain tag
 				// receives the flags, "Extra" holds the flags written in Update, and "Bg" is
 				// touched only when the cell is hidden. The seven flags below are copied field by
 				// field. A flag added to both components but not listed here is not carried over.
-				GameObject matchObjectBg = GameObject.FindWithTag(("Col" + j + "Row" + i + "Bg"));
+				GameObject matchObjectBg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
 				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
 				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;

@@ -80,7 +80,7 @@ public class Level137Obstacles : MonoBehaviour
                 {
                     // Every tag from Col1Row1Extra to Col9Row9Extra must be on an object in the
                     // scene, or the next line fails on a null result.
-                    matchObject = GameObject.FindWithTag(((("Col" + column) + "Row") + row) + "Extra");
+                    matchObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
                     ObstacleObjectMaterialController controller = (ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)));
                     controller.inScene = true;
                     controller.clear = true;
@@ -107,7 +107,7 @@ public class Level137Obstacles : MonoBehaviour
             {
                 // Here the outer loop is the row and the inner loop is the column. Update loops
                 // the other way round, but the tags name the same cells.
-                matchObject = GameObject.FindWithTag(((("Col" + num2) + "Row") + num) + "Extra");
+                matchObject = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Extra");
                 ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).SwapTextures();
             }
         }
@@ -120,9 +120,9 @@ public class Level137Obstacles : MonoBehaviour
         {
             for (int num2 = 1; num2 <= 9; num2++)
             {
-                GameObject gameObject = GameObject.FindWithTag((("Col" + num2) + "Row") + num);
-                GameObject gameObject2 = GameObject.FindWithTag(((("Col" + num2) + "Row") + num) + "Extra");
-                GameObject gameObject3 = GameObject.FindWithTag(((("Col" + num2) + "Row") + num) + "Bg");
+                GameObject gameObject = GameObject.FindWithTag("Col" + num2 + "Row" + num);
+                GameObject gameObject2 = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Extra");
+                GameObject gameObject3 = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Bg");
                 ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
                 ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
                 ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).brick;

@@ -975,7 +975,7 @@ public class Level145Obstacles : MonoBehaviour {
 			{
 				// Uses the same tag pattern as the blocks in Update, built from the loop counters.
 				// An Extra object set up under any other tag would not get SwapTextures.
-				matchObject = GameObject.FindWithTag(((("Col" + B) + "Row") + A) + "Extra");
+				matchObject = GameObject.FindWithTag("Col" + B + "Row" + A + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			
 			}
@@ -1006,11 +1006,11 @@ public class Level145Obstacles : MonoBehaviour {
 				// returns null when no active object has the tag and throws when the tag is not
 				// defined, so one missing object stops the loop at that cell. When several objects
 				// share a tag, only the one returned is updated.
-				GameObject regularObject = GameObject.FindWithTag(("Col" + B) + "Row" + A);
+				GameObject regularObject = GameObject.FindWithTag("Col" + B + "Row" + A);
 				
-				GameObject extraObject = GameObject.FindWithTag(("Col" + B) + "Row" + A + "Extra");
+				GameObject extraObject = GameObject.FindWithTag("Col" + B + "Row" + A + "Extra");
 				
-				GameObject bgObject = GameObject.FindWithTag(("Col" + B) + "Row" + A + "Bg");
+				GameObject bgObject = GameObject.FindWithTag("Col" + B + "Row" + A + "Bg");
 				
 				// Copies seven flags from the ObstacleObjectMaterialController on the Extra object
 				// to the ObjectManagingObstacles on the playing piece of the same cell. A flag
