@@ -42,10 +42,8 @@ public class Level106Obstacles : MonoBehaviour
 		// localPosition is a struct copy. Changing y alone does nothing until the whole vector is
 		// assigned back below.
 		Vector3 localPosition = theMainCamera.transform.localPosition;
-		float assignedY;
-		localPosition.y = (assignedY = targetY);
-		Vector3 assignedPosition;
-		theMainCamera.transform.localPosition = (assignedPosition = localPosition);
+		localPosition.y = targetY;
+		theMainCamera.transform.localPosition = localPosition;
 		useTimer = false;
 		// Not used in this level because useTimer is false. It is only read by SetTimer.
 		timerLength = 8000;

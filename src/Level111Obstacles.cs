@@ -22,14 +22,12 @@ public class Level111Obstacles : MonoBehaviour
 		thisCamera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)(thisCamera.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
 		Vector3 position = default(Vector3);
-		float y;
 		// Vector3 is a struct, so localPosition returns a copy. Only y is changed to 0; x and z
 		// stay as they were, and the whole vector has to be assigned back for the move to take
 		// effect.
 		position = thisCamera.transform.localPosition;
-		position.y = y = 0f;
-		Vector3 newMat;
-		thisCamera.transform.localPosition = newMat = position;
+		position.y = 0f;
+		thisCamera.transform.localPosition = position;
 		// useTimer is false, so Update calls SetTimerOff, which writes its own large value to the
 		// timer. The 8000 stored in timerLength is never handed to the timer in this level.
 		useTimer = false;

@@ -93,9 +93,7 @@ public class Level114Obstacles : MonoBehaviour
 		// copy must be assigned back to the transform for any effect. Example: (2, 5, -10) becomes
 		// (2, 0, -10).
 		Vector3 pos = CameraObject.transform.localPosition;
-		var temp = pos;
-		temp.y = y;
-		pos = temp;
+		pos.y = y;
 		// Without this write-back the camera would stay where it was.
 		CameraObject.transform.localPosition = pos;
 		// Decides that Update calls SetTimerOff instead of SetTimer for this level.

@@ -64,18 +64,14 @@ public class Level116Obstacles : MonoBehaviour
             // line.
             camera = GameObject.Find("Main_Camera_Game_Play").camera;
             ((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-            float y;
             Vector3 localPosition;
-            Transform transform;
-            y = 0f;
             // Vector3 is a struct, so localPosition returns a copy. The change to y has to be made
             // on that copy and the whole vector written back; assigning
             // camera.transform.localPosition.y directly does not compile. x and z keep their
             // current values.
             localPosition = camera.transform.localPosition;
-            localPosition.y = y;
-            transform = camera.transform;
-            transform.localPosition = localPosition;
+            localPosition.y = 0f;
+            camera.transform.localPosition = localPosition;
             useTimer = false;
             // 8000 reaches timerController only through SetTimer. With useTimer false, Update
             // calls SetTimerOff instead, so this value is not passed on in this level.

@@ -65,7 +65,7 @@ public class Level120Obstacles : MonoBehaviour {
 		var thePos = theCamera.transform.localPosition;
 		// theCamY is 0 here, so the camera's local Y becomes 0 while its X and Z stay as they
 		// were.
-		theCamY = thePos.y= theCamY;
+		thePos.y = theCamY;
 		theCamera.transform.localPosition = thePos;
 		//extra settings for timer, moves, score
 		useTimer = false;
@@ -899,25 +899,10 @@ public class Level120Obstacles : MonoBehaviour {
 		// so the cells are handled row by row.
 		for( int i = 1; i <= 9; i++) {
 			for( int u = 1; u <= 9; u++) {
-				// colNum ends up equal to u and rowNum equal to i. Both run from 1 to 9 and match
-				// the tag numbers used in Update.
-				var colNum = 0;
-				var rowNum = 0;
-				var colNumTemp = 0;
-				var rowNumTemp = 0;
-				colNumTemp = u;
-				rowNumTemp = i;
-				colNumTemp++;
-				rowNumTemp++;
-				colNumTemp--;
-				rowNumTemp--;
-				colNum = colNumTemp;
-				rowNum = rowNumTemp;
-				
 				// Builds the tag from the column and row numbers. For example, u = 3 and i = 7
 				// give "Col3Row7Extra". The tag must exist on exactly the cell's extra object,
 				// otherwise FindWithTag returns null and the next line throws.
-				matchObject = GameObject .FindWithTag ("Col"+colNum +"Row"+rowNum +"Extra");
+				matchObject = GameObject .FindWithTag ("Col"+u +"Row"+i +"Extra");
 				// SwapTextures works from the flags that Update assigned above. Calling it before
 				// those assignments would show the cell's earlier state.
 				matchObject.GetComponent<ObstacleObjectMaterialController> ().SwapTextures ();
@@ -939,25 +924,12 @@ public class Level120Obstacles : MonoBehaviour {
 		// Same 81-cell walk as TunOnObstacles: i is the row and u is the column, each from 1 to 9.
 		for( int i = 1; i <= 9; i++) {
 			for( int u = 1; u <= 9; u++) {
-				var colNum = 0;
-				var rowNum = 0;
-				var colNumTemp = 0;
-				var rowNumTemp = 0;
-				colNumTemp = u;
-				rowNumTemp = i;
-				colNumTemp++;
-				rowNumTemp++;
-				colNumTemp--;
-				rowNumTemp--;
-				colNum = colNumTemp;
-				rowNum = rowNumTemp;
-				
 				// Each cell needs three tagged objects: ColXRowY for the playing piece,
 				// ColXRowYExtra and ColXRowYBg. If any of them is missing, the lookup returns null
 				// and the lines below throw, stopping the loop partway through the board.
-				GameObject tempGameObject = GameObject .FindWithTag ("Col"+colNum +"Row"+rowNum);
-				GameObject tempExtraGameObject = GameObject .FindWithTag ("Col"+colNum +"Row"+rowNum +"Extra");
-				GameObject bgObject = GameObject .FindWithTag ("Col"+colNum +"Row"+rowNum +"Bg");
+				GameObject tempGameObject = GameObject .FindWithTag ("Col"+u +"Row"+i);
+				GameObject tempExtraGameObject = GameObject .FindWithTag ("Col"+u +"Row"+i +"Extra");
+				GameObject bgObject = GameObject .FindWithTag ("Col"+u +"Row"+i +"Bg");
 				
 				// The playing piece's ObjectManagingObstacles ends up holding the same seven flags
 				// as the Extra controller. Flags added to one component but not copied here would

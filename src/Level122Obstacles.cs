@@ -99,13 +99,12 @@ public class Level122Obstacles : MonoBehaviour
 		camera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera's local height is set to 0 for this level.
-		float num = 0;
 		Vector3 localPosition = camera.transform.localPosition;
 		// transform.localPosition returns a Vector3 struct by value, so y is changed on a local
 		// copy and the whole vector is written back. Setting the field on the property directly
 		// would not compile. x and z keep their current values and only y becomes 0.
-		float num2 = localPosition.y = num;
-		Vector3 vector = camera.transform.localPosition = localPosition;
+		localPosition.y = 0;
+		camera.transform.localPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff, so the 8000 in timerLength has no effect
 		// in this level unless useTimer is changed too.
 		useTimer = false;

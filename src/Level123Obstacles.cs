@@ -80,17 +80,15 @@ public class Level123Obstacles : UnityEngine.MonoBehaviour
         ((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         float height;
         UnityEngine.Vector3 position;
-        UnityEngine.Vector3 newPosition;
         height = 0f;
         // localPosition is a Vector3 struct, so its y cannot be assigned in place through the
         // property. The value is copied out, changed and assigned back, and leaving out the
         // write-back would change nothing on the camera.
         position = camera.transform.localPosition;
         position.y = height;
-        newPosition = position;
         // Only y changes; x and z keep their scene values. A local position of (2, 5, −10) becomes
         // (2, 0, −10).
-        camera.transform.localPosition = newPosition;
+        camera.transform.localPosition = position;
         // With useTimer false, Update calls SetTimerOff, so timerLength below never reaches the
         // timer for this level.
         this.useTimer = false;

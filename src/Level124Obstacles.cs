@@ -55,13 +55,11 @@ public class Level124Obstacles : MonoBehaviour
 		// This is the zoom target handed to CameraMovement. The camera itself is not moved here,
 		// only its local y.
 		cameraMovement.CameraZoomTarget = 8.91f;
-		const float localPosition = 0;
 		// localPosition is a Vector3 struct. Its y can only be changed on a copy that is then
 		// assigned back. Setting y on the property result directly would not compile.
 		var current = gameObject.camera.transform.localPosition;
-		current.y = localPosition;
-		var vector2 = current;
-		gameObject.camera.transform.localPosition = vector2;
+		current.y = 0;
+		gameObject.camera.transform.localPosition = current;
 		useTimer = false;
 		// timerLength is only read by SetTimer. With useTimer false, SetTimerOff runs instead, so
 		// 8000 has no effect on this level.
@@ -892,10 +890,9 @@ public class Level124Obstacles : MonoBehaviour
 				// FindWithTag returns null when no object carries the tag. GetComponent on that
 				// null then throws, and the remaining cells are left without SwapTextures.
 				matchObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
-				var typed = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
 				// SwapTextures runs in row-major order, row 1 first. The order matters only if
 				// SwapTextures depends on neighbouring cells.
-				typed.SwapTextures();
+				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
 
@@ -921,33 +918,18 @@ public class Level124Obstacles : MonoBehaviour
 				// Each GetComponent pair below fetches the same two components again. One copy per
 				// flag keeps the seven transfers independent: inScene, clear, brick, milk,
 				// wrapper, extraWrapper and bars.
-				var typed = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
-				var typed2 = (ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController));
-				typed.inScene = typed2.inScene;
-				var typed3 = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
-				var typed4 = (ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController));
-				typed3.clear = typed4.clear;
-				var typed5 = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
-				var typed6 = (ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController));
-				typed5.brick = typed6.brick;
-				var typed7 = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
-				var typed8 = (ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController));
-				typed7.milk = typed8.milk;
-				var typed9 = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
-				var typed10 = (ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController));
-				typed9.wrapper = typed10.wrapper;
-				var typed11 = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
-				var typed12 = (ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController));
-				typed11.extraWrapper = typed12.extraWrapper;
-				var typed13 = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
-				var typed14 = (ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController));
-				typed13.bars = typed14.bars;
+				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// The check reads the board copy of inScene, which was just copied from the Extra
 				// object. The two therefore agree at this point.
-				var typed15 = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));
 				// Renderers are only ever turned off here, never back on. A cell hidden once stays
 				// hidden for as long as these objects live.
-				if (!typed15.inScene)
+				if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
 					gameObject.renderer.enabled = false;
 					gameObject2.renderer.enabled = false;
@@ -964,14 +946,11 @@ public class Level124Obstacles : MonoBehaviour
 	public virtual void UpdateText()
 	{
 		var gameObject = GameObject.Find("Instructions");
-		var textMesh = (TextMesh)gameObject.GetComponent(typeof(TextMesh));
-		textMesh.text = instructionMessage;
+		((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		var gameObject2 = GameObject.Find("Scripts");
 		// Both reads below fetch the same checkForEndOfLevel component on "Scripts".
-		var checkForEndOfLevel = (checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel));
-		checkForEndOfLevel.winMessage = winMessage;
-		var checkForEndOfLevel2 = (checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel));
-		checkForEndOfLevel2.loseMessage = loseMessage;
+		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	/// <summary>
@@ -980,10 +959,8 @@ public class Level124Obstacles : MonoBehaviour
 	public virtual void SetTimer()
 	{
 		var gameObject = GameObject.Find("countdownTime");
-		var timerController = (timerController)gameObject.GetComponent(typeof(timerController));
-		timerController.timer = timerLength;
-		var typed = (timerController)gameObject.GetComponent(typeof(timerController));
-		typed.useTimerThisLevel = true;
+		((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -993,10 +970,8 @@ public class Level124Obstacles : MonoBehaviour
 	public virtual void SetTimerOff()
 	{
 		var gameObject = GameObject.Find("countdownTime");
-		var typed = (timerController)gameObject.GetComponent(typeof(timerController));
-		typed.timer = 10000000;
-		var typed2 = (timerController)gameObject.GetComponent(typeof(timerController));
-		typed2.useTimerThisLevel = false;
+		((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -1006,12 +981,9 @@ public class Level124Obstacles : MonoBehaviour
 	public virtual void SetMovesVariable()
 	{
 		var gameObject = GameObject.Find("moves");
-		var movesController = (movesController)gameObject.GetComponent(typeof(movesController));
-		movesController.movesLeft = movesLeft;
-		var typed = (movesController)gameObject.GetComponent(typeof(movesController));
-		typed.useMoves = true;
-		var typed2 = (movesController)gameObject.GetComponent(typeof(movesController));
-		typed2.useMovesThisLevel = useMovesThisLevel;
+		((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	/// <summary>
@@ -1021,15 +993,12 @@ public class Level124Obstacles : MonoBehaviour
 	public virtual void SetHighScore()
 	{
 		var gameObject = GameObject.Find("ScoreGoal");
-		var scoreGoalController = (scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController));
-		scoreGoalController.usescoreGoal = true;
-		var scoreGoalController2 = (scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController));
-		scoreGoalController2.scoreGoal = highScoreGoal;
+		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		var gameObject2 = GameObject.Find("Score");
-		var levelScore = (LevelScore)gameObject2.GetComponent(typeof(LevelScore));
 		// The reset happens only inside SetHighScore. A level with useHighScore false keeps the
 		// old score value.
-		levelScore.levelScore = 0;
+		((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public virtual void Main()

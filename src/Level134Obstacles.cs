@@ -18,12 +18,10 @@ public class Level134Obstacles : UnityEngine.MonoBehaviour {
 		((CameraMovement)currentCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
 		float yAdjustUp = 0;
 		UnityEngine.Vector3 localPos = currentCamera.transform.localPosition;
-		float localPos_y;
 		// Only the camera's local y changes. It is reset to 0 with no vertical shift, and x and z
 		// are kept.
-		localPos.y = (localPos_y = yAdjustUp);
-		UnityEngine.Vector3 localPos_1;
-		currentCamera.transform.localPosition = (localPos_1 = localPos);
+		localPos.y = yAdjustUp;
+		currentCamera.transform.localPosition = localPos;
 		// With useTimer false, Update calls SetTimerOff, so timerLength is not applied on this
 		// level.
 		useTimer = false;

@@ -78,8 +78,7 @@ public class Level136Obstacles : MonoBehaviour
 		// to be made on a local and written back, because assigning localPosition.y directly does
 		// not compile in C#. Only y is set to 0; x and z keep whatever the camera already had.
 		Vector3 cameraPosition = mainCameraObject.transform.localPosition;
-		float y;
-		cameraPosition.y = y = 0;
+		cameraPosition.y = 0;
 		mainCameraObject.transform.localPosition = cameraPosition;
 		
 		// timerLength reaches the timer only through SetTimer, and Update calls SetTimer only when

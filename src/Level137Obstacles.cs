@@ -30,11 +30,10 @@ public class Level137Obstacles : MonoBehaviour
         Camera camera = GameObject.Find("Main_Camera_Game_Play").camera as Camera;
         ((CameraMovement)(camera.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
         Vector3 vector = camera.transform.localPosition;
-        float num = (float)0;
         // Vector3 is a struct, so the copy is edited and written back. Only y changes; x and z
         // stay as they were.
-        vector.y = num;
-        Vector3 vector2 = (camera.transform.localPosition = vector);
+        vector.y = 0;
+        camera.transform.localPosition = vector;
         // With the timer off, Update calls SetTimerOff instead of SetTimer, and timerLength goes
         // unused.
         useTimer = false;

@@ -81,12 +81,11 @@ public class Level142Obstacles : MonoBehaviour
 		val = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)((Component)val).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera's local Y is forced to 0 for this level. Its X and Z are kept as they were.
-		float num = 0f;
 		// transform.localPosition returns a Vector3 struct. The value has to be copied, changed
 		// and assigned back. Setting .y on the property directly would only change a temporary
 		// copy.
 		Vector3 localPosition = ((Component)val).transform.localPosition;
-		localPosition.y = num;
+		localPosition.y = 0f;
 		((Component)val).transform.localPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff, so the 8000 below is never copied into
 		// the timerController at this level.

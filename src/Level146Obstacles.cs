@@ -63,18 +63,15 @@ public class Level146Obstacles : MonoBehaviour
 		// throws on the next line.
 		Camera camera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		float num = 0;
 		// Vector3 is a struct, so the position is copied, changed and written back. Assigning
 		// localPosition.y directly on the transform does not compile, and changing only the copy
 		// would leave the camera where it was. The x and z values are kept as they were.
 		Vector3 localPosition = camera.transform.localPosition;
-		float num2;
 		// Only the vertical offset is reset, to 0, in the camera's local space relative to its
 		// parent.
-		localPosition.y = num2 = num;
-		Vector3 vector;
+		localPosition.y = 0;
 		// Writing the copy back is what actually moves the camera.
-		camera.transform.localPosition = vector = localPosition;
+		camera.transform.localPosition = localPosition;
 		useTimer = false;
 		// This value only reaches the timer through SetTimer, which runs only when useTimer is
 		// true. With useTimer false it has no effect on this level.
@@ -815,17 +812,15 @@ public class Level146Obstacles : MonoBehaviour
 		// another size needs both bounds changed here and in TransferVariablesToPlayerLayer, as
 		// well as new blocks in Update.
 		int num = 1;
-		int num2 = 9;
 		// With fixed bounds of 1 and 9 this test is always true. It keeps the loop body from
 		// running when the lower bound is above the upper one.
-		if (num <= num2)
+		if (num <= 9)
 		{
 			while (true)
 			{
 				// The inner counter is the column. It restarts at 1 on every row.
 				int num3 = 1;
-				int num4 = 9;
-				if (num3 <= num4)
+				if (num3 <= 9)
 				{
 					while (true)
 					{
@@ -839,7 +834,7 @@ public class Level146Obstacles : MonoBehaviour
 						// The test comes before the increment, so the last pass uses exactly 9 and
 						// the counter never reaches 10. This makes the loop equivalent to an
 						// inclusive 1..9 range.
-						if (num3 == num4)
+						if (num3 == 9)
 						{
 							break;
 						}
@@ -848,7 +843,7 @@ public class Level146Obstacles : MonoBehaviour
 				}
 				// The same test-before-increment pattern as the inner loop, so the last row
 				// handled is row 9.
-				if (num == num2)
+				if (num == 9)
 				{
 					break;
 				}
@@ -870,14 +865,12 @@ public class Level146Obstacles : MonoBehaviour
 	public virtual void TransferVariablesToPlayerLayer()
 	{
 		int num = 1;
-		int num2 = 9;
-		if (num <= num2)
+		if (num <= 9)
 		{
 			while (true)
 			{
 				int num3 = 1;
-				int num4 = 9;
-				if (num3 <= num4)
+				if (num3 <= 9)
 				{
 					while (true)
 					{
@@ -917,14 +910,14 @@ public class Level146Obstacles : MonoBehaviour
 						}
 						// The column loop ends at 9, the same as in TunOnObstacles, so both
 						// methods touch the same 81 cells.
-						if (num3 == num4)
+						if (num3 == 9)
 						{
 							break;
 						}
 						num3++;
 					}
 				}
-				if (num == num2)
+				if (num == 9)
 				{
 					break;
 				}

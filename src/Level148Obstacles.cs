@@ -67,16 +67,13 @@ public class Level148Obstacles : MonoBehaviour
         camera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         // Only y is changed. x and z keep their current values.
-        float num = 0;
         // Vector3 is a struct, so this is a copy. Changing the copy alone does not move the
         // camera.
         Vector3 vector = camera.transform.localPosition;
-        float y;
-        vector.y = y = num;
-        Vector3 localPosition;
+        vector.y = 0;
         // Writing the edited copy back is what moves the camera. The camera ends up at local y 0,
         // with x and z unchanged.
-        camera.transform.localPosition = localPosition = vector;
+        camera.transform.localPosition = vector;
         // With useTimer false, Update calls SetTimerOff and timerLength is not read.
         useTimer = false;
         // This value reaches the countdown only through SetTimer, which Update calls only when

@@ -39,12 +39,11 @@ public class Level150Obstacles : MonoBehaviour
 		// are set.
 		cam = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)cam.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		float y;
 		// transform.localPosition returns a copy of the Vector3. So y is changed on a local copy
 		// and the whole vector is written back; assigning y on the property directly does not
 		// compile. Only the height is reset, and x and z are kept.
 		Vector3 camPosition = cam.transform.localPosition;
-		camPosition.y = y=0;
+		camPosition.y = 0;
 		cam.transform.localPosition = camPosition;
 		// Start overwrites anything set in the Inspector for these public fields, so this level's
 		// rules live here and not in the scene.

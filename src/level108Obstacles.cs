@@ -55,13 +55,11 @@ public class Level108Obstacles : MonoBehaviour {
 		camera.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;
 		
 		//strech camera back up so it isn't blocking bottom bar
-		float f = 0;
-		float newFloat = f;
 		// transform.localPosition returns a Vector3, which is a struct, so its y cannot be set in
 		// place. The copy is changed and then written back. The copy keeps x and z, and only the
 		// height moves, to 0 in local space.
 		Vector3 temp2 = camera.transform.localPosition;
-		temp2.y = newFloat;
+		temp2.y = 0;
 		camera.transform.localPosition = temp2;
 		
 		
