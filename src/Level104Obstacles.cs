@@ -41,7 +41,7 @@ public class Level104Obstacles : MonoBehaviour
 		// ends Start before any of the level settings below are assigned, leaving the public
 		// fields at their Inspector values. The legacy camera property gives the Camera component
 		// on that object.
-		camera = (Camera)GameObject.Find( "Main_Camera_Game_Play" ).camera;
+		camera = GameObject.Find( "Main_Camera_Game_Play" ).camera;
 		// The camera is not resized here. CameraMovement is given the target through its
 		// CameraZoomTarget field.
 		camera.GetComponent<CameraMovement>().CameraZoomTarget=8.91f;

@@ -6,7 +6,7 @@ using UnityEngine;
 /// is reached by name or tag, so the scene must supply all of them.
 /// </summary>
 [System.Serializable]
-public class Level112Obstacles : UnityEngine.MonoBehaviour {
+public class Level112Obstacles : MonoBehaviour {
 	/// <summary>
 	/// One-shot trigger. Update clears it before doing the work.
 	/// </summary>

@@ -88,13 +88,13 @@ public class Level115Obstacles : MonoBehaviour
         // component. If no object has that name, Find returns null and Start stops here with an
         // exception. Every field assignment below is then skipped and keeps its inspector value.
         camera = GameObject.Find("Main_Camera_Game_Play").camera;
-        ((CameraMovement)((Component)camera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+        ((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         // localPosition hands back a copy of a Vector3 struct, so it must be read, changed and
         // written back. Assigning to localPosition.y directly on the property does not compile.
         // Only y is set to zero; x and z keep their scene values.
-        Vector3 localPosition = ((Component)camera).transform.localPosition;
+        Vector3 localPosition = camera.transform.localPosition;
         localPosition.y = 0;
-        ((Component)camera).transform.localPosition = localPosition;
+        camera.transform.localPosition = localPosition;
         // False, so Update calls SetTimerOff and timerLength below never reaches the timer
         // controller.
         useTimer = false;

@@ -1031,7 +1031,7 @@ public class Level117Obstacles : MonoBehaviour
 				{
 					//copy the on or off settings from the concealed object ONLY affects the one that is turn off
 					
-						UnityEngine.GameObject objectToApplyVarriables = GameObject.FindWithTag("Col"+ii+"Row"+i); 
+						GameObject objectToApplyVarriables = GameObject.FindWithTag("Col"+ii+"Row"+i); 
 						// Holds the flags that Update set and that TunOnObstacles just used in
 						// SwapTextures. It must carry an ObstacleObjectMaterialController, and the
 						// playing object must carry an ObjectManagingObstacles, or the casts below

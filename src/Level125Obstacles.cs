@@ -41,7 +41,7 @@ public	class	Level125Obstacles : MonoBehaviour
 	{
         // GameObject.Find matches by name and skips inactive objects. If the camera is missing or
         // inactive when Start runs, Find returns null and reading .camera throws.
-        Camera gamecamera = (Camera)GameObject.Find("Main_Camera_Game_Play").camera;
+        Camera gamecamera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)gamecamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// Vector3 is a value type, so changing cameraPos.y alone would not move the camera. The
 		// write-back below is required. Only y is forced to 0, and x and z keep their current

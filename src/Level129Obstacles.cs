@@ -81,7 +81,7 @@ public class Level129Obstacles : MonoBehaviour
         // horizontal placement is kept. localPosition is a Vector3 struct returned by value, so
         // the whole vector has to be reassigned; setting y alone does not compile.
         theCam.transform.localPosition =
-            new Vector3(theCam.transform.localPosition.x, ((float) 0), theCam.transform.localPosition.z);
+            new Vector3(theCam.transform.localPosition.x, 0, theCam.transform.localPosition.z);
         useTimer = false;
         // With useTimer false, Update calls SetTimerOff instead of SetTimer, so this length takes
         // effect only if useTimer is turned on.

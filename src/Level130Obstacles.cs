@@ -41,7 +41,7 @@ public class Level130Obstacles : MonoBehaviour {
 		// The camera is found by object name. GameObject.Find returns null when no active object
 		// has that name, and the .camera access would then throw. .camera gives the Camera
 		// component on that object.
-		Camera currentCam = GameObject.Find("Main_Camera_Game_Play").camera as Camera;
+		Camera currentCam = GameObject.Find("Main_Camera_Game_Play").camera;
 		// GetComponent with a string name returns null if CameraMovement is missing, and the next
 		// line would then throw.
 		CameraMovement cameraMovement = currentCam.GetComponent("CameraMovement") as CameraMovement;

@@ -27,7 +27,7 @@ public class Level131Obstacles : MonoBehaviour
         // fails.
         Camera gameCamera = null;
         gameCamera = GameObject.Find("Main_Camera_Game_Play").camera;
-        ((!(gameCamera.GetComponent(typeof(CameraMovement)) is CameraMovement)) ? ((CameraMovement)null) : (gameCamera.GetComponent(typeof(CameraMovement)) as CameraMovement)).CameraZoomTarget = 8.91f;
+        (gameCamera.GetComponent(typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = 8.91f;
         Vector3 cameraPosition = gameCamera.transform.localPosition;
         // Only the vertical position is reset, keeping the camera's x and z as they were.
         cameraPosition.y = 0f;
@@ -115,7 +115,7 @@ public class Level131Obstacles : MonoBehaviour
             for (int column = 1; column <= 9; column++)
             {
                 this.matchObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
-                ((!(this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController)) is ObstacleObjectMaterialController)) ? ((ObstacleObjectMaterialController)null) : (this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController)).SwapTextures();
+                (this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).SwapTextures();
             }
         }
         // Copying happens only after textures are swapped, so the playing layer and the visible
@@ -135,17 +135,17 @@ public class Level131Obstacles : MonoBehaviour
                 GameObject tile = GameObject.FindWithTag("Col" + column + "Row" + row);
                 GameObject extra = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
                 GameObject background = GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
-                ((!(tile.GetComponent(typeof(ObjectManagingObstacles)) is ObjectManagingObstacles)) ? ((ObjectManagingObstacles)null) : (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles)).inScene = ((!(extra.GetComponent(typeof(ObstacleObjectMaterialController)) is ObstacleObjectMaterialController)) ? ((ObstacleObjectMaterialController)null) : (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController)).inScene;
-                ((!(tile.GetComponent(typeof(ObjectManagingObstacles)) is ObjectManagingObstacles)) ? ((ObjectManagingObstacles)null) : (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles)).clear = ((!(extra.GetComponent(typeof(ObstacleObjectMaterialController)) is ObstacleObjectMaterialController)) ? ((ObstacleObjectMaterialController)null) : (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController)).clear;
-                ((!(tile.GetComponent(typeof(ObjectManagingObstacles)) is ObjectManagingObstacles)) ? ((ObjectManagingObstacles)null) : (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles)).brick = ((!(extra.GetComponent(typeof(ObstacleObjectMaterialController)) is ObstacleObjectMaterialController)) ? ((ObstacleObjectMaterialController)null) : (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController)).brick;
-                ((!(tile.GetComponent(typeof(ObjectManagingObstacles)) is ObjectManagingObstacles)) ? ((ObjectManagingObstacles)null) : (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles)).milk = ((!(extra.GetComponent(typeof(ObstacleObjectMaterialController)) is ObstacleObjectMaterialController)) ? ((ObstacleObjectMaterialController)null) : (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController)).milk;
-                ((!(tile.GetComponent(typeof(ObjectManagingObstacles)) is ObjectManagingObstacles)) ? ((ObjectManagingObstacles)null) : (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles)).wrapper = ((!(extra.GetComponent(typeof(ObstacleObjectMaterialController)) is ObstacleObjectMaterialController)) ? ((ObstacleObjectMaterialController)null) : (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController)).wrapper;
-                ((!(tile.GetComponent(typeof(ObjectManagingObstacles)) is ObjectManagingObstacles)) ? ((ObjectManagingObstacles)null) : (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles)).extraWrapper = ((!(extra.GetComponent(typeof(ObstacleObjectMaterialController)) is ObstacleObjectMaterialController)) ? ((ObstacleObjectMaterialController)null) : (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController)).extraWrapper;
-                ((!(tile.GetComponent(typeof(ObjectManagingObstacles)) is ObjectManagingObstacles)) ? ((ObjectManagingObstacles)null) : (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles)).bars = ((!(extra.GetComponent(typeof(ObstacleObjectMaterialController)) is ObstacleObjectMaterialController)) ? ((ObstacleObjectMaterialController)null) : (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController)).bars;
+                (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
+                (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
+                (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
+                (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
+                (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
+                (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
+                (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (extra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
                 // Cells not in scene have their tile, obstacle and background renderers turned
                 // off; renderers are only disabled here, never re-enabled, so a cell hidden by an
                 // earlier setup stays hidden.
-                if (!((!(tile.GetComponent(typeof(ObjectManagingObstacles)) is ObjectManagingObstacles)) ? ((ObjectManagingObstacles)null) : (tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles)).inScene)
+                if (!(tile.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
                 {
                     tile.renderer.enabled = false;
                     extra.renderer.enabled = false;
@@ -162,24 +162,24 @@ public class Level131Obstacles : MonoBehaviour
     public virtual void UpdateText()
     {
         GameObject instructions = GameObject.Find("Instructions");
-        ((!(instructions.GetComponent(typeof(TextMesh)) is TextMesh)) ? ((TextMesh)null) : (instructions.GetComponent(typeof(TextMesh)) as TextMesh)).text = this.instructionMessage;
+        (instructions.GetComponent(typeof(TextMesh)) as TextMesh).text = this.instructionMessage;
         GameObject scripts = GameObject.Find("Scripts");
-        ((!(scripts.GetComponent(typeof(checkForEndOfLevel)) is checkForEndOfLevel)) ? ((checkForEndOfLevel)null) : (scripts.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel)).winMessage = this.winMessage;
-        ((!(scripts.GetComponent(typeof(checkForEndOfLevel)) is checkForEndOfLevel)) ? ((checkForEndOfLevel)null) : (scripts.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel)).loseMessage = this.loseMessage;
+        (scripts.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).winMessage = this.winMessage;
+        (scripts.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = this.loseMessage;
     }
 
     public virtual void SetTimer()
     {
         GameObject countdown = GameObject.Find("countdownTime");
-        ((!(countdown.GetComponent(typeof(timerController)) is timerController)) ? ((timerController)null) : (countdown.GetComponent(typeof(timerController)) as timerController)).timer = this.timerLength;
-        ((!(countdown.GetComponent(typeof(timerController)) is timerController)) ? ((timerController)null) : (countdown.GetComponent(typeof(timerController)) as timerController)).useTimerThisLevel = true;
+        (countdown.GetComponent(typeof(timerController)) as timerController).timer = this.timerLength;
+        (countdown.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = true;
     }
 
     public virtual void SetTimerOff()
     {
         GameObject countdown = GameObject.Find("countdownTime");
-        ((!(countdown.GetComponent(typeof(timerController)) is timerController)) ? ((timerController)null) : (countdown.GetComponent(typeof(timerController)) as timerController)).timer = 10000000;
-        ((!(countdown.GetComponent(typeof(timerController)) is timerController)) ? ((timerController)null) : (countdown.GetComponent(typeof(timerController)) as timerController)).useTimerThisLevel = false;
+        (countdown.GetComponent(typeof(timerController)) as timerController).timer = 10000000;
+        (countdown.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -188,9 +188,9 @@ public class Level131Obstacles : MonoBehaviour
     public virtual void SetMovesVariable()
     {
         GameObject moves = GameObject.Find("moves");
-        ((!(moves.GetComponent(typeof(movesController)) is movesController)) ? ((movesController)null) : (moves.GetComponent(typeof(movesController)) as movesController)).movesLeft = this.movesLeft;
-        ((!(moves.GetComponent(typeof(movesController)) is movesController)) ? ((movesController)null) : (moves.GetComponent(typeof(movesController)) as movesController)).useMoves = true;
-        ((!(moves.GetComponent(typeof(movesController)) is movesController)) ? ((movesController)null) : (moves.GetComponent(typeof(movesController)) as movesController)).useMovesThisLevel = this.useMovesThisLevel;
+        (moves.GetComponent(typeof(movesController)) as movesController).movesLeft = this.movesLeft;
+        (moves.GetComponent(typeof(movesController)) as movesController).useMoves = true;
+        (moves.GetComponent(typeof(movesController)) as movesController).useMovesThisLevel = this.useMovesThisLevel;
     }
 
     /// <summary>
@@ -199,9 +199,9 @@ public class Level131Obstacles : MonoBehaviour
     public virtual void SetHighScore()
     {
         GameObject scoreGoal = GameObject.Find("ScoreGoal");
-        ((!(scoreGoal.GetComponent(typeof(scoreGoalController)) is scoreGoalController)) ? ((scoreGoalController)null) : (scoreGoal.GetComponent(typeof(scoreGoalController)) as scoreGoalController)).usescoreGoal = true;
-        ((!(scoreGoal.GetComponent(typeof(scoreGoalController)) is scoreGoalController)) ? ((scoreGoalController)null) : (scoreGoal.GetComponent(typeof(scoreGoalController)) as scoreGoalController)).scoreGoal = this.highScoreGoal;
+        (scoreGoal.GetComponent(typeof(scoreGoalController)) as scoreGoalController).usescoreGoal = true;
+        (scoreGoal.GetComponent(typeof(scoreGoalController)) as scoreGoalController).scoreGoal = this.highScoreGoal;
         GameObject score = GameObject.Find("Score");
-        ((!(score.GetComponent(typeof(LevelScore)) is LevelScore)) ? ((LevelScore)null) : (score.GetComponent(typeof(LevelScore)) as LevelScore)).levelScore = 0;
+        (score.GetComponent(typeof(LevelScore)) as LevelScore).levelScore = 0;
     }
 }

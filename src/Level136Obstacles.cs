@@ -72,7 +72,7 @@ public class Level136Obstacles : MonoBehaviour
 		// the object's Camera component. The value 8.91 is written to
 		// CameraMovement.CameraZoomTarget, and the cast turns the double literal into a float.
 		mainCameraObject = GameObject.Find("Main_Camera_Game_Play").camera;
-		(mainCameraObject.GetComponent(typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = (float) 8.91;
+		(mainCameraObject.GetComponent(typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = 8.91f;
 		
 		// Transform.localPosition returns a copy of the Vector3 struct. The change therefore has
 		// to be made on a local and written back, because assigning localPosition.y directly does
@@ -85,15 +85,15 @@ public class Level136Obstacles : MonoBehaviour
 		// useTimer is true. With useTimer false, the 8000 is not used and SetTimerOff runs
 		// instead.
 		useTimer = false;
-		timerLength = (int) 8000;
+		timerLength = 8000;
 		useMovesThisLevel = true;
 		// movesLeft is handed to movesController only through SetMovesVariable, which runs only
 		// when useMoves is true.
-		movesLeft = (int) 40;
+		movesLeft = 40;
 		useHighScore = true;
 		// highScoreGoal reaches scoreGoalController only through SetHighScore, which runs only
 		// when useHighScore is true.
-		highScoreGoal = (int) 30000;
+		highScoreGoal = 30000;
 		// The move count in this text is typed in and not built from movesLeft, so the two have to
 		// be changed together.
 		instructionMessage = "Remove the obstacles\nin 40 moves.";
@@ -931,9 +931,9 @@ public class Level136Obstacles : MonoBehaviour
 		// inclusive because the bound is "< 10", which gives 81 cells. The row index goes into the
 		// "Row" part of the tag and the column index into "Col", so i = 3, j = 7 builds
 		// "Col7Row3Extra".
-		for (int i = (int) 1; i < (int) 10; i++)
+		for (int i = 1; i < 10; i++)
 		{
-			for (int j = (int) 1; j < (int) 10; j++)
+			for (int j = 1; j < 10; j++)
 			{
 				// FindWithTag throws a UnityException if the tag is not in the project's tag list,
 				// and returns null if no active object carries it, so the next line throws. Either
@@ -956,9 +956,9 @@ public class Level136Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  TransferVariablesToPlayerLayer()
 	{
-		for (int i = (int) 1; i < (int) 10; i++)
+		for (int i = 1; i < 10; i++)
 		{
-			for (int j = (int) 1; j < (int) 10; j++)
+			for (int j = 1; j < 10; j++)
 			{
 				// The plain, Extra and Bg tags must all exist and be on active objects. A missing
 				// one makes the member access or the as cast on that object throw
@@ -1015,7 +1015,7 @@ public class Level136Obstacles : MonoBehaviour
 	public virtual void  SetTimer()
 	{
 		GameObject matchObject = GameObject.Find("countdownTime");
-		(matchObject.GetComponent(typeof(timerController)) as timerController).timer = (int) timerLength;
+		(matchObject.GetComponent(typeof(timerController)) as timerController).timer = timerLength;
 		(matchObject.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = true;
 	}
 
@@ -1027,7 +1027,7 @@ public class Level136Obstacles : MonoBehaviour
 	public virtual void  SetTimerOff()
 	{
 		GameObject matchObject = GameObject.Find("countdownTime");
-		(matchObject.GetComponent(typeof(timerController)) as timerController).timer = (int) 10000000;
+		(matchObject.GetComponent(typeof(timerController)) as timerController).timer = 10000000;
 		(matchObject.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = false;
 	}
 	
@@ -1053,7 +1053,7 @@ public class Level136Obstacles : MonoBehaviour
 	{
 		GameObject matchObject = GameObject.Find("ScoreGoal");
 		(matchObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).usescoreGoal = true;
-		(matchObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).scoreGoal = (int) highScoreGoal;
+		(matchObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).scoreGoal = highScoreGoal;
 		// The score reset lives in this method, so turning useHighScore off also leaves the
 		// running score unchanged.
 		GameObject matchObject1 = GameObject.Find("Score");

@@ -27,7 +27,7 @@ public class Level137Obstacles : MonoBehaviour
 
     public virtual void Start()
     {
-        Camera camera = GameObject.Find("Main_Camera_Game_Play").camera as Camera;
+        Camera camera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)(camera.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
         Vector3 vector = camera.transform.localPosition;
         // Vector3 is a struct, so the copy is edited and written back. Only y changes; x and z

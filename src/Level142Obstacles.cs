@@ -79,14 +79,14 @@ public class Level142Obstacles : MonoBehaviour
 		// GameObject.Find matches by name and returns null when no active object has that name. In
 		// that case the .camera access throws and none of the settings below are applied.
 		val = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)((Component)val).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		((CameraMovement)val.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera's local Y is forced to 0 for this level. Its X and Z are kept as they were.
 		// transform.localPosition returns a Vector3 struct. The value has to be copied, changed
 		// and assigned back. Setting .y on the property directly would only change a temporary
 		// copy.
-		Vector3 localPosition = ((Component)val).transform.localPosition;
+		Vector3 localPosition = val.transform.localPosition;
 		localPosition.y = 0f;
-		((Component)val).transform.localPosition = localPosition;
+		val.transform.localPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff, so the 8000 below is never copied into
 		// the timerController at this level.
 		useTimer = false;

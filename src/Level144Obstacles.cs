@@ -103,7 +103,7 @@ public class Level144Obstacles : MonoBehaviour {
 			// double wrapped, row 5 is single wrapped, row 6 is empty, and rows 8 and 9 are
 			// bricks. Each cell sets all seven flags, so the result does not depend on the values
 			// left over from an earlier level.
-			matchObject = GameObject.FindWithTag ("Col1Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row1Extra");
 			ObstacleObjectMaterialController col1row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			// A cell with inScene false has all three of its layers' renderers hidden by
 			// TransferVariablesToPlayerLayer.
@@ -117,7 +117,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col1row1Script.brick = false;
 			col1row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col1Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row2Extra");
 			ObstacleObjectMaterialController col1row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col1row2Script.inScene = false;
 			col1row2Script.clear = true;
@@ -127,7 +127,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col1row2Script.brick = false;
 			col1row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col1Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row3Extra");
 			ObstacleObjectMaterialController col1row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col1row3Script.inScene = true;
 			col1row3Script.clear = true;
@@ -139,7 +139,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col1row3Script.brick = false;
 			col1row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col1Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row4Extra");
 			ObstacleObjectMaterialController col1row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col1row4Script.inScene = true;
 			col1row4Script.clear = true;
@@ -151,7 +151,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col1row4Script.brick = false;
 			col1row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col1Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row5Extra");
 			ObstacleObjectMaterialController col1row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col1row5Script.inScene = true;
 			col1row5Script.clear = true;
@@ -161,7 +161,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col1row5Script.brick = false;
 			col1row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col1Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row6Extra");
 			ObstacleObjectMaterialController col1row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col1row6Script.inScene = true;
 			col1row6Script.clear = true;
@@ -171,7 +171,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col1row6Script.brick = false;
 			col1row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col1Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row7Extra");
 			ObstacleObjectMaterialController col1row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col1row7Script.inScene = true;
 			col1row7Script.clear = true;
@@ -181,7 +181,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col1row7Script.brick = false;
 			col1row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col1Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row8Extra");
 			ObstacleObjectMaterialController col1row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col1row8Script.inScene = true;
 			col1row8Script.clear = true;
@@ -191,7 +191,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col1row8Script.brick = true;
 			col1row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col1Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col1Row9Extra");
 			ObstacleObjectMaterialController col1row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col1row9Script.inScene = true;
 			col1row9Script.clear = true;
@@ -205,7 +205,7 @@ public class Level144Obstacles : MonoBehaviour {
 
 			// Column 2. Row 1 is out, row 2 is a brick, row 3 has bars, rows 4 to 7 follow the
 			// shared pattern, row 8 is single wrapped and row 9 is a brick.
-			matchObject = GameObject.FindWithTag ("Col2Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row1Extra");
 			ObstacleObjectMaterialController col2row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row1Script.inScene = false;
 			col2row1Script.clear = true;
@@ -215,7 +215,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col2row1Script.brick = false;
 			col2row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col2Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row2Extra");
 			ObstacleObjectMaterialController col2row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row2Script.inScene = true;
 			col2row2Script.clear = true;
@@ -225,7 +225,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col2row2Script.brick = true;
 			col2row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col2Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row3Extra");
 			ObstacleObjectMaterialController col2row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row3Script.inScene = true;
 			col2row3Script.clear = true;
@@ -235,7 +235,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col2row3Script.brick = false;
 			col2row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col2Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row4Extra");
 			ObstacleObjectMaterialController col2row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row4Script.inScene = true;
 			col2row4Script.clear = true;
@@ -245,7 +245,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col2row4Script.brick = false;
 			col2row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col2Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row5Extra");
 			ObstacleObjectMaterialController col2row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row5Script.inScene = true;
 			col2row5Script.clear = true;
@@ -255,7 +255,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col2row5Script.brick = false;
 			col2row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col2Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row6Extra");
 			ObstacleObjectMaterialController col2row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row6Script.inScene = true;
 			col2row6Script.clear = true;
@@ -265,7 +265,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col2row6Script.brick = false;
 			col2row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col2Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row7Extra");
 			ObstacleObjectMaterialController col2row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row7Script.inScene = true;
 			col2row7Script.clear = true;
@@ -275,7 +275,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col2row7Script.brick = false;
 			col2row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col2Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row8Extra");
 			ObstacleObjectMaterialController col2row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row8Script.inScene = true;
 			col2row8Script.clear = true;
@@ -285,7 +285,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col2row8Script.brick = false;
 			col2row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col2Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col2Row9Extra");
 			ObstacleObjectMaterialController col2row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col2row9Script.inScene = true;
 			col2row9Script.clear = true;
@@ -299,7 +299,7 @@ public class Level144Obstacles : MonoBehaviour {
 
 			// Column 3. It is in the scene from row 1, rows 1 and 2 are bricks, row 8 is single
 			// wrapped and row 9 is double wrapped.
-			matchObject = GameObject.FindWithTag ("Col3Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row1Extra");
 			ObstacleObjectMaterialController col3row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row1Script.inScene = true;
 			col3row1Script.clear = true;
@@ -309,7 +309,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col3row1Script.brick = true;
 			col3row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col3Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row2Extra");
 			ObstacleObjectMaterialController col3row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row2Script.inScene = true;
 			col3row2Script.clear = true;
@@ -319,7 +319,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col3row2Script.brick = true;
 			col3row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col3Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row3Extra");
 			ObstacleObjectMaterialController col3row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row3Script.inScene = true;
 			col3row3Script.clear = true;
@@ -329,7 +329,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col3row3Script.brick = false;
 			col3row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col3Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row4Extra");
 			ObstacleObjectMaterialController col3row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row4Script.inScene = true;
 			col3row4Script.clear = true;
@@ -339,7 +339,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col3row4Script.brick = false;
 			col3row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col3Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row5Extra");
 			ObstacleObjectMaterialController col3row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row5Script.inScene = true;
 			col3row5Script.clear = true;
@@ -349,7 +349,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col3row5Script.brick = false;
 			col3row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col3Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row6Extra");
 			ObstacleObjectMaterialController col3row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row6Script.inScene = true;
 			col3row6Script.clear = true;
@@ -359,7 +359,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col3row6Script.brick = false;
 			col3row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col3Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row7Extra");
 			ObstacleObjectMaterialController col3row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row7Script.inScene = true;
 			col3row7Script.clear = true;
@@ -369,7 +369,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col3row7Script.brick = false;
 			col3row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col3Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row8Extra");
 			ObstacleObjectMaterialController col3row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row8Script.inScene = true;
 			col3row8Script.clear = true;
@@ -379,7 +379,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col3row8Script.brick = false;
 			col3row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col3Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col3Row9Extra");
 			ObstacleObjectMaterialController col3row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col3row9Script.inScene = true;
 			col3row9Script.clear = true;
@@ -393,7 +393,7 @@ public class Level144Obstacles : MonoBehaviour {
 
 			// Column 4. Row 1 is out, row 2 is a brick, row 8 is single wrapped and row 9 is
 			// double wrapped.
-			matchObject = GameObject.FindWithTag ("Col4Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row1Extra");
 			ObstacleObjectMaterialController col4row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row1Script.inScene = false;
 			col4row1Script.clear = true;
@@ -403,7 +403,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col4row1Script.brick = false;
 			col4row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col4Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row2Extra");
 			ObstacleObjectMaterialController col4row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row2Script.inScene = true;
 			col4row2Script.clear = true;
@@ -413,7 +413,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col4row2Script.brick = true;
 			col4row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col4Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row3Extra");
 			ObstacleObjectMaterialController col4row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row3Script.inScene = true;
 			col4row3Script.clear = true;
@@ -423,7 +423,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col4row3Script.brick = false;
 			col4row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col4Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row4Extra");
 			ObstacleObjectMaterialController col4row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row4Script.inScene = true;
 			col4row4Script.clear = true;
@@ -433,7 +433,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col4row4Script.brick = false;
 			col4row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col4Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row5Extra");
 			ObstacleObjectMaterialController col4row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row5Script.inScene = true;
 			col4row5Script.clear = true;
@@ -443,7 +443,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col4row5Script.brick = false;
 			col4row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col4Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row6Extra");
 			ObstacleObjectMaterialController col4row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row6Script.inScene = true;
 			col4row6Script.clear = true;
@@ -453,7 +453,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col4row6Script.brick = false;
 			col4row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col4Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row7Extra");
 			ObstacleObjectMaterialController col4row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row7Script.inScene = true;
 			col4row7Script.clear = true;
@@ -463,7 +463,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col4row7Script.brick = false;
 			col4row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col4Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row8Extra");
 			ObstacleObjectMaterialController col4row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row8Script.inScene = true;
 			col4row8Script.clear = true;
@@ -473,7 +473,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col4row8Script.brick = false;
 			col4row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col4Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col4Row9Extra");
 			ObstacleObjectMaterialController col4row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col4row9Script.inScene = true;
 			col4row9Script.clear = true;
@@ -487,7 +487,7 @@ public class Level144Obstacles : MonoBehaviour {
 
 			// Column 5. Rows 1 and 2 are both out, which leaves a gap at the top centre. Row 8 is
 			// single wrapped and row 9 is double wrapped.
-			matchObject = GameObject.FindWithTag ("Col5Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row1Extra");
 			ObstacleObjectMaterialController col5row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row1Script.inScene = false;
 			col5row1Script.clear = true;
@@ -497,7 +497,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col5row1Script.brick = false;
 			col5row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col5Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row2Extra");
 			ObstacleObjectMaterialController col5row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row2Script.inScene = false;
 			col5row2Script.clear = true;
@@ -507,7 +507,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col5row2Script.brick = false;
 			col5row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col5Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row3Extra");
 			ObstacleObjectMaterialController col5row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row3Script.inScene = true;
 			col5row3Script.clear = true;
@@ -517,7 +517,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col5row3Script.brick = false;
 			col5row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col5Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row4Extra");
 			ObstacleObjectMaterialController col5row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row4Script.inScene = true;
 			col5row4Script.clear = true;
@@ -527,7 +527,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col5row4Script.brick = false;
 			col5row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col5Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row5Extra");
 			ObstacleObjectMaterialController col5row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row5Script.inScene = true;
 			col5row5Script.clear = true;
@@ -537,7 +537,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col5row5Script.brick = false;
 			col5row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col5Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row6Extra");
 			ObstacleObjectMaterialController col5row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row6Script.inScene = true;
 			col5row6Script.clear = true;
@@ -547,7 +547,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col5row6Script.brick = false;
 			col5row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col5Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row7Extra");
 			ObstacleObjectMaterialController col5row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row7Script.inScene = true;
 			col5row7Script.clear = true;
@@ -557,7 +557,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col5row7Script.brick = false;
 			col5row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col5Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row8Extra");
 			ObstacleObjectMaterialController col5row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row8Script.inScene = true;
 			col5row8Script.clear = true;
@@ -567,7 +567,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col5row8Script.brick = false;
 			col5row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col5Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col5Row9Extra");
 			ObstacleObjectMaterialController col5row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col5row9Script.inScene = true;
 			col5row9Script.clear = true;
@@ -581,7 +581,7 @@ public class Level144Obstacles : MonoBehaviour {
 
 			// Column 6 mirrors column 4: row 1 is out, row 2 is a brick, row 8 is single wrapped
 			// and row 9 is double wrapped.
-			matchObject = GameObject.FindWithTag ("Col6Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row1Extra");
 			ObstacleObjectMaterialController col6row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row1Script.inScene = false;
 			col6row1Script.clear = true;
@@ -591,7 +591,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col6row1Script.brick = false;
 			col6row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col6Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row2Extra");
 			ObstacleObjectMaterialController col6row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row2Script.inScene = true;
 			col6row2Script.clear = true;
@@ -601,7 +601,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col6row2Script.brick = true;
 			col6row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col6Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row3Extra");
 			ObstacleObjectMaterialController col6row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row3Script.inScene = true;
 			col6row3Script.clear = true;
@@ -611,7 +611,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col6row3Script.brick = false;
 			col6row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col6Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row4Extra");
 			ObstacleObjectMaterialController col6row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row4Script.inScene = true;
 			col6row4Script.clear = true;
@@ -621,7 +621,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col6row4Script.brick = false;
 			col6row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col6Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row5Extra");
 			ObstacleObjectMaterialController col6row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row5Script.inScene = true;
 			col6row5Script.clear = true;
@@ -631,7 +631,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col6row5Script.brick = false;
 			col6row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col6Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row6Extra");
 			ObstacleObjectMaterialController col6row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row6Script.inScene = true;
 			col6row6Script.clear = true;
@@ -641,7 +641,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col6row6Script.brick = false;
 			col6row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col6Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row7Extra");
 			ObstacleObjectMaterialController col6row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row7Script.inScene = true;
 			col6row7Script.clear = true;
@@ -651,7 +651,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col6row7Script.brick = false;
 			col6row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col6Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row8Extra");
 			ObstacleObjectMaterialController col6row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row8Script.inScene = true;
 			col6row8Script.clear = true;
@@ -661,7 +661,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col6row8Script.brick = false;
 			col6row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col6Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col6Row9Extra");
 			ObstacleObjectMaterialController col6row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col6row9Script.inScene = true;
 			col6row9Script.clear = true;
@@ -675,7 +675,7 @@ public class Level144Obstacles : MonoBehaviour {
 
 			// Column 7 mirrors column 3: rows 1 and 2 are bricks, row 8 is single wrapped and row
 			// 9 is double wrapped.
-			matchObject = GameObject.FindWithTag ("Col7Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row1Extra");
 			ObstacleObjectMaterialController col7row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row1Script.inScene = true;
 			col7row1Script.clear = true;
@@ -685,7 +685,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col7row1Script.brick = true;
 			col7row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col7Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row2Extra");
 			ObstacleObjectMaterialController col7row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row2Script.inScene = true;
 			col7row2Script.clear = true;
@@ -695,7 +695,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col7row2Script.brick = true;
 			col7row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col7Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row3Extra");
 			ObstacleObjectMaterialController col7row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row3Script.inScene = true;
 			col7row3Script.clear = true;
@@ -705,7 +705,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col7row3Script.brick = false;
 			col7row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col7Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row4Extra");
 			ObstacleObjectMaterialController col7row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row4Script.inScene = true;
 			col7row4Script.clear = true;
@@ -715,7 +715,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col7row4Script.brick = false;
 			col7row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col7Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row5Extra");
 			ObstacleObjectMaterialController col7row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row5Script.inScene = true;
 			col7row5Script.clear = true;
@@ -725,7 +725,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col7row5Script.brick = false;
 			col7row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col7Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row6Extra");
 			ObstacleObjectMaterialController col7row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row6Script.inScene = true;
 			col7row6Script.clear = true;
@@ -735,7 +735,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col7row6Script.brick = false;
 			col7row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col7Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row7Extra");
 			ObstacleObjectMaterialController col7row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row7Script.inScene = true;
 			col7row7Script.clear = true;
@@ -745,7 +745,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col7row7Script.brick = false;
 			col7row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col7Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row8Extra");
 			ObstacleObjectMaterialController col7row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row8Script.inScene = true;
 			col7row8Script.clear = true;
@@ -755,7 +755,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col7row8Script.brick = false;
 			col7row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col7Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col7Row9Extra");
 			ObstacleObjectMaterialController col7row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col7row9Script.inScene = true;
 			col7row9Script.clear = true;
@@ -768,7 +768,7 @@ public class Level144Obstacles : MonoBehaviour {
 
 			// Column 8 mirrors column 2: row 1 is out, row 2 is a brick, row 8 is single wrapped
 			// and row 9 is a brick.
-			matchObject = GameObject.FindWithTag ("Col8Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row1Extra");
 			ObstacleObjectMaterialController col8row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row1Script.inScene = false;
 			col8row1Script.clear = true;
@@ -778,7 +778,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col8row1Script.brick = false;
 			col8row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col8Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row2Extra");
 			ObstacleObjectMaterialController col8row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row2Script.inScene = true;
 			col8row2Script.clear = true;
@@ -788,7 +788,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col8row2Script.brick = true;
 			col8row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col8Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row3Extra");
 			ObstacleObjectMaterialController col8row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row3Script.inScene = true;
 			col8row3Script.clear = true;
@@ -798,7 +798,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col8row3Script.brick = false;
 			col8row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col8Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row4Extra");
 			ObstacleObjectMaterialController col8row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row4Script.inScene = true;
 			col8row4Script.clear = true;
@@ -808,7 +808,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col8row4Script.brick = false;
 			col8row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col8Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row5Extra");
 			ObstacleObjectMaterialController col8row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row5Script.inScene = true;
 			col8row5Script.clear = true;
@@ -818,7 +818,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col8row5Script.brick = false;
 			col8row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col8Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row6Extra");
 			ObstacleObjectMaterialController col8row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row6Script.inScene = true;
 			col8row6Script.clear = true;
@@ -828,7 +828,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col8row6Script.brick = false;
 			col8row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col8Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row7Extra");
 			ObstacleObjectMaterialController col8row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row7Script.inScene = true;
 			col8row7Script.clear = true;
@@ -838,7 +838,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col8row7Script.brick = false;
 			col8row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col8Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row8Extra");
 			ObstacleObjectMaterialController col8row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row8Script.inScene = true;
 			col8row8Script.clear = true;
@@ -848,7 +848,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col8row8Script.brick = false;
 			col8row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col8Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col8Row9Extra");
 			ObstacleObjectMaterialController col8row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col8row9Script.inScene = true;
 			col8row9Script.clear = true;
@@ -860,7 +860,7 @@ public class Level144Obstacles : MonoBehaviour {
 
 
 			// Column 9 mirrors column 1: rows 1 and 2 are out, and rows 8 and 9 are bricks.
-			matchObject = GameObject.FindWithTag ("Col9Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row1Extra");
 			ObstacleObjectMaterialController col9row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row1Script.inScene = false;
 			col9row1Script.clear = true;
@@ -870,7 +870,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col9row1Script.brick = false;
 			col9row1Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col9Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row2Extra");
 			ObstacleObjectMaterialController col9row2Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row2Script.inScene = false;
 			col9row2Script.clear = true;
@@ -880,7 +880,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col9row2Script.brick = false;
 			col9row2Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col9Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row3Extra");
 			ObstacleObjectMaterialController col9row3Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row3Script.inScene = true;
 			col9row3Script.clear = true;
@@ -890,7 +890,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col9row3Script.brick = false;
 			col9row3Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col9Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row4Extra");
 			ObstacleObjectMaterialController col9row4Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row4Script.inScene = true;
 			col9row4Script.clear = true;
@@ -900,7 +900,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col9row4Script.brick = false;
 			col9row4Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col9Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row5Extra");
 			ObstacleObjectMaterialController col9row5Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row5Script.inScene = true;
 			col9row5Script.clear = true;
@@ -910,7 +910,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col9row5Script.brick = false;
 			col9row5Script.milk = false;
 
-			matchObject = GameObject.FindWithTag ("Col9Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row6Extra");
 			ObstacleObjectMaterialController col9row6Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row6Script.inScene = true;
 			col9row6Script.clear = true;
@@ -920,7 +920,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col9row6Script.brick = false;
 			col9row6Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col9Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row7Extra");
 			ObstacleObjectMaterialController col9row7Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row7Script.inScene = true;
 			col9row7Script.clear = true;
@@ -930,7 +930,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col9row7Script.brick = false;
 			col9row7Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col9Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row8Extra");
 			ObstacleObjectMaterialController col9row8Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row8Script.inScene = true;
 			col9row8Script.clear = true;
@@ -940,7 +940,7 @@ public class Level144Obstacles : MonoBehaviour {
 			col9row8Script.brick = true;
 			col9row8Script.milk = false;
 				
-			matchObject = GameObject.FindWithTag ("Col9Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag ("Col9Row9Extra");
 			ObstacleObjectMaterialController col9row9Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 			col9row9Script.inScene = true;
 			col9row9Script.clear = true;
@@ -974,7 +974,7 @@ public class Level144Obstacles : MonoBehaviour {
 				// FindWithTag returns null when no active object carries the tag. If that happens,
 				// the GetComponent call on the next line throws and the loop stops, so every one
 				// of the 81 tags must exist and be active in the scene.
-				matchObject = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Extra") as GameObject;
+				matchObject = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Extra");
 				ObstacleObjectMaterialController col1row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
 				col1row1Script.SwapTextures();
 			}
@@ -995,9 +995,9 @@ public class Level144Obstacles : MonoBehaviour {
 		{
 			for (int iRow = 1; iRow <= 9; iRow++)
 			{
-				GameObject matchObjectPlayLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow) as GameObject;
-				GameObject matchObjectBackgroundLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Extra") as GameObject;
-				GameObject matchObjectExtraLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Bg") as GameObject;
+				GameObject matchObjectPlayLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow);
+				GameObject matchObjectBackgroundLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Extra");
+				GameObject matchObjectExtraLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Bg");
 				ObjectManagingObstacles thisMatchObjectPlayLayerScript = (ObjectManagingObstacles)matchObjectPlayLayer.GetComponent (typeof(ObjectManagingObstacles));
 				ObstacleObjectMaterialController thisMatchObjectBackgroundLayerScript = (ObstacleObjectMaterialController)matchObjectBackgroundLayer.GetComponent (typeof(ObstacleObjectMaterialController));
 				// All seven flags are copied one to one, so the play layer always mirrors the
@@ -1031,10 +1031,10 @@ public class Level144Obstacles : MonoBehaviour {
 	/// </summary>
 	public void UpdateText()
 	{
-		GameObject matchObject = GameObject.Find ("Instructions") as GameObject;
+		GameObject matchObject = GameObject.Find ("Instructions");
 		TextMesh textBox = (TextMesh) matchObject.GetComponent (typeof(TextMesh));	
 		textBox.text = instructionMessage;
-		GameObject textScripts = GameObject.Find ("Scripts") as GameObject;
+		GameObject textScripts = GameObject.Find ("Scripts");
 		checkForEndOfLevel winTextScript = (checkForEndOfLevel)textScripts.GetComponent (typeof(checkForEndOfLevel)); 
 		winTextScript.winMessage = winMessage;
 		winTextScript.loseMessage = loseMessage;
@@ -1045,7 +1045,7 @@ public class Level144Obstacles : MonoBehaviour {
 	/// </summary>
 	public void SetTimer()
 	{
-		GameObject timeObject = GameObject.Find ("countdownTime") as GameObject;
+		GameObject timeObject = GameObject.Find ("countdownTime");
 		timerController time = (timerController)timeObject.GetComponent(typeof(timerController));
 		time.timer = timerLength;
 		time.useTimerThisLevel = true;
@@ -1057,7 +1057,7 @@ public class Level144Obstacles : MonoBehaviour {
 	/// </summary>
 	public void SetTimerOff()
 	{
-		GameObject timeObject = GameObject.Find ("countdownTime") as GameObject;
+		GameObject timeObject = GameObject.Find ("countdownTime");
 		timerController time = (timerController)timeObject.GetComponent(typeof(timerController));
 		time.timer = 10000000;
 		time.useTimerThisLevel = false;
@@ -1068,7 +1068,7 @@ public class Level144Obstacles : MonoBehaviour {
 	/// </summary>
 	public void SetMovesVariable()
 	{
-		GameObject MovesController = GameObject.Find ("moves") as GameObject;
+		GameObject MovesController = GameObject.Find ("moves");
 		movesController Moves = (movesController)MovesController.GetComponent (typeof(movesController));
 		// Moves.useMoves is always forced to true here, whatever this class holds. Only
 		// useMovesThisLevel carries the level's choice.
@@ -1083,13 +1083,13 @@ public class Level144Obstacles : MonoBehaviour {
 	/// </summary>
 	public void SetHighScore()
 	{
-		GameObject ScoreGoalController = GameObject.Find ("ScoreGoal") as GameObject;
+		GameObject ScoreGoalController = GameObject.Find ("ScoreGoal");
 		scoreGoalController Goal = (scoreGoalController)ScoreGoalController.GetComponent(typeof(scoreGoalController));
 		Goal.usescoreGoal = true;
 		// Both the "ScoreGoal" and "Score" objects must exist. Either lookup returning null throws
 		// before the score is reset.
 		Goal.scoreGoal = highScoreGoal;
-		GameObject ScoreController = GameObject.Find ("Score") as GameObject;
+		GameObject ScoreController = GameObject.Find ("Score");
 		LevelScore Score = (LevelScore)ScoreController.GetComponent(typeof(LevelScore));
 		Score.levelScore = 0;
 	}
