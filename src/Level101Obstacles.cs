@@ -61,11 +61,11 @@ public class Level101Obstacles : MonoBehaviour
 		// parent's origin for this level.
 		float adjustVertical = 0;
 		// Vector3 is a struct, so localPosition hands back a copy. The copy is edited and then
-		// assigned back; changing pos2.y alone would never move the camera. Only y is replaced,
+		// assigned back; changing camPosition.y alone would never move the camera. Only y is replaced,
 		// and x and z keep the camera's current values.
-		Vector3 pos2 = cam.transform.localPosition;
-		pos2.y = adjustVertical;
-		cam.transform.localPosition = pos2;
+		Vector3 camPosition = cam.transform.localPosition;
+		camPosition.y = adjustVertical;
+		cam.transform.localPosition = camPosition;
 		useTimer = false;
 		// Only used by SetTimer. Start sets useTimer to false just above, so this value is not
 		// passed on in this level.

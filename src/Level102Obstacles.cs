@@ -902,27 +902,27 @@ public class Level102Obstacles : MonoBehaviour
                 // Three objects per cell share the base tag: the playing piece, the Extra object
                 // holding the flags, and the Bg object. The Bg object is only touched when the
                 // cell is hidden.
-                GameObject extraObject1 = GameObject.FindWithTag("Col" + j + "Row" + i);
-                GameObject extraObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-                GameObject extraObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+                GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 // All seven flags are copied, false ones included, so the playing piece ends up
                 // with exactly the Extra object's state.
-                extraObject1.GetComponent<ObjectManagingObstacles>().inScene = extraObject2.GetComponent<ObstacleObjectMaterialController>().inScene;
-                extraObject1.GetComponent<ObjectManagingObstacles>().clear = extraObject2.GetComponent<ObstacleObjectMaterialController>().clear;
-                extraObject1.GetComponent<ObjectManagingObstacles>().brick = extraObject2.GetComponent<ObstacleObjectMaterialController>().brick;
-                extraObject1.GetComponent<ObjectManagingObstacles>().milk = extraObject2.GetComponent<ObstacleObjectMaterialController>().milk;
-                extraObject1.GetComponent<ObjectManagingObstacles>().wrapper = extraObject2.GetComponent<ObstacleObjectMaterialController>().wrapper;
-                extraObject1.GetComponent<ObjectManagingObstacles>().extraWrapper = extraObject2.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
-                extraObject1.GetComponent<ObjectManagingObstacles>().bars = extraObject2.GetComponent<ObstacleObjectMaterialController>().bars;
+                columnObject.GetComponent<ObjectManagingObstacles>().inScene = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().inScene;
+                columnObject.GetComponent<ObjectManagingObstacles>().clear = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().clear;
+                columnObject.GetComponent<ObjectManagingObstacles>().brick = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().brick;
+                columnObject.GetComponent<ObjectManagingObstacles>().milk = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().milk;
+                columnObject.GetComponent<ObjectManagingObstacles>().wrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().wrapper;
+                columnObject.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
+                columnObject.GetComponent<ObjectManagingObstacles>().bars = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().bars;
                 
                 // This tests the value just copied. A cell that is not in scene has all three
                 // renderers turned off, and this branch only ever turns renderers off, never back
                 // on. Update sets inScene true on every cell, so with those flags nothing is
                 // hidden on this level.
-                if (!extraObject1.GetComponent<ObjectManagingObstacles>().inScene) {
-                    extraObject1.renderer.enabled = false;
-                    extraObject2.renderer.enabled = false;
-                    extraObject3.renderer.enabled = false;
+                if (!columnObject.GetComponent<ObjectManagingObstacles>().inScene) {
+                    columnObject.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 } 
             }
         }             

@@ -944,9 +944,9 @@ public class Level105Obstacles : MonoBehaviour
 	/// only stored on the checkForEndOfLevel component of the "Scripts" object.
 	/// </summary>
 	public virtual void UpdateText (){
-		GameObject text;
-		text = GameObject.Find("Instructions");
-		text.GetComponent<TextMesh>().text=instructionMessage;
+		GameObject instructionsTextMesh;
+		instructionsTextMesh = GameObject.Find("Instructions");
+		instructionsTextMesh.GetComponent<TextMesh>().text=instructionMessage;
 		GameObject ButtonHandler;
 		ButtonHandler = GameObject.Find("Scripts");
 		ButtonHandler.GetComponent<checkForEndOfLevel>().winMessage = winMessage;

@@ -148,21 +148,21 @@ public class Level107Obstacles : MonoBehaviour
                 // For each position this pairs the play piece, its "Extra" obstacle object and its
                 // "Bg" background by tag.
                 GameObject colObj = GameObject.FindWithTag("Col" + z + "Row" + x);
-                GameObject x2 = GameObject.FindWithTag("Col" + z + "Row" + x + "Extra");
+                GameObject matchObjectExtra = GameObject.FindWithTag("Col" + z + "Row" + x + "Extra");
                 GameObject bg = GameObject.FindWithTag("Col" + z + "Row" + x + "Bg");
-                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) x2.GetComponent(typeof (ObstacleObjectMaterialController))).inScene;
-                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) x2.GetComponent(typeof (ObstacleObjectMaterialController))).clear;
-                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) x2.GetComponent(typeof (ObstacleObjectMaterialController))).brick;
-                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController) x2.GetComponent(typeof (ObstacleObjectMaterialController))).milk;
-                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController) x2.GetComponent(typeof (ObstacleObjectMaterialController))).wrapper;
-                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController) x2.GetComponent(typeof (ObstacleObjectMaterialController))).extraWrapper;
-                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController) x2.GetComponent(typeof (ObstacleObjectMaterialController))).bars;
+                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController))).inScene;
+                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController))).clear;
+                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController))).brick;
+                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController))).milk;
+                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController))).wrapper;
+                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController))).extraWrapper;
+                ((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof (ObstacleObjectMaterialController))).bars;
                 // Cells not in scene have all three layers hidden, which removes that position
                 // from the visible board.
                 if (!((ObjectManagingObstacles) colObj.GetComponent(typeof (ObjectManagingObstacles))).inScene)
                 {
                     colObj.renderer.enabled = false;
-                    x2.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
                     bg.renderer.enabled = false;
                 }
             }

@@ -40,22 +40,22 @@ public class Level109Obstacles : MonoBehaviour
 
 public void Start () {
 	// this level needs a wider view
-	Camera camera1;
+	Camera cameraGamePlaySetup;
 	// GameObject.Find matches by name among active objects and returns null if there is none. The
 	// next line then throws if the camera object is missing or inactive. The camera property gives
 	// that object's Camera component.
-	camera1 = GameObject.Find("Main_Camera_Game_Play").camera;
+	cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
 	// Only the zoom target on CameraMovement is set here; the camera's own settings are not
 	// touched in this method.
-	camera1.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;
+	cameraGamePlaySetup.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;
 	// keep the camera view centered
 	float cameraYpos = 0;
 	// Vector3 is a struct, so the position is copied, changed and written back. Assigning to
 	// localPosition.y directly would not compile. Only y is reset; x and z keep their current
 	// values.
-	Vector3 cameraPosition = camera1.transform.localPosition;
+	Vector3 cameraPosition = cameraGamePlaySetup.transform.localPosition;
 	cameraPosition.y = cameraYpos;
-	camera1.transform.localPosition = cameraPosition;
+	cameraGamePlaySetup.transform.localPosition = cameraPosition;
 	
 	// timerLength is read only by SetTimer, which does not run while useTimer is false.
 	useTimer = false;
@@ -903,24 +903,24 @@ public void TransferVariablesToPlayerLayer(){
 /// checkForEndOfLevel. The win and lose texts are only stored here, not shown.
 /// </summary>
 public void UpdateText(){
-		GameObject temp;
-		temp = GameObject.Find("Instructions");
-		temp.GetComponent<TextMesh>().text = instructionMessage;
+		GameObject instructionsTextMesh;
+		instructionsTextMesh = GameObject.Find("Instructions");
+		instructionsTextMesh.GetComponent<TextMesh>().text = instructionMessage;
 		
-		GameObject temp2;
-		temp2 = GameObject.Find("Scripts");
-		temp2.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
-		temp2.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;
+		GameObject scriptsGameObject;
+		scriptsGameObject = GameObject.Find("Scripts");
+		scriptsGameObject.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
+		scriptsGameObject.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;
 }
 
 /// <summary>
 /// This runs only when useTimer is true; the countdown length comes from timerLength.
 /// </summary>
 public void SetTimer(){
-	GameObject temp;
-		temp = GameObject.Find("countdownTime");
-		temp.GetComponent<timerController>().timer = timerLength;
-		temp.GetComponent<timerController>().useTimerThisLevel = true;
+	GameObject timerTextMesh;
+		timerTextMesh = GameObject.Find("countdownTime");
+		timerTextMesh.GetComponent<timerController>().timer = timerLength;
+		timerTextMesh.GetComponent<timerController>().useTimerThisLevel = true;
 }
 
 /// <summary>
@@ -928,10 +928,10 @@ public void SetTimer(){
 /// written false alongside it.
 /// </summary>
 public void SetTimerOff(){
-		GameObject temp;
-		temp = GameObject.Find("countdownTime");
-		temp.GetComponent<timerController>().timer = 10000000;
-		temp.GetComponent<timerController>().useTimerThisLevel = false;
+		GameObject timerTextMesh;
+		timerTextMesh = GameObject.Find("countdownTime");
+		timerTextMesh.GetComponent<timerController>().timer = 10000000;
+		timerTextMesh.GetComponent<timerController>().useTimerThisLevel = false;
 }
 
 /// <summary>
@@ -940,11 +940,11 @@ public void SetTimerOff(){
 /// </summary>
 public void SetMovesVariable()
 	{
-		GameObject temp;
-		temp = GameObject.Find("moves");
-		temp.GetComponent<movesController>().movesLeft = movesLeft;
-		temp.GetComponent<movesController>().useMoves = true;
-		temp.GetComponent<movesController>().useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl;
+		moveControl = GameObject.Find("moves");
+		moveControl.GetComponent<movesController>().movesLeft = movesLeft;
+		moveControl.GetComponent<movesController>().useMoves = true;
+		moveControl.GetComponent<movesController>().useMovesThisLevel = useMovesThisLevel;
 	}
 /// <summary>
 /// Besides the goal, this resets the level score to 0. Raising the setup flag again during play
@@ -952,11 +952,11 @@ public void SetMovesVariable()
 /// </summary>
 public void SetHighScore()
 	{
-	GameObject temp2;
-		temp2 = GameObject.Find("ScoreGoal");
-		temp2.GetComponent<scoreGoalController>().usescoreGoal = true;
-		temp2.GetComponent<scoreGoalController>().scoreGoal = highScoreGoal;
-		temp2 = GameObject.Find("Score");
-		temp2.GetComponent<LevelScore>().levelScore = 0;
+	GameObject scoreGoalObject;
+		scoreGoalObject = GameObject.Find("ScoreGoal");
+		scoreGoalObject.GetComponent<scoreGoalController>().usescoreGoal = true;
+		scoreGoalObject.GetComponent<scoreGoalController>().scoreGoal = highScoreGoal;
+		GameObject scoreObject = GameObject.Find("Score");
+		scoreObject.GetComponent<LevelScore>().levelScore = 0;
 	}
 }

@@ -869,34 +869,34 @@ public class Level116Obstacles : MonoBehaviour
             {
                 for (int j = 1; j <= 9; j++)
                 {
-                    GameObject gameObject;
-                    GameObject gameObject2;
-                    GameObject gameObject3;
+                    GameObject columnObject;
+                    GameObject matchObjectExtra;
+                    GameObject bgObject;
                     // Each cell needs three tagged objects: the piece, its Extra object and its Bg
                     // object. The Bg object is used only for hiding, and each of the three needs a
                     // Renderer for that step.
-                    gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
-                    gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-                    gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-                    ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-                    ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-                    ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-                    ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-                    ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-                    ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-                    ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+                    columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                    matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                    bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+                    ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+                    ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+                    ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+                    ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+                    ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+                    ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+                    ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
                     // Every Extra cell is given inScene = true in Update, so in this level the
                     // copied value is true for all 81 cells and this branch hides nothing. It acts
                     // only for a cell whose inScene is false.
-                    if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+                    if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
                     {
                         // The piece, its Extra object and its Bg object are hidden together so an
                         // unused cell shows nothing. Renderers are only switched off here, never
                         // back on, so a cell with inScene true keeps whatever renderer state it
                         // already had.
-                        gameObject.renderer.enabled = false;
-                        gameObject2.renderer.enabled = false;
-                        gameObject3.renderer.enabled = false;
+                        columnObject.renderer.enabled = false;
+                        matchObjectExtra.renderer.enabled = false;
+                        bgObject.renderer.enabled = false;
                     }
                 }
             }
@@ -909,15 +909,15 @@ public class Level116Obstacles : MonoBehaviour
     /// </summary>
     public virtual void UpdateText()
     {
-        GameObject gameObject;
-        GameObject gameObject3;
+        GameObject instructionsTextMesh;
+        GameObject scriptsGameObject;
         // Both objects are found by name with GameObject.Find, which skips inactive objects, so
         // each must be active when the setup runs.
-        gameObject = GameObject.Find("Instructions");
-        ((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
-        gameObject3 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)gameObject3.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-        ((checkForEndOfLevel)gameObject3.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+        instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
+        scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -926,12 +926,12 @@ public class Level116Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-        GameObject gameObject;
+        GameObject timerTextMesh;
         // SetTimer and SetTimerOff both look up "countdownTime" by name, so that object must exist
         // and be active in either case.
-        gameObject = GameObject.Find("countdownTime");
-        ((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-        ((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+        timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
 
     /// <summary>
@@ -940,10 +940,10 @@ public class Level116Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimerOff()
     {
-        GameObject gameObject;
-        gameObject = GameObject.Find("countdownTime");
-        ((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-        ((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+        GameObject timerTextMesh;
+        timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -952,11 +952,11 @@ public class Level116Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetMovesVariable()
     {
-        GameObject gameObject;
-        gameObject = GameObject.Find("moves");
-        ((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-        ((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-        ((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+        GameObject moveControl;
+        moveControl = GameObject.Find("moves");
+        ((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
     }
 
     /// <summary>
@@ -965,15 +965,15 @@ public class Level116Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetHighScore()
     {
-        GameObject gameObject;
-        GameObject gameObject3;
-        gameObject = GameObject.Find("ScoreGoal");
-        ((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+        GameObject scoreGoalObject;
+        GameObject scoreObject;
+        scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
         // The reset happens in the same call that sets the goal, so in this level the goal of
         // 30000 is counted from a score of 0.
-        gameObject3 = GameObject.Find("Score");
-        ((LevelScore)gameObject3.GetComponent(typeof(LevelScore))).levelScore = 0;
+        scoreObject = GameObject.Find("Score");
+        ((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
 
     public virtual void Main()

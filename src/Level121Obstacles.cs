@@ -890,37 +890,37 @@ public class Level121Obstacles : MonoBehaviour
 	/// cells.
 	/// </summary>
 	public virtual void  TransferVariablesToPlayerLayer(){
-		GameObject matchObject1;
-		GameObject matchObject2;
-		GameObject matchObject3;
+		GameObject columnObject;
+		GameObject matchObjectExtra;
+		GameObject bgObject;
 		
 		for(int a = 1; a <= 9; a++)
 		{
 			for(int w = 1; w <= 9; w++)
 			{
-				matchObject1 =  GameObject.FindWithTag("Col" + w + "Row" + a );
-				matchObject2 = GameObject.FindWithTag("Col" + w + "Row" + a + "Extra" );
-				matchObject3 = GameObject.FindWithTag("Col" + w + "Row" + a + "Bg" );
+				columnObject =  GameObject.FindWithTag("Col" + w + "Row" + a );
+				matchObjectExtra = GameObject.FindWithTag("Col" + w + "Row" + a + "Extra" );
+				bgObject = GameObject.FindWithTag("Col" + w + "Row" + a + "Bg" );
 			
 				// The seven flags are copied one by one from the overlay to the piece's
 				// ObjectManagingObstacles. A new obstacle flag has to be added both here and in
 				// Update, or the piece never sees it.
-				matchObject1.GetComponent<ObjectManagingObstacles>().inScene = matchObject2.GetComponent<ObstacleObjectMaterialController>().inScene;
-				matchObject1.GetComponent<ObjectManagingObstacles>().clear = matchObject2.GetComponent<ObstacleObjectMaterialController>().clear;
-				matchObject1.GetComponent<ObjectManagingObstacles>().brick = matchObject2.GetComponent<ObstacleObjectMaterialController>().brick;
-				matchObject1.GetComponent<ObjectManagingObstacles>().milk = matchObject2.GetComponent<ObstacleObjectMaterialController>().milk;
-				matchObject1.GetComponent<ObjectManagingObstacles>().wrapper = matchObject2.GetComponent<ObstacleObjectMaterialController>().wrapper;
-				matchObject1.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObject2.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
-				matchObject1.GetComponent<ObjectManagingObstacles>().bars = matchObject2.GetComponent<ObstacleObjectMaterialController>().bars;
+				columnObject.GetComponent<ObjectManagingObstacles>().inScene = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().inScene;
+				columnObject.GetComponent<ObjectManagingObstacles>().clear = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().clear;
+				columnObject.GetComponent<ObjectManagingObstacles>().brick = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().brick;
+				columnObject.GetComponent<ObjectManagingObstacles>().milk = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().milk;
+				columnObject.GetComponent<ObjectManagingObstacles>().wrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().wrapper;
+				columnObject.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
+				columnObject.GetComponent<ObjectManagingObstacles>().bars = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().bars;
 					
 				// A cell that is not in play has all three of its renderers turned off, so it
 				// leaves no visible trace on the board. Cells that are in play are never switched
 				// back on here, so they keep their current renderer state.
-				if(matchObject1.GetComponent<ObjectManagingObstacles>().inScene == false)
+				if(columnObject.GetComponent<ObjectManagingObstacles>().inScene == false)
 				{
-					matchObject1.renderer.enabled = false;
-					matchObject2.renderer.enabled = false;
-					matchObject3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}

@@ -884,31 +884,31 @@ public class Level122Obstacles : MonoBehaviour
 			for (int j = 1; j <= 9; j++)
 			{
 				// The cell's main object, tagged for example "Col4Row7". It receives the flags.
-				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// The same cell's Extra object, for example "Col4Row7Extra". It is the source of
 				// the flags.
-				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The same cell's Bg object, for example "Col4Row7Bg". It is used only when the
 				// cell is hidden.
-				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// A cell not in play has the renderers of all three of its objects switched off.
 				// They are only ever switched off here, never back on, so a cell hidden by an
 				// earlier pass stays hidden. Update sets inScene true on every Extra cell before
 				// this runs.
-				if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
 					// Only the renderer is disabled and the GameObject stays active, so later
 					// FindWithTag calls for this cell's tags still find it.
-					gameObject.renderer.enabled = false;
-					gameObject2.renderer.enabled = false;
-					gameObject3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -921,12 +921,12 @@ public class Level122Obstacles : MonoBehaviour
 	public virtual void UpdateText()
 	{
 		// A TextMesh shows \n as a line break, so instructionMessage can span two lines.
-		GameObject gameObject = GameObject.Find("Instructions");
-		((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		// "Scripts" must carry checkForEndOfLevel. Both messages are written on every pass.
-		GameObject gameObject2 = GameObject.Find("Scripts");
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	/// <summary>
@@ -936,9 +936,9 @@ public class Level122Obstacles : MonoBehaviour
 	public virtual void SetTimer()
 	{
 		// "countdownTime" must carry timerController. The value and the flag are written together.
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -948,9 +948,9 @@ public class Level122Obstacles : MonoBehaviour
 	public virtual void SetTimerOff()
 	{
 		// The same object as SetTimer uses, so both methods act on one timerController.
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -960,10 +960,10 @@ public class Level122Obstacles : MonoBehaviour
 	public virtual void SetMovesVariable()
 	{
 		// "moves" must carry movesController.
-		GameObject gameObject = GameObject.Find("moves");
-		((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	/// <summary>
@@ -973,13 +973,13 @@ public class Level122Obstacles : MonoBehaviour
 	public virtual void SetHighScore()
 	{
 		// "ScoreGoal" must carry scoreGoalController. usescoreGoal is always set true here.
-		GameObject gameObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// The level score is reset to 0 only on this path. With useHighScore false, "Score" keeps
 		// its current value.
-		GameObject gameObject2 = GameObject.Find("Score");
-		((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public virtual void Main()

@@ -81,14 +81,14 @@ public class Level126Obstacles : MonoBehaviour
 	{
 		// GameObject.Find returns null when no active object has this name, and .camera is null
 		// when that object has no Camera. Either way the next line throws.
-		Camera component = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)component.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		Camera cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// localPosition returns a Vector3 struct by value. It is copied, edited and assigned back,
 		// because setting .y directly on the property does not compile. Only y is zeroed; x and z
 		// keep their current values.
-		Vector3 localPosition = component.transform.localPosition;
+		Vector3 localPosition = cameraGamePlaySetup.transform.localPosition;
 		localPosition.y = 0f;
-		component.transform.localPosition = localPosition;
+		cameraGamePlaySetup.transform.localPosition = localPosition;
 		// With this false, Update calls SetTimerOff, and timerLength is never read.
 		useTimer = false;
 		timerLength = 8000;
@@ -869,31 +869,31 @@ public class Level126Obstacles : MonoBehaviour
 				// For i = 3 and j = 4 the three lookups are "Col4Row3", "Col4Row3Extra" and
 				// "Col4Row3Bg". The first two must find active objects with the right components,
 				// or the copy lines throw.
-				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
-				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The Bg tag must be defined, or FindWithTag throws. The object itself is touched
 				// only in the hide branch, so a null result matters only for cells with inScene
 				// false.
-				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// Reads the value copied one step earlier, so it always matches the Extra object's
 				// inScene. Update sets inScene to true on every cell in this level. This branch
 				// only ever disables renderers; cells in play keep whatever renderer state they
 				// already had.
-				if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
 					// Only the renderers are turned off, and the objects stay active. FindWithTag
 					// skips inactive objects, so deactivating them would make later tag lookups
 					// for this cell return null.
-					gameObject.renderer.enabled = false;
-					gameObject2.renderer.enabled = false;
-					gameObject3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -905,12 +905,12 @@ public class Level126Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject gameObject = GameObject.Find("Instructions");
-		((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		// The win and lose messages are only handed over here. This class never shows them itself.
-		GameObject gameObject2 = GameObject.Find("Scripts");
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	/// <summary>
@@ -918,9 +918,9 @@ public class Level126Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -929,9 +929,9 @@ public class Level126Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -940,10 +940,10 @@ public class Level126Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject gameObject = GameObject.Find("moves");
-		((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	/// <summary>
@@ -952,13 +952,13 @@ public class Level126Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject gameObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// Expects an active "Score" object with LevelScore. It is reset after the goal is written,
 		// in the same frame.
-		GameObject gameObject2 = GameObject.Find("Score");
-		((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public virtual void Main()

@@ -1437,37 +1437,37 @@ public class Level129Obstacles : MonoBehaviour
                 // The Extra object is the source, and the Bg object is fetched only so it can be
                 // hidden along with the other two.
                 var receiverObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper);
-                // receiverObject1 supplies all seven flags copied below: inScene, clear, brick,
+                // matchObjectExtra supplies all seven flags copied below: inScene, clear, brick,
                 // milk, wrapper, extraWrapper and bars. Every one of these ObjectManagingObstacles
                 // fields is overwritten on each pass, so anything set on the tile before this
                 // point is replaced by the Extra cell's value.
-                var receiverObject1 = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Extra");
+                var matchObjectExtra = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Extra");
                 // This is looked up on every pass but used only in the hide branch. FindWithTag
                 // throws on a tag that is not defined. If the tag exists but no active object
                 // carries it, the result is null, and that fails only for a cell whose inScene is
                 // false.
-                var receiverObject2 = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Bg");
+                var bgObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Bg");
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles)))
                     .inScene =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).clear =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).brick =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).brick;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).milk =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).milk;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).wrapper;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).extraWrapper;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).bars =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).bars;
                 // This reads inScene from the tile after the copy, so it equals the Extra cell's
                 // value. When it is false, the renderers of the tile, its Extra cell and its Bg
@@ -1479,8 +1479,8 @@ public class Level129Obstacles : MonoBehaviour
                 if (!((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
                 {
                     receiverObject.renderer.enabled = false;
-                    receiverObject1.renderer.enabled = false;
-                    receiverObject2.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -1494,8 +1494,8 @@ public class Level129Obstacles : MonoBehaviour
     {
         // Find matches by exact name and skips inactive objects. A null result throws before any
         // message is set.
-        var obj = GameObject.Find("Instructions");
-        ((TextMesh) obj.GetComponent(typeof(TextMesh))).text = instructionMessage;
+        var instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh) instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
         // Both messages go to the same checkForEndOfLevel component on the Scripts object.
         var scriptObject = GameObject.Find("Scripts");
         ((checkForEndOfLevel) scriptObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
@@ -1533,10 +1533,10 @@ public class Level129Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetMovesVariable()
     {
-        var object2 = GameObject.Find("moves");
-        ((movesController) object2.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-        ((movesController) object2.GetComponent(typeof(movesController))).useMoves = true;
-        ((movesController) object2.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+        var moveControl = GameObject.Find("moves");
+        ((movesController) moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+        ((movesController) moveControl.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController) moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
     }
 
     /// <summary>
@@ -1545,9 +1545,9 @@ public class Level129Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetHighScore()
     {
-        var object3 = GameObject.Find("ScoreGoal");
-        ((scoreGoalController) object3.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController) object3.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+        var scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
         // The score is reset only on this path, so it starts from 0 only when useHighScore is
         // true. With useHighScore false, LevelScore keeps its earlier value.
         var score = GameObject.Find("Score");

@@ -59,8 +59,8 @@ public class Level132Obstacles : MonoBehaviour
 
         // Vector3 is a struct, and localPosition hands back a copy. Changing y therefore means
         // reading the vector, building a new one and assigning it back in full.
-        Vector3 pos1 = mainCameraGamePlay.transform.localPosition;
-        mainCameraGamePlay.transform.localPosition = new Vector3 (pos1.x, yValueCameraInstruction, pos1.z);
+        Vector3 camPosition = mainCameraGamePlay.transform.localPosition;
+        mainCameraGamePlay.transform.localPosition = new Vector3 (camPosition.x, yValueCameraInstruction, camPosition.z);
         useTimer = false;
         // Only SetTimer reads this, and Update reaches SetTimer only when useTimer is true.
         timerLength = 8000;

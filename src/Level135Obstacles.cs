@@ -35,16 +35,16 @@ public class Level135Obstacles: MonoBehaviour
 	{
 		// Start overwrites every level setting below on each load, so values entered in the
 		// Inspector for these public fields do not last on this level.
-		Camera m1;
+		Camera cameraGamePlaySetup;
 		// GameObject.Find by name returns null when no active object has that name, and the next
 		// line then throws. The camera object must be active when Start runs.
-		m1 = GameObject.Find ("Main_Camera_Game_Play").camera;
+		cameraGamePlaySetup = GameObject.Find ("Main_Camera_Game_Play").camera;
 		// Only the zoom target on CameraMovement is written; the Camera component's own settings
 		// are not changed here.
-		m1.GetComponent<CameraMovement> ().CameraZoomTarget = 8.91f;
+		cameraGamePlaySetup.GetComponent<CameraMovement> ().CameraZoomTarget = 8.91f;
 		// Only the local y is reset to 0. The x and z values are read back and kept, so the
 		// scene's horizontal placement stays.
-		m1.transform.localPosition= new Vector3 (m1.transform.localPosition.x, 0,  m1.transform.localPosition.z);
+		cameraGamePlaySetup.transform.localPosition= new Vector3 (cameraGamePlaySetup.transform.localPosition.x, 0,  cameraGamePlaySetup.transform.localPosition.z);
 		useTimer = false;
 		// timerLength is read only by SetTimer, which Update calls only while useTimer is true.
 		// With useTimer false here, SetTimerOff runs instead.

@@ -963,31 +963,31 @@ public class Level136Obstacles : MonoBehaviour
 				// The plain, Extra and Bg tags must all exist and be on active objects. A missing
 				// one makes the member access or the as cast on that object throw
 				// NullReferenceException.
-				GameObject matchObject1 = GameObject.FindWithTag("Col" + j + "Row" + i);
-				GameObject matchObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// Each cell has three tagged objects sharing the Col/Row name. The plain tag
 				// receives the flags, "Extra" holds the flags written in Update, and "Bg" is
 				// touched only when the cell is hidden. The seven flags below are copied field by
 				// field. A flag added to both components but not listed here is not carried over.
 				GameObject matchObjectBg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
 				// This tests the value that was just copied, so it is really the Extra object's
 				// inScene. Every block in Update sets inScene to true, so with this layout nothing
 				// is hidden. Setting a block's inScene to false there is what makes a cell
 				// disappear here.
-				if (!(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
+				if (!(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
 				{
 					// All three layers of the cell are hidden together. Only the renderers are
 					// switched off, so the objects stay active. FindWithTag still finds them on
 					// later scans, and their other components keep running.
-					matchObject1.renderer.enabled = false;
-					matchObject2.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
 					matchObjectBg.renderer.enabled = false;
 				}
 			}
@@ -1001,11 +1001,11 @@ public class Level136Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  UpdateText()
 	{
-		GameObject matchObject1 = GameObject.Find("Instructions");
-		(matchObject1.GetComponent(typeof(TextMesh)) as TextMesh).text = instructionMessage;
-		GameObject matchObject2 = GameObject.Find("Scripts");
-		(matchObject2.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).winMessage = winMessage;
-		(matchObject2.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = loseMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		(instructionsTextMesh.GetComponent(typeof(TextMesh)) as TextMesh).text = instructionMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		(scriptsGameObject.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).winMessage = winMessage;
+		(scriptsGameObject.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = loseMessage;
 	}
 	
 	/// <summary>
@@ -1056,7 +1056,7 @@ public class Level136Obstacles : MonoBehaviour
 		(matchObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).scoreGoal = highScoreGoal;
 		// The score reset lives in this method, so turning useHighScore off also leaves the
 		// running score unchanged.
-		GameObject matchObject1 = GameObject.Find("Score");
-		(matchObject1.GetComponent(typeof(LevelScore)) as LevelScore).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		(scoreObject.GetComponent(typeof(LevelScore)) as LevelScore).levelScore = 0;
 	}
 }

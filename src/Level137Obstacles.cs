@@ -29,11 +29,11 @@ public class Level137Obstacles : MonoBehaviour
     {
         Camera camera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)(camera.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
-        Vector3 vector = camera.transform.localPosition;
+        Vector3 camPosition = camera.transform.localPosition;
         // Vector3 is a struct, so the copy is edited and written back. Only y changes; x and z
         // stay as they were.
-        vector.y = 0;
-        camera.transform.localPosition = vector;
+        camPosition.y = 0;
+        camera.transform.localPosition = camPosition;
         // With the timer off, Update calls SetTimerOff instead of SetTimer, and timerLength goes
         // unused.
         useTimer = false;
@@ -100,13 +100,13 @@ public class Level137Obstacles : MonoBehaviour
 
     public virtual void TunOnObstacles()
     {
-        for (int num = 1; num <= 9; num++)
+        for (int r = 1; r <= 9; r++)
         {
-            for (int num2 = 1; num2 <= 9; num2++)
+            for (int c = 1; c <= 9; c++)
             {
                 // Here the outer loop is the row and the inner loop is the column. Update loops
                 // the other way round, but the tags name the same cells.
-                matchObject = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Extra");
+                matchObject = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
                 ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).SwapTextures();
             }
         }
@@ -115,27 +115,27 @@ public class Level137Obstacles : MonoBehaviour
 
     public virtual void TransferVariablesToPlayerLayer()
     {
-        for (int num = 1; num <= 9; num++)
+        for (int r = 1; r <= 9; r++)
         {
-            for (int num2 = 1; num2 <= 9; num2++)
+            for (int c = 1; c <= 9; c++)
             {
-                GameObject gameObject = GameObject.FindWithTag("Col" + num2 + "Row" + num);
-                GameObject gameObject2 = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Extra");
-                GameObject gameObject3 = GameObject.FindWithTag("Col" + num2 + "Row" + num + "Bg");
-                ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
-                ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
-                ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).brick;
-                ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).milk;
-                ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper;
-                ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper;
-                ((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)(gameObject2.GetComponent(typeof(ObstacleObjectMaterialController)))).bars;
+                GameObject columnObject = GameObject.FindWithTag("Col" + c + "Row" + r);
+                GameObject matchObjectExtra = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
+                GameObject bgObject = GameObject.FindWithTag("Col" + c + "Row" + r + "Bg");
+                ((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
+                ((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
+                ((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).brick;
+                ((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).milk;
+                ((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper;
+                ((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper;
+                ((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).bars;
                 // All three layers of a cell are hidden when its Extra controller says it is not
                 // in the scene. Update marks every cell in the scene before this runs.
-                if (!((ObjectManagingObstacles)(gameObject.GetComponent(typeof(ObjectManagingObstacles)))).inScene)
+                if (!((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).inScene)
                 {
-                    gameObject.renderer.enabled = false;
-                    gameObject2.renderer.enabled = false;
-                    gameObject3.renderer.enabled = false;
+                    columnObject.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -143,42 +143,42 @@ public class Level137Obstacles : MonoBehaviour
 
     public virtual void UpdateText()
     {
-        GameObject gameObject = GameObject.Find("Instructions");
-        ((TextMesh)(gameObject.GetComponent(typeof(TextMesh)))).text = instructionMessage;
-        GameObject gameObject2 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)(gameObject2.GetComponent(typeof(checkForEndOfLevel)))).winMessage = winMessage;
-        ((checkForEndOfLevel)(gameObject2.GetComponent(typeof(checkForEndOfLevel)))).loseMessage = loseMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)(instructionsTextMesh.GetComponent(typeof(TextMesh)))).text = instructionMessage;
+        GameObject scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)(scriptsGameObject.GetComponent(typeof(checkForEndOfLevel)))).winMessage = winMessage;
+        ((checkForEndOfLevel)(scriptsGameObject.GetComponent(typeof(checkForEndOfLevel)))).loseMessage = loseMessage;
     }
 
     public virtual void SetTimer()
     {
-        GameObject gameObject = GameObject.Find("countdownTime");
-        ((timerController)(gameObject.GetComponent(typeof(timerController)))).timer = timerLength;
-        ((timerController)(gameObject.GetComponent(typeof(timerController)))).useTimerThisLevel = true;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)(timerTextMesh.GetComponent(typeof(timerController)))).timer = timerLength;
+        ((timerController)(timerTextMesh.GetComponent(typeof(timerController)))).useTimerThisLevel = true;
     }
 
     public virtual void SetTimerOff()
     {
-        GameObject gameObject = GameObject.Find("countdownTime");
-        ((timerController)(gameObject.GetComponent(typeof(timerController)))).timer = 10000000;
-        ((timerController)(gameObject.GetComponent(typeof(timerController)))).useTimerThisLevel = false;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)(timerTextMesh.GetComponent(typeof(timerController)))).timer = 10000000;
+        ((timerController)(timerTextMesh.GetComponent(typeof(timerController)))).useTimerThisLevel = false;
     }
 
     public virtual void SetMovesVariable()
     {
-        GameObject gameObject = GameObject.Find("moves");
-        ((movesController)(gameObject.GetComponent(typeof(movesController)))).movesLeft = movesLeft;
-        ((movesController)(gameObject.GetComponent(typeof(movesController)))).useMoves = true;
-        ((movesController)(gameObject.GetComponent(typeof(movesController)))).useMovesThisLevel = useMovesThisLevel;
+        GameObject moveControl = GameObject.Find("moves");
+        ((movesController)(moveControl.GetComponent(typeof(movesController)))).movesLeft = movesLeft;
+        ((movesController)(moveControl.GetComponent(typeof(movesController)))).useMoves = true;
+        ((movesController)(moveControl.GetComponent(typeof(movesController)))).useMovesThisLevel = useMovesThisLevel;
     }
 
     public virtual void SetHighScore()
     {
-        GameObject gameObject = GameObject.Find("ScoreGoal");
-        ((scoreGoalController)(gameObject.GetComponent(typeof(scoreGoalController)))).usescoreGoal = true;
-        ((scoreGoalController)(gameObject.GetComponent(typeof(scoreGoalController)))).scoreGoal = highScoreGoal;
-        GameObject gameObject2 = GameObject.Find("Score");
-        ((LevelScore)(gameObject2.GetComponent(typeof(LevelScore)))).levelScore = 0;
+        GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController)(scoreGoalObject.GetComponent(typeof(scoreGoalController)))).usescoreGoal = true;
+        ((scoreGoalController)(scoreGoalObject.GetComponent(typeof(scoreGoalController)))).scoreGoal = highScoreGoal;
+        GameObject scoreObject = GameObject.Find("Score");
+        ((LevelScore)(scoreObject.GetComponent(typeof(LevelScore)))).levelScore = 0;
     }
 
     public virtual void Main()

@@ -1019,32 +1019,32 @@ public class Level140Obstacles : MonoBehaviour {
 			for(int j = 1; j <= 9; j++)		//Represents columns
 			{
 				//indexed player layer
-				GameObject tempGem = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
 				//indexed obstacle layer
-				GameObject tempGem2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				//indexed background layer
-				GameObject tempGem3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				
 				// The seven flags are copied one by one. A flag added to
 				// ObstacleObjectMaterialController reaches ObjectManagingObstacles only if a
 				// matching line is added here. The copy is a plain assignment of bools, so the
 				// player layer keeps these values even if the Extra object changes later.
-				tempGem.GetComponent<ObjectManagingObstacles>().inScene = tempGem2.GetComponent<ObstacleObjectMaterialController>().inScene;
-				tempGem.GetComponent<ObjectManagingObstacles>().clear = tempGem2.GetComponent<ObstacleObjectMaterialController>().clear;
-				tempGem.GetComponent<ObjectManagingObstacles>().brick = tempGem2.GetComponent<ObstacleObjectMaterialController>().brick;
-				tempGem.GetComponent<ObjectManagingObstacles>().milk = tempGem2.GetComponent<ObstacleObjectMaterialController>().milk;
-				tempGem.GetComponent<ObjectManagingObstacles>().wrapper = tempGem2.GetComponent<ObstacleObjectMaterialController>().wrapper;
-				tempGem.GetComponent<ObjectManagingObstacles>().extraWrapper = tempGem2.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
-				tempGem.GetComponent<ObjectManagingObstacles>().bars = tempGem2.GetComponent<ObstacleObjectMaterialController>().bars;
+				columnObject.GetComponent<ObjectManagingObstacles>().inScene = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().inScene;
+				columnObject.GetComponent<ObjectManagingObstacles>().clear = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().clear;
+				columnObject.GetComponent<ObjectManagingObstacles>().brick = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().brick;
+				columnObject.GetComponent<ObjectManagingObstacles>().milk = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().milk;
+				columnObject.GetComponent<ObjectManagingObstacles>().wrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().wrapper;
+				columnObject.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
+				columnObject.GetComponent<ObjectManagingObstacles>().bars = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().bars;
 				
 				// Renderers are only ever switched off here, never back on. A cell with inScene
 				// true keeps whatever renderer state it already had. In this level every cell sets
 				// inScene to true, so this branch hides nothing.
-				if (tempGem.GetComponent<ObjectManagingObstacles>().inScene == false)
+				if (columnObject.GetComponent<ObjectManagingObstacles>().inScene == false)
 				{
-					tempGem.renderer.enabled = false;
-					tempGem2.renderer.enabled = false;
-					tempGem3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}	
 		}
@@ -1054,71 +1054,71 @@ public class Level140Obstacles : MonoBehaviour {
 	public virtual void UpdateText()
 	{
 		//use the gameObject called directions to display the message
-		GameObject tempGem;
+		GameObject instructionsTextMesh;
 		// The instruction text is shown at once through the TextMesh on "Instructions". The win
 		// and lose messages are only stored on checkForEndOfLevel. GameObject.Find matches by name
 		// and finds only active objects, so both objects must exist under these exact names.
-		tempGem = GameObject.Find("Instructions");
+		instructionsTextMesh = GameObject.Find("Instructions");
 		//Text is the message inside of the game object directions, the textmesh game component is on that object
-		tempGem.GetComponent<TextMesh>().text = instructionMessage;
+		instructionsTextMesh.GetComponent<TextMesh>().text = instructionMessage;
 		
 		//use the gameObject called scripts to display the message
-		GameObject tempGem2;
-		tempGem2 = GameObject.Find("Scripts");
+		GameObject scriptsGameObject;
+		scriptsGameObject = GameObject.Find("Scripts");
 		//Text is the message inside of the game object called scripts
-		tempGem2.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
-		tempGem2.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;	
+		scriptsGameObject.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
+		scriptsGameObject.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;	
 	}
 
 	public virtual void SetTimer()
 	{
-		GameObject tempGem;
+		GameObject timerTextMesh;
 		// Copies timerLength unchanged and switches useTimerThisLevel on.
-		tempGem = GameObject.Find("countdownTime");
+		timerTextMesh = GameObject.Find("countdownTime");
 		//use the game object timeController that is named coundowntimers to set the timer
-		tempGem.GetComponent<timerController>().timer = timerLength;
-		tempGem.GetComponent<timerController>().useTimerThisLevel = true;	
+		timerTextMesh.GetComponent<timerController>().timer = timerLength;
+		timerTextMesh.GetComponent<timerController>().useTimerThisLevel = true;	
 	}
 	
 	public virtual void SetTimerOff()
 	{
-		GameObject tempGem;
+		GameObject timerTextMesh;
 		// A fixed 10000000 is written instead of timerLength, so timerLength has no effect while
 		// the timer is off.
-		tempGem = GameObject.Find("countdownTime");
+		timerTextMesh = GameObject.Find("countdownTime");
 		//use the game object timeController that is named coundowntimers to set the timer
-		tempGem.GetComponent<timerController>().timer = 10000000;
-		tempGem.GetComponent<timerController>().useTimerThisLevel = false;	
+		timerTextMesh.GetComponent<timerController>().timer = 10000000;
+		timerTextMesh.GetComponent<timerController>().useTimerThisLevel = false;	
 	}
 
 	//sets the movesvariable that is used as a counter to control and display the movesleft
 	public virtual void SetMovesVariable()
 	{
-		GameObject tempGem;
-		tempGem = GameObject.Find("moves");
-		tempGem.GetComponent<movesController>().movesLeft = movesLeft;
+		GameObject moveControl;
+		moveControl = GameObject.Find("moves");
+		moveControl.GetComponent<movesController>().movesLeft = movesLeft;
 		// useMoves is always written as true here, whatever the field holds. The field only
 		// decides whether this method runs at all. useMovesThisLevel is passed through unchanged.
-		tempGem.GetComponent<movesController>().useMoves = true;
-		tempGem.GetComponent<movesController>().useMovesThisLevel = useMovesThisLevel;
+		moveControl.GetComponent<movesController>().useMoves = true;
+		moveControl.GetComponent<movesController>().useMovesThisLevel = useMovesThisLevel;
 	}
 	public virtual void SetHighScore()
 	{
 		//sets the score goal
-		GameObject tempGem;
-		tempGem = GameObject.Find("ScoreGoal");
+		GameObject scoreGoalObject;
+		scoreGoalObject = GameObject.Find("ScoreGoal");
 		// usescoreGoal is always written as true here. useHighScore only decides whether this
 		// method runs.
-		tempGem.GetComponent<scoreGoalController>().usescoreGoal = true;
-		tempGem.GetComponent<scoreGoalController>().scoreGoal = highScoreGoal;
+		scoreGoalObject.GetComponent<scoreGoalController>().usescoreGoal = true;
+		scoreGoalObject.GetComponent<scoreGoalController>().scoreGoal = highScoreGoal;
 		
 		//zero the score for this level: we zero it because it is used
 		
-		GameObject tempGem2;
-		tempGem2 = GameObject.Find("Score");
+		GameObject scoreObject;
+		scoreObject = GameObject.Find("Score");
 		// The score is zeroed in the same call that sets the goal, so goal and score start
 		// together. A level with useHighScore false skips both.
-		tempGem2.GetComponent<LevelScore>().levelScore = 0;
+		scoreObject.GetComponent<LevelScore>().levelScore = 0;
 		
 	}
 }//END OF SCRIPT

@@ -75,18 +75,18 @@ public class Level142Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		Camera val = null;
+		Camera cameraGamePlaySetup = null;
 		// GameObject.Find matches by name and returns null when no active object has that name. In
 		// that case the .camera access throws and none of the settings below are applied.
-		val = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)val.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// The camera's local Y is forced to 0 for this level. Its X and Z are kept as they were.
 		// transform.localPosition returns a Vector3 struct. The value has to be copied, changed
 		// and assigned back. Setting .y on the property directly would only change a temporary
 		// copy.
-		Vector3 localPosition = val.transform.localPosition;
+		Vector3 localPosition = cameraGamePlaySetup.transform.localPosition;
 		localPosition.y = 0f;
-		val.transform.localPosition = localPosition;
+		cameraGamePlaySetup.transform.localPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff, so the 8000 below is never copied into
 		// the timerController at this level.
 		useTimer = false;
@@ -859,24 +859,24 @@ public class Level142Obstacles : MonoBehaviour
 				// object that receives the flags. The "Extra" object is the source of the flags.
 				// The "Bg" object is only touched when the cell is hidden. All three must exist
 				// and be active, or the lookups return null and the loop throws.
-				GameObject val = GameObject.FindWithTag("Col" + j + "Row" + i);
-				GameObject val2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-				GameObject val3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				((ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)val2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// Only renderers are turned off, and never back on in this method. The objects
 				// stay active, so later FindWithTag lookups for these tags still find them. Every
 				// cell in this level is set to inScene = true above, so no cell is hidden here.
-				if (!((ObjectManagingObstacles)val.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
-					val.renderer.enabled = false;
-					val2.renderer.enabled = false;
-					val3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -889,11 +889,11 @@ public class Level142Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject val = GameObject.Find("Instructions");
-		((TextMesh)val.GetComponent(typeof(TextMesh))).text = instructionMessage;
-		GameObject val2 = GameObject.Find("Scripts");
-		((checkForEndOfLevel)val2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)val2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	/// <summary>
@@ -901,9 +901,9 @@ public class Level142Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject val = GameObject.Find("countdownTime");
-		((timerController)val.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)val.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -912,9 +912,9 @@ public class Level142Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject val = GameObject.Find("countdownTime");
-		((timerController)val.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)val.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -924,10 +924,10 @@ public class Level142Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject val = GameObject.Find("moves");
-		((movesController)val.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)val.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)val.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	/// <summary>
@@ -935,13 +935,13 @@ public class Level142Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject val = GameObject.Find("ScoreGoal");
-		((scoreGoalController)val.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)val.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// Resets the running score to 0 so the goal of 30000 is measured from the start of this
 		// level.
-		GameObject val2 = GameObject.Find("Score");
-		((LevelScore)val2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public virtual void Main()

@@ -811,43 +811,43 @@ public class Level146Obstacles : MonoBehaviour
 		// reaches 9 × 9 = 81 overlay cells, the same set that Update configures. A board of
 		// another size needs both bounds changed here and in TransferVariablesToPlayerLayer, as
 		// well as new blocks in Update.
-		int num = 1;
+		int r = 1;
 		// With fixed bounds of 1 and 9 this test is always true. It keeps the loop body from
 		// running when the lower bound is above the upper one.
-		if (num <= 9)
+		if (r <= 9)
 		{
 			while (true)
 			{
 				// The inner counter is the column. It restarts at 1 on every row.
-				int num3 = 1;
-				if (num3 <= 9)
+				int c = 1;
+				if (c <= 9)
 				{
 					while (true)
 					{
 						// The + joins strings and ints into the same tag text that
-						// Update writes by hand. The inner counter num3 is the column and the
-						// outer counter num is the row, so num3 = 4 and num = 7 give
+						// Update writes by hand. The inner counter c is the column and the
+						// outer counter r is the row, so c = 4 and r = 7 give
 						// "Col4Row7Extra". Swapping the two counters would still reach all 81
 						// cells, but in a different order.
-						matchObject = GameObject.FindWithTag("Col" + num3 + "Row" + num + "Extra");
+						matchObject = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
 						((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 						// The test comes before the increment, so the last pass uses exactly 9 and
 						// the counter never reaches 10. This makes the loop equivalent to an
 						// inclusive 1..9 range.
-						if (num3 == 9)
+						if (c == 9)
 						{
 							break;
 						}
-						num3++;
+						c++;
 					}
 				}
 				// The same test-before-increment pattern as the inner loop, so the last row
 				// handled is row 9.
-				if (num == 9)
+				if (r == 9)
 				{
 					break;
 				}
-				num++;
+				r++;
 			}
 		}
 		// The flags are handed to the playing pieces only after every overlay has had SwapTextures
@@ -864,64 +864,64 @@ public class Level146Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void TransferVariablesToPlayerLayer()
 	{
-		int num = 1;
-		if (num <= 9)
+		int r = 1;
+		if (r <= 9)
 		{
 			while (true)
 			{
-				int num3 = 1;
-				if (num3 <= 9)
+				int c = 1;
+				if (c <= 9)
 				{
 					while (true)
 					{
 						// The plain tag, with no suffix, names the playing piece that carries
 						// ObjectManagingObstacles. The same column-first order applies as for the
 						// overlay tags, so column 6, row 2 gives "Col6Row2".
-						GameObject obj = GameObject.FindWithTag("Col" + num3 + "Row" + num);
+						GameObject columnObject = GameObject.FindWithTag("Col" + c + "Row" + r);
 						// This is the overlay that Update configured. It is the source of every
 						// value copied below. The piece never writes back to it.
-						GameObject gameObject = GameObject.FindWithTag("Col" + num3 + "Row" + num + "Extra");
+						GameObject matchObjectExtra = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
 						// The background tile is looked up for every cell, even though it is only
 						// used when the cell is hidden. FindWithTag throws if a tag is not
 						// defined, and a missing object makes renderer a null dereference, so all
 						// 81 "Bg" tags must exist even on a level where every cell is in the
 						// scene.
-						GameObject gameObject2 = GameObject.FindWithTag("Col" + num3 + "Row" + num + "Bg");
-						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-						((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+						GameObject bgObject = GameObject.FindWithTag("Col" + c + "Row" + r + "Bg");
+						((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+						((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+						((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+						((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+						((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+						((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+						((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 						// The piece's own inScene value is tested, not the overlay's, so this test
 						// comes after the copy. In Update every cell on this level is given
 						// inScene = true, so this branch hides a cell only if that value has
 						// changed before it is copied here.
-						if (!((ObjectManagingObstacles)obj.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+						if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 						{
 							// The piece, its overlay and its background are hidden together so
 							// that a cell off the board leaves no visible tile. This method only
 							// ever turns renderers off, and a cell in the scene keeps whatever
 							// renderer state it already had.
-							obj.renderer.enabled = false;
-							gameObject.renderer.enabled = false;
-							gameObject2.renderer.enabled = false;
+							columnObject.renderer.enabled = false;
+							matchObjectExtra.renderer.enabled = false;
+							bgObject.renderer.enabled = false;
 						}
 						// The column loop ends at 9, the same as in TunOnObstacles, so both
 						// methods touch the same 81 cells.
-						if (num3 == 9)
+						if (c == 9)
 						{
 							break;
 						}
-						num3++;
+						c++;
 					}
 				}
-				if (num == 9)
+				if (r == 9)
 				{
 					break;
 				}
-				num++;
+				r++;
 			}
 		}
 	}
@@ -933,13 +933,13 @@ public class Level146Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject gameObject = GameObject.Find("Instructions");
-		((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		// The win and lose messages are stored here but not displayed. checkForEndOfLevel decides
 		// when to show them.
-		GameObject gameObject2 = GameObject.Find("Scripts");
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	/// <summary>
@@ -948,9 +948,9 @@ public class Level146Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -959,9 +959,9 @@ public class Level146Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -970,10 +970,10 @@ public class Level146Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject gameObject = GameObject.Find("moves");
-		((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	/// <summary>
@@ -982,13 +982,13 @@ public class Level146Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject gameObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// The score is set to 0 on every setup run, so setting the trigger flag a second time also
 		// wipes points earned since the first run.
-		GameObject gameObject2 = GameObject.Find("Score");
-		((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public virtual void Main()

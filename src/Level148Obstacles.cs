@@ -69,11 +69,11 @@ public class Level148Obstacles : MonoBehaviour
         // Only y is changed. x and z keep their current values.
         // Vector3 is a struct, so this is a copy. Changing the copy alone does not move the
         // camera.
-        Vector3 vector = camera.transform.localPosition;
-        vector.y = 0;
+        Vector3 camPosition = camera.transform.localPosition;
+        camPosition.y = 0;
         // Writing the edited copy back is what moves the camera. The camera ends up at local y 0,
         // with x and z unchanged.
-        camera.transform.localPosition = vector;
+        camera.transform.localPosition = camPosition;
         // With useTimer false, Update calls SetTimerOff and timerLength is not read.
         useTimer = false;
         // This value reaches the countdown only through SetTimer, which Update calls only when
@@ -1431,38 +1431,38 @@ public class Level148Obstacles : MonoBehaviour
             {
                 // The cell's playing piece. It must carry ObjectManagingObstacles, which receives
                 // every flag below.
-                GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+                GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
                 // The same cell's Extra object, whose flags were set in Update. For j = 9 and i =
                 // 1 this is "Col9Row1Extra".
-                GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 // The cell's background object. Only its renderer is touched here, and only when
                 // the cell is not in the scene.
-                GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper
-                = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-                ((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+                GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper
+                = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
                 // inScene is read back from the playing piece after the copy, so it equals the
                 // Extra object's flag. Every cell in this layout sets inScene to true. To take a
                 // cell off this board, set its inScene to false in Update, and all three of its
                 // objects are hidden here.
-                if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+                if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
                 {
                     // Only the renderers are switched off, and the objects stay active.
                     // GameObject.FindWithTag therefore still finds all three by tag on any later
                     // pass. Each of the three objects needs a Renderer, because the renderer
                     // property is null without one and the assignment would throw.
-                    gameObject.renderer.enabled = false;
+                    columnObject.renderer.enabled = false;
                     // The Extra object is hidden as well, so its swapped texture does not show on
                     // a cell that is out of play.
-                    gameObject2.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
                     // This code never re-enables a renderer. Cells that stay in the scene keep all
                     // three renderers as they already were.
-                    gameObject3.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -1476,11 +1476,11 @@ public class Level148Obstacles : MonoBehaviour
     /// </summary>
     public virtual void UpdateText()
     {
-        GameObject gameObject = GameObject.Find("Instructions");
-        ((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = this.instructionMessage;
-        GameObject gameObject2 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = this.winMessage;
-        ((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = this.loseMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = this.instructionMessage;
+        GameObject scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = this.winMessage;
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = this.loseMessage;
     }
 
     /// <summary>
@@ -1489,9 +1489,9 @@ public class Level148Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-        GameObject gameObject = GameObject.Find("countdownTime");
-        ((timerController)gameObject.GetComponent(typeof(timerController))).timer = this.timerLength;
-        ((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = this.timerLength;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
 
     /// <summary>
@@ -1501,9 +1501,9 @@ public class Level148Obstacles : MonoBehaviour
     public virtual void SetTimerOff()
     {
         // The fixed value is written whatever timerLength holds.
-        GameObject gameObject = GameObject.Find("countdownTime");
-        ((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-        ((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -1512,10 +1512,10 @@ public class Level148Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetMovesVariable()
     {
-        GameObject gameObject = GameObject.Find("moves");
-        ((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = this.movesLeft;
-        ((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-        ((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = this.useMovesThisLevel;
+        GameObject moveControl = GameObject.Find("moves");
+        ((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = this.movesLeft;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = this.useMovesThisLevel;
     }
 
     /// <summary>
@@ -1523,13 +1523,13 @@ public class Level148Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetHighScore()
     {
-        GameObject gameObject = GameObject.Find("ScoreGoal");
-        ((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = this.highScoreGoal;
+        GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = this.highScoreGoal;
         // Resetting LevelScore here means every setup counts from 0 toward the 30000 goal, not
         // from a score already held on the Score object.
-        GameObject gameObject2 = GameObject.Find("Score");
-        ((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+        GameObject scoreObject = GameObject.Find("Score");
+        ((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
 
     public virtual void Main()

@@ -58,9 +58,9 @@ public class Level108Obstacles : MonoBehaviour {
 		// transform.localPosition returns a Vector3, which is a struct, so its y cannot be set in
 		// place. The copy is changed and then written back. The copy keeps x and z, and only the
 		// height moves, to 0 in local space.
-		Vector3 temp2 = camera.transform.localPosition;
-		temp2.y = 0;
-		camera.transform.localPosition = temp2;
+		Vector3 camPosition = camera.transform.localPosition;
+		camPosition.y = 0;
+		camera.transform.localPosition = camPosition;
 		
 		
 		// Start runs before the first Update, and these assignments replace whatever the Inspector
