@@ -975,8 +975,7 @@ public class Level144Obstacles : MonoBehaviour {
 				// the GetComponent call on the next line throws and the loop stops, so every one
 				// of the 81 tags must exist and be active in the scene.
 				matchObject = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Extra");
-				ObstacleObjectMaterialController col1row1Script = (ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController));
-				col1row1Script.SwapTextures();
+				((ObstacleObjectMaterialController)matchObject.GetComponent (typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
 		// The copy runs after the texture swap, so the play layer receives the same flags the
