@@ -80,17 +80,15 @@ public class Level123Obstacles : UnityEngine.MonoBehaviour
         ((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         float height;
         UnityEngine.Vector3 position;
-        UnityEngine.Vector3 newPosition;
         height = 0f;
         // localPosition is a Vector3 struct, so its y cannot be assigned in place through the
         // property. The value is copied out, changed and assigned back, and leaving out the
         // write-back would change nothing on the camera.
         position = camera.transform.localPosition;
         position.y = height;
-        newPosition = position;
         // Only y changes; x and z keep their scene values. A local position of (2, 5, −10) becomes
         // (2, 0, −10).
-        camera.transform.localPosition = newPosition;
+        camera.transform.localPosition = position;
         // With useTimer false, Update calls SetTimerOff, so timerLength below never reaches the
         // timer for this level.
         this.useTimer = false;
@@ -863,11 +861,11 @@ public class Level123Obstacles : UnityEngine.MonoBehaviour
                     {
                         break;
                     }
-                    // The Boo op_Addition calls join text and numbers into one tag. For column 3,
+                    // The + operators join text and numbers into one tag. For column 3,
                     // row 7 the string grows "Col3", then "Col3Row", then "Col3Row7", then
                     // "Col3Row7Extra". Column comes first in the tag even though row drives the
                     // outer loop.
-                    this.matchObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
+                    this.matchObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
                     ((ObstacleObjectMaterialController)this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
                     column = column + 1;
                     continue;
@@ -915,9 +913,9 @@ public class Level123Obstacles : UnityEngine.MonoBehaviour
                     // obstacle layer and its "Bg" background. For column 2, row 4 they are
                     // "Col2Row4", "Col2Row4Extra" and "Col2Row4Bg". The background object is used
                     // only for its renderer, and only when the cell is off-board.
-                    cellObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row));
-                    extraObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
-                    backgroundObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row), "Bg"));
+                    cellObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row);
+                    extraObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
+                    backgroundObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
                     ((ObjectManagingObstacles)cellObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                     ((ObjectManagingObstacles)cellObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                     ((ObjectManagingObstacles)cellObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = System.Random;
@@ -82,7 +81,7 @@ public class Level129Obstacles : MonoBehaviour
         // horizontal placement is kept. localPosition is a Vector3 struct returned by value, so
         // the whole vector has to be reassigned; setting y alone does not compile.
         theCam.transform.localPosition =
-            new Vector3(theCam.transform.localPosition.x, ((float) 0), theCam.transform.localPosition.z);
+            new Vector3(theCam.transform.localPosition.x, 0, theCam.transform.localPosition.z);
         useTimer = false;
         // With useTimer false, Update calls SetTimerOff instead of SetTimer, so this length takes
         // effect only if useTimer is turned on.
@@ -1407,14 +1406,8 @@ public class Level129Obstacles : MonoBehaviour
                 // inner loop variable fills the Col slot. For example, rowWrapper 3 with
                 // colWrapper 7 gives "Col3Row7Extra". Both loops run 1 to 9, so each of the 81
                 // Extra tags is still visited exactly once. The order is Col1Row1, Col2Row1 …
-                // Col9Row1, then Col1Row2 and so on. RuntimeServices.op_Addition is the Boo
-                // runtime's + operator, and here it joins the text with each boxed int.
-                matchObject =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(
-                                RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) rowWrapper),
-                                    "Row"), (object) colWrapper), "Extra"));
+                // Col9Row1, then Col1Row2 and so on.
+                matchObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Extra");
                 ((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))
                     .SwapTextures();
             }
@@ -1443,52 +1436,38 @@ public class Level129Obstacles : MonoBehaviour
                 // colWrapper 7 give "Col3Row7". This is the playable tile that receives the flags.
                 // The Extra object is the source, and the Bg object is fetched only so it can be
                 // hidden along with the other two.
-                var receiverObject =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) rowWrapper),
-                                "Row"), (object) colWrapper));
-                // receiverObject1 supplies all seven flags copied below: inScene, clear, brick,
+                var receiverObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper);
+                // matchObjectExtra supplies all seven flags copied below: inScene, clear, brick,
                 // milk, wrapper, extraWrapper and bars. Every one of these ObjectManagingObstacles
                 // fields is overwritten on each pass, so anything set on the tile before this
                 // point is replaced by the Extra cell's value.
-                var receiverObject1 =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(
-                                RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) rowWrapper),
-                                    "Row"), (object) colWrapper), "Extra"));
+                var matchObjectExtra = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Extra");
                 // This is looked up on every pass but used only in the hide branch. FindWithTag
                 // throws on a tag that is not defined. If the tag exists but no active object
                 // carries it, the result is null, and that fails only for a cell whose inScene is
                 // false.
-                var receiverObject2 =
-                    GameObject.FindWithTag(
-                        RuntimeServices.op_Addition(
-                            RuntimeServices.op_Addition(
-                                RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", (object) rowWrapper),
-                                    "Row"), (object) colWrapper), "Bg"));
+                var bgObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Bg");
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles)))
                     .inScene =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).clear =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).brick =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).brick;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).milk =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).milk;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).wrapper;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).extraWrapper;
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).bars =
-                    ((ObstacleObjectMaterialController) receiverObject1.GetComponent(
+                    ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(
                         typeof(ObstacleObjectMaterialController))).bars;
                 // This reads inScene from the tile after the copy, so it equals the Extra cell's
                 // value. When it is false, the renderers of the tile, its Extra cell and its Bg
@@ -1500,8 +1479,8 @@ public class Level129Obstacles : MonoBehaviour
                 if (!((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
                 {
                     receiverObject.renderer.enabled = false;
-                    receiverObject1.renderer.enabled = false;
-                    receiverObject2.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -1515,8 +1494,8 @@ public class Level129Obstacles : MonoBehaviour
     {
         // Find matches by exact name and skips inactive objects. A null result throws before any
         // message is set.
-        var obj = GameObject.Find("Instructions");
-        ((TextMesh) obj.GetComponent(typeof(TextMesh))).text = instructionMessage;
+        var instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh) instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
         // Both messages go to the same checkForEndOfLevel component on the Scripts object.
         var scriptObject = GameObject.Find("Scripts");
         ((checkForEndOfLevel) scriptObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
@@ -1554,10 +1533,10 @@ public class Level129Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetMovesVariable()
     {
-        var object2 = GameObject.Find("moves");
-        ((movesController) object2.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-        ((movesController) object2.GetComponent(typeof(movesController))).useMoves = true;
-        ((movesController) object2.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+        var moveControl = GameObject.Find("moves");
+        ((movesController) moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+        ((movesController) moveControl.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController) moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
     }
 
     /// <summary>
@@ -1566,9 +1545,9 @@ public class Level129Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetHighScore()
     {
-        var object3 = GameObject.Find("ScoreGoal");
-        ((scoreGoalController) object3.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController) object3.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+        var scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
         // The score is reset only on this path, so it starts from 0 only when useHighScore is
         // true. With useHighScore false, LevelScore keeps its earlier value.
         var score = GameObject.Find("Score");

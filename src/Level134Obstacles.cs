@@ -18,12 +18,10 @@ public class Level134Obstacles : UnityEngine.MonoBehaviour {
 		((CameraMovement)currentCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
 		float yAdjustUp = 0;
 		UnityEngine.Vector3 localPos = currentCamera.transform.localPosition;
-		float localPos_y;
 		// Only the camera's local y changes. It is reset to 0 with no vertical shift, and x and z
 		// are kept.
-		localPos.y = (localPos_y = yAdjustUp);
-		UnityEngine.Vector3 localPos_1;
-		currentCamera.transform.localPosition = (localPos_1 = localPos);
+		localPos.y = yAdjustUp;
+		currentCamera.transform.localPosition = localPos;
 		// With useTimer false, Update calls SetTimerOff, so timerLength is not applied on this
 		// level.
 		useTimer = false;
@@ -174,7 +172,7 @@ public class Level134Obstacles : UnityEngine.MonoBehaviour {
 	public void TunOnObstacles() {
 		for (int staticRow = 1; staticRow <= 9; staticRow++) {
 			for (int staticCol = 1; staticCol <= 9; staticCol++) {
-				matchObject = UnityEngine.GameObject.FindWithTag(((((("Col" + staticCol) + "Row") + staticRow) + "Extra")));
+				matchObject = UnityEngine.GameObject.FindWithTag("Col" + staticCol + "Row" + staticRow + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -190,9 +188,9 @@ public class Level134Obstacles : UnityEngine.MonoBehaviour {
 	public void TransferVariablesToPlayerLayer() {
 		for (int staticRow = 1; staticRow <= 9; staticRow++) {
 			for (int staticCol = 1; staticCol <= 9; staticCol++) {
-				UnityEngine.GameObject ObjectToAdjust = UnityEngine.GameObject.FindWithTag((((("Col" + staticCol) + "Row") + staticRow)));
-				UnityEngine.GameObject ObjectToGetAdjustmentFrom = UnityEngine.GameObject.FindWithTag(((((("Col" + staticCol) + "Row") + staticRow) + "Extra")));
-				UnityEngine.GameObject ObjectBgToAdjust = UnityEngine.GameObject.FindWithTag(((((("Col" + staticCol) + "Row") + staticRow) + "Bg")));
+				UnityEngine.GameObject ObjectToAdjust = UnityEngine.GameObject.FindWithTag("Col" + staticCol + "Row" + staticRow);
+				UnityEngine.GameObject ObjectToGetAdjustmentFrom = UnityEngine.GameObject.FindWithTag("Col" + staticCol + "Row" + staticRow + "Extra");
+				UnityEngine.GameObject ObjectBgToAdjust = UnityEngine.GameObject.FindWithTag("Col" + staticCol + "Row" + staticRow + "Bg");
 				((ObjectManagingObstacles)ObjectToAdjust.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)ObjectToGetAdjustmentFrom.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)ObjectToAdjust.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)ObjectToGetAdjustmentFrom.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)ObjectToAdjust.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)ObjectToGetAdjustmentFrom.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

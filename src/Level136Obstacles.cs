@@ -72,29 +72,28 @@ public class Level136Obstacles : MonoBehaviour
 		// the object's Camera component. The value 8.91 is written to
 		// CameraMovement.CameraZoomTarget, and the cast turns the double literal into a float.
 		mainCameraObject = GameObject.Find("Main_Camera_Game_Play").camera;
-		(mainCameraObject.GetComponent(typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = (float) 8.91;
+		(mainCameraObject.GetComponent(typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = 8.91f;
 		
 		// Transform.localPosition returns a copy of the Vector3 struct. The change therefore has
 		// to be made on a local and written back, because assigning localPosition.y directly does
 		// not compile in C#. Only y is set to 0; x and z keep whatever the camera already had.
 		Vector3 cameraPosition = mainCameraObject.transform.localPosition;
-		float y;
-		cameraPosition.y = y = 0;
+		cameraPosition.y = 0;
 		mainCameraObject.transform.localPosition = cameraPosition;
 		
 		// timerLength reaches the timer only through SetTimer, and Update calls SetTimer only when
 		// useTimer is true. With useTimer false, the 8000 is not used and SetTimerOff runs
 		// instead.
 		useTimer = false;
-		timerLength = (int) 8000;
+		timerLength = 8000;
 		useMovesThisLevel = true;
 		// movesLeft is handed to movesController only through SetMovesVariable, which runs only
 		// when useMoves is true.
-		movesLeft = (int) 40;
+		movesLeft = 40;
 		useHighScore = true;
 		// highScoreGoal reaches scoreGoalController only through SetHighScore, which runs only
 		// when useHighScore is true.
-		highScoreGoal = (int) 30000;
+		highScoreGoal = 30000;
 		// The move count in this text is typed in and not built from movesLeft, so the two have to
 		// be changed together.
 		instructionMessage = "Remove the obstacles\nin 40 moves.";
@@ -932,15 +931,15 @@ public class Level136Obstacles : MonoBehaviour
 		// inclusive because the bound is "< 10", which gives 81 cells. The row index goes into the
 		// "Row" part of the tag and the column index into "Col", so i = 3, j = 7 builds
 		// "Col7Row3Extra".
-		for (int i = (int) 1; i < (int) 10; i++)
+		for (int i = 1; i < 10; i++)
 		{
-			for (int j = (int) 1; j < (int) 10; j++)
+			for (int j = 1; j < 10; j++)
 			{
 				// FindWithTag throws a UnityException if the tag is not in the project's tag list,
 				// and returns null if no active object carries it, so the next line throws. Either
 				// way the scan stops at that cell. No later cell gets SwapTextures, and
 				// TransferVariablesToPlayerLayer is not reached.
-				matchObject = GameObject.FindWithTag(("Col" + j + "Row" + i + "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).SwapTextures();
 			}
 		}
@@ -957,38 +956,38 @@ public class Level136Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  TransferVariablesToPlayerLayer()
 	{
-		for (int i = (int) 1; i < (int) 10; i++)
+		for (int i = 1; i < 10; i++)
 		{
-			for (int j = (int) 1; j < (int) 10; j++)
+			for (int j = 1; j < 10; j++)
 			{
 				// The plain, Extra and Bg tags must all exist and be on active objects. A missing
 				// one makes the member access or the as cast on that object throw
 				// NullReferenceException.
-				GameObject matchObject1 = GameObject.FindWithTag(("Col" + j + "Row" + i));
-				GameObject matchObject2 = GameObject.FindWithTag(("Col" + j + "Row" + i + "Extra"));
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// Each cell has three tagged objects sharing the Col/Row name. The plain tag
 				// receives the flags, "Extra" holds the flags written in Update, and "Bg" is
 				// touched only when the cell is hidden. The seven flags below are copied field by
 				// field. A flag added to both components but not listed here is not carried over.
-				GameObject matchObjectBg = GameObject.FindWithTag(("Col" + j + "Row" + i + "Bg"));
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
-				(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (matchObject2.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
+				GameObject matchObjectBg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
 				// This tests the value that was just copied, so it is really the Extra object's
 				// inScene. Every block in Update sets inScene to true, so with this layout nothing
 				// is hidden. Setting a block's inScene to false there is what makes a cell
 				// disappear here.
-				if (!(matchObject1.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
+				if (!(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
 				{
 					// All three layers of the cell are hidden together. Only the renderers are
 					// switched off, so the objects stay active. FindWithTag still finds them on
 					// later scans, and their other components keep running.
-					matchObject1.renderer.enabled = false;
-					matchObject2.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
 					matchObjectBg.renderer.enabled = false;
 				}
 			}
@@ -1002,11 +1001,11 @@ public class Level136Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  UpdateText()
 	{
-		GameObject matchObject1 = GameObject.Find("Instructions");
-		(matchObject1.GetComponent(typeof(TextMesh)) as TextMesh).text = instructionMessage;
-		GameObject matchObject2 = GameObject.Find("Scripts");
-		(matchObject2.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).winMessage = winMessage;
-		(matchObject2.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = loseMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		(instructionsTextMesh.GetComponent(typeof(TextMesh)) as TextMesh).text = instructionMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		(scriptsGameObject.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).winMessage = winMessage;
+		(scriptsGameObject.GetComponent(typeof(checkForEndOfLevel)) as checkForEndOfLevel).loseMessage = loseMessage;
 	}
 	
 	/// <summary>
@@ -1016,7 +1015,7 @@ public class Level136Obstacles : MonoBehaviour
 	public virtual void  SetTimer()
 	{
 		GameObject matchObject = GameObject.Find("countdownTime");
-		(matchObject.GetComponent(typeof(timerController)) as timerController).timer = (int) timerLength;
+		(matchObject.GetComponent(typeof(timerController)) as timerController).timer = timerLength;
 		(matchObject.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = true;
 	}
 
@@ -1028,7 +1027,7 @@ public class Level136Obstacles : MonoBehaviour
 	public virtual void  SetTimerOff()
 	{
 		GameObject matchObject = GameObject.Find("countdownTime");
-		(matchObject.GetComponent(typeof(timerController)) as timerController).timer = (int) 10000000;
+		(matchObject.GetComponent(typeof(timerController)) as timerController).timer = 10000000;
 		(matchObject.GetComponent(typeof(timerController)) as timerController).useTimerThisLevel = false;
 	}
 	
@@ -1054,10 +1053,10 @@ public class Level136Obstacles : MonoBehaviour
 	{
 		GameObject matchObject = GameObject.Find("ScoreGoal");
 		(matchObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).usescoreGoal = true;
-		(matchObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).scoreGoal = (int) highScoreGoal;
+		(matchObject.GetComponent(typeof(scoreGoalController)) as scoreGoalController).scoreGoal = highScoreGoal;
 		// The score reset lives in this method, so turning useHighScore off also leaves the
 		// running score unchanged.
-		GameObject matchObject1 = GameObject.Find("Score");
-		(matchObject1.GetComponent(typeof(LevelScore)) as LevelScore).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		(scoreObject.GetComponent(typeof(LevelScore)) as LevelScore).levelScore = 0;
 	}
 }
