@@ -919,7 +919,7 @@ public class Level152Obstacles : MonoBehaviour
 				// The tag is built by string concatenation, with the column j placed before the
 				// row i. For example, i = 5 and j = 3 give "Col3Row5Extra", the first wrapped
 				// cell.
-				matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"))));
+				matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra")));
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -943,9 +943,9 @@ public class Level152Obstacles : MonoBehaviour
 				// For i = 2 and j = 8, the three tags are "Col8Row2", "Col8Row2Extra" and
 				// "Col8Row2Bg". All three must resolve to active objects, or the accesses further
 				// down throw.
-				UnityEngine.GameObject tileTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", j), "Row"), i))));
-				UnityEngine.GameObject obstacleTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"))));
-				UnityEngine.GameObject backgroundTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"))));
+				UnityEngine.GameObject tileTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i)));
+				UnityEngine.GameObject obstacleTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra")));
+				UnityEngine.GameObject backgroundTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Bg")));
 				
 				((ObjectManagingObstacles)tileTextureManager.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obstacleTextureManager.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)tileTextureManager.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obstacleTextureManager.GetComponent(typeof(ObstacleObjectMaterialController))).clear;

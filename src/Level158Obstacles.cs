@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -115,7 +114,7 @@ public class Level158Obstacles : MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -130,9 +129,9 @@ public class Level158Obstacles : MonoBehaviour
 			{
 				// The plain, Extra and Bg objects share one cell's column and row. Only their tag
 				// suffix differs.
-				GameObject gameObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
-				GameObject gameObject2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
-				GameObject gameObject3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

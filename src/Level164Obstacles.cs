@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 using Object = UnityEngine.Object;
@@ -816,10 +815,10 @@ public class Level164Obstacles : MonoBehaviour
 		{
 			for (int row = 1; row <= 9; row++)
 			{
-                // RuntimeServices.op_Addition joins a string and an int as text. For example,
+                // The + operator joins a string and an int as text. For example,
                 // outer 7 and inner 3 give "Col3Row7Extra". The tag must exist and be on an active
                 // object, or the GetComponent call below throws.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + row + "Row" + col + "Extra");
 				((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -843,13 +842,13 @@ public class Level164Obstacles : MonoBehaviour
 			{
                 // The plain tag, for example "Col3Row7", names the playing-layer tile that
                 // receives the flags.
-                GameObject tileObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col));
+                GameObject tileObject = GameObject.FindWithTag("Col" + row + "Row" + col);
                 // The tag with "Extra" appended, for example "Col3Row7Extra". This is the object
                 // whose flags were written in Update.
-                GameObject extraObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Extra"));
+                GameObject extraObject = GameObject.FindWithTag("Col" + row + "Row" + col + "Extra");
                 // The tag with "Bg" appended, for example "Col3Row7Bg". It is only used when the
                 // cell is hidden, but the lookup runs for every cell.
-                GameObject backgroundObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Bg"));
+                GameObject backgroundObject = GameObject.FindWithTag("Col" + row + "Row" + col + "Bg");
 				((ObjectManagingObstacles) tileObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles) tileObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles) tileObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

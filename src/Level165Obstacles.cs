@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Boo.Lang;
 using UnityEngine;
 
@@ -846,13 +845,12 @@ public class Level165Obstacles : MonoBehaviour
 				// One tile is addressed by three tags built from the same pair. The plain
 				// "ColjRowi" object takes the flags, the "Extra" object is the overlay they are
 				// read from, and "Bg" is hidden alongside them. For j = 2, i = 7 these are
-				// "Col2Row7", "Col2Row7Extra" and "Col2Row7Bg". The StringBuilder calls give the
-				// same strings as the concatenation in TunOnObstacles.
-				gameObject = UnityEngine.GameObject.FindWithTag(new StringBuilder("Col").Append(j).Append("Row").Append(i).ToString());
+				// "Col2Row7", "Col2Row7Extra" and "Col2Row7Bg".
+				gameObject = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i);
 				UnityEngine.GameObject gameObject2 = default(UnityEngine.GameObject);
-				gameObject2 = UnityEngine.GameObject.FindWithTag(new StringBuilder("Col").Append(j).Append("Row").Append(i).Append("Extra").ToString());
+				gameObject2 = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				UnityEngine.GameObject gameObject3 = default(UnityEngine.GameObject);
-				gameObject3 = UnityEngine.GameObject.FindWithTag(new StringBuilder("Col").Append(j).Append("Row").Append(i).Append("Bg").ToString());
+				gameObject3 = UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

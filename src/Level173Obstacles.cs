@@ -831,11 +831,11 @@ public class Level173Obstacles : UnityEngine.MonoBehaviour
             int column = 1;
             for (; column <= 9; column++)
             {
-                // Builds the tag as "Col" + column + "Row" + row + "Extra" through the Boo
-                // runtime's string addition. Column 3 and row 7 give "Col3Row7Extra". The loops
+                // Builds the tag as "Col" + column + "Row" + row + "Extra" through string
+                // addition. Column 3 and row 7 give "Col3Row7Extra". The loops
                 // cover exactly the 81 tags written in Update, so the board bounds here and there
                 // must change together.
-                matchObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
+                matchObject = UnityEngine.GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
                 ((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -862,15 +862,15 @@ public class Level173Obstacles : UnityEngine.MonoBehaviour
                 // ObstacleObjectMaterialController set in Update, and the "Bg" tag is the
                 // background. The loop runs rows outside and columns inside, but the tag names
                 // column first, so row 2, column 5 gives "Col5Row2".
-                UnityEngine.GameObject cellObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column2), "Row"), row2));
+                UnityEngine.GameObject cellObject = UnityEngine.GameObject.FindWithTag("Col" + column2 + "Row" + row2);
                 // This is the same Extra tag that TunOnObstacles built for the same cell, so the
                 // flags read below are the ones Update wrote.
-                UnityEngine.GameObject extraObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column2), "Row"), row2), "Extra"));
+                UnityEngine.GameObject extraObject = UnityEngine.GameObject.FindWithTag("Col" + column2 + "Row" + row2 + "Extra");
                 // The Bg object is only used inside the hide branch, but it is looked up for every
                 // cell. The lookup still runs for visible cells: an undefined tag throws, while a
                 // defined tag with no active object returns null and fails only when the branch is
                 // taken.
-                UnityEngine.GameObject backgroundObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", column2), "Row"), row2), "Bg"));
+                UnityEngine.GameObject backgroundObject = UnityEngine.GameObject.FindWithTag("Col" + column2 + "Row" + row2 + "Bg");
                 ((ObjectManagingObstacles) cellObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles) cellObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles) cellObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

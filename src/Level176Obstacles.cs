@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -841,10 +840,10 @@ public class Level176Obstacles : MonoBehaviour
             int rowLoop;
             for(rowLoop = 1; rowLoop <= 9; rowLoop++)
             {
-                // RuntimeServices.op_Addition joins a string and an int by writing the int as
+                // The + operator joins a string and an int by writing the int as
                 // decimal text. colLoop 5 and rowLoop 3 give "Col5Row3Extra", the same tag the
                 // Update block for that cell looked up.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", colLoop), "Row"), rowLoop), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + colLoop + "Row" + rowLoop + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -870,16 +869,16 @@ public class Level176Obstacles : MonoBehaviour
             {
                 // The primary tag has no suffix: colLoop 4 and rowLoop 2 give "Col4Row2",
                 // alongside "Col4Row2Extra" and "Col4Row2Bg" for the same cell.
-                GameObject primaryObj = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", colLoop), "Row"), rowLoop));
+                GameObject primaryObj = GameObject.FindWithTag("Col" + colLoop + "Row" + rowLoop);
                 // Built the same way as in TunOnObstacles, so the controller read here is the one
                 // whose flags Update wrote for this cell.
-                GameObject extraObj = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", colLoop), "Row"), rowLoop), "Extra"));
+                GameObject extraObj = GameObject.FindWithTag("Col" + colLoop + "Row" + rowLoop + "Extra");
                 // The Bg object is looked up for every cell but used only when the cell is hidden.
                 // FindWithTag throws when a tag is not defined in the project at all, so the Bg
                 // tags must exist even on a level where every cell stays in play. If the tag is
                 // defined but no active object carries it, bgObj is null and only the hide branch
                 // would fail.
-                GameObject bgObj = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", colLoop), "Row"), rowLoop), "Bg"));
+                GameObject bgObj = GameObject.FindWithTag("Col" + colLoop + "Row" + rowLoop + "Bg");
                 ((ObjectManagingObstacles)primaryObj.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraObj.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)primaryObj.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraObj.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)primaryObj.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraObj.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// This level sets its own move limit, score goal, texts and camera in Start. It then waits for
@@ -802,10 +801,10 @@ public class Level177Obstacles : MonoBehaviour {
 	public virtual void TunOnObstacles () {
 		for (int row = 1; row <= 9; row++) {
 			for (int column = 1; column <= 9; column++) {
-				// RuntimeServices.op_Addition from the Boo runtime joins the string and int
+				// The + operator joins the string and int
 				// operands as text. That is how "Col", 3, "Row", 7 and "Extra" become
 				// "Col3Row7Extra".
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -825,9 +824,9 @@ public class Level177Obstacles : MonoBehaviour {
 	public virtual void TransferVariablesToPlayerLayer () {
 		for (int row = 1; row <= 9; row++) {
 			for (int column = 1; column <= 9; column++) {
-				GameObject itemAtThisLocation = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", column), "Row"), row));
-				GameObject extraAtThisLocation = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", column), "Row"), row), "Extra"));
-				GameObject backgroundAtThisLocation = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", column), "Row"), row), "Bg"));
+				GameObject itemAtThisLocation = GameObject.FindWithTag("Col" + column + "Row" + row);
+				GameObject extraAtThisLocation = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
+				GameObject backgroundAtThisLocation = GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
 				((ObjectManagingObstacles)itemAtThisLocation.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraAtThisLocation.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)itemAtThisLocation.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraAtThisLocation.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)itemAtThisLocation.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraAtThisLocation.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

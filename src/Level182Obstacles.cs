@@ -850,11 +850,11 @@ public class Level182Obstacles : UnityEngine.MonoBehaviour {
             int col = 1;
             while (col <= 9)
             {
-                // The tag is built as "Col" + col + "Row" + row + "Extra". Boo's runtime addition
+                // The tag is built as "Col" + col + "Row" + row + "Extra". String addition
                 // turns each int into its decimal text, so col 3 and row 7 give "Col3Row7Extra".
                 // The numbers have no zero padding, so these tags must match the literal tags used
                 // in Update character for character.
-                matchObject = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", col), "Row"), row), "Extra"));
+                matchObject = UnityEngine.GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
                 ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController))) as ObstacleObjectMaterialController).SwapTextures();
                 col++;
             }
@@ -886,13 +886,13 @@ public class Level182Obstacles : UnityEngine.MonoBehaviour {
                 // This uses the same naming scheme without a suffix, so col 3 and row 7 find the
                 // object tagged "Col3Row7". That object must carry the ObjectManagingObstacles
                 // component that receives the copied flags.
-                UnityEngine.GameObject cell = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", col), "Row"), row));
+                UnityEngine.GameObject cell = UnityEngine.GameObject.FindWithTag("Col" + col + "Row" + row);
                 // The Extra object is the source of the flags. It is the same object that Update
                 // configured and that TunOnObstacles refreshed.
-                UnityEngine.GameObject extra = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", col), "Row"), row), "Extra"));
+                UnityEngine.GameObject extra = UnityEngine.GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
                 // The background object is used below only when the cell is hidden. Col 3 and row
                 // 7 give "Col3Row7Bg".
-                UnityEngine.GameObject background = UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", col), "Row"), row), "Bg"));
+                UnityEngine.GameObject background = UnityEngine.GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
                 ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles))) as ObjectManagingObstacles).inScene = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController))) as ObstacleObjectMaterialController).inScene;
                 ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles))) as ObjectManagingObstacles).clear = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController))) as ObstacleObjectMaterialController).clear;
                 ((ObjectManagingObstacles)(cell.GetComponent(typeof(ObjectManagingObstacles))) as ObjectManagingObstacles).brick = ((ObstacleObjectMaterialController)(extra.GetComponent(typeof(ObstacleObjectMaterialController))) as ObstacleObjectMaterialController).brick;

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -810,7 +809,7 @@ public class Level184Obstacles : MonoBehaviour {
 				// The tag is built from column j and row i. For example, i = 2 and j = 5 give
 				// "Col5Row2Extra", so the outer loop walks rows and the inner loop walks columns.
 				// All 81 tags from Col1Row1Extra to Col9Row9Extra must resolve.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -828,11 +827,11 @@ public class Level184Obstacles : MonoBehaviour {
 				// Each cell has three tagged objects. The plain "Col{j}Row{i}" object carries
 				// ObjectManagingObstacles, its "Extra" twin carries the flags written in Update,
 				// and its "Bg" object is only touched here to hide its renderer.
-				GameObject gameObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
+				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// The seven copies below must cover every flag Update writes. A flag set on the
 				// Extra object but not copied here never reaches ObjectManagingObstacles.
-				GameObject gameObject2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
-				GameObject gameObject3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Sets up one level. Start fills in this level's limits and messages. Update then waits until
@@ -867,7 +866,7 @@ public class Level186Obstacles : MonoBehaviour
 				// Builds the tag by joining text and numbers. For example, i = 2 and j = 5 give
 				// "Col5Row2Extra". Tags are case-sensitive, so the scene tags must use exactly
 				// this spelling.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -892,12 +891,12 @@ public class Level186Obstacles : MonoBehaviour
 			{
 				// Playing-layer object for the cell, such as "Col5Row2" for i = 2 and j = 5. It
 				// receives the flags.
-				var refA = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i));
+				var refA = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// Source of the flags: the obstacle object set up in Update.
-				var refB = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"));
+				var refB = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// Background object for the same cell. It is touched only by the hide branch
 				// below.
-				var refC = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"));
+				var refC = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

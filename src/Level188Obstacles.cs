@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Level setup for one board. Start fixes the camera and the level rules, and Update applies the 9
@@ -930,7 +929,7 @@ public class Level188Obstacles : UnityEngine.MonoBehaviour
                 // visited exactly once. For example, col = 2 and row = 5 gives "Col5Row2Extra".
                 // The visiting order steps through the Col number fastest: Col1Row1, Col2Row1 …
                 // Col9Row1, then Col1Row2.
-                matchObject = UnityEngine.GameObject.FindWithTag(("Col" + (row)) + ("Row" + (col)) + "Extra");
+                matchObject = UnityEngine.GameObject.FindWithTag("Col" + row + "Row" + col + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -959,9 +958,9 @@ public class Level188Obstacles : UnityEngine.MonoBehaviour
                 // Example: col = 2, row = 5 looks up "Col5Row2", "Col5Row2Extra" and "Col5Row2Bg".
                 // The player and Extra objects are dereferenced for every cell, so both must exist
                 // with their components. The Bg object is only dereferenced for hidden cells.
-                UnityEngine.GameObject player = UnityEngine.GameObject.FindWithTag(("Col" + (row)) + ("Row" + (col)));
-                UnityEngine.GameObject extra = UnityEngine.GameObject.FindWithTag(("Col" + (row)) + ("Row" + (col)) + "Extra");
-                UnityEngine.GameObject background = UnityEngine.GameObject.FindWithTag(("Col" + (row)) + ("Row" + (col)) + "Bg");
+                UnityEngine.GameObject player = UnityEngine.GameObject.FindWithTag("Col" + row + "Row" + col);
+                UnityEngine.GameObject extra = UnityEngine.GameObject.FindWithTag("Col" + row + "Row" + col + "Extra");
+                UnityEngine.GameObject background = UnityEngine.GameObject.FindWithTag("Col" + row + "Row" + col + "Bg");
 
                 ((ObjectManagingObstacles)player.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)player.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;

@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using UnityEngine;
 
@@ -919,10 +918,10 @@ public class Level189Obstacles : MonoBehaviour
         {
             for (int col = 1; col <= 9; col++)
             {
-                // Boo's op_Addition converts the ints to text while concatenating. With col 3 and
+                // The + operator converts the ints to text while concatenating. With col 3 and
                 // row 7 this builds "Col3Row7Extra". An undefined tag makes FindWithTag throw. A
                 // tag with no active object gives null, and GetComponent on null then throws.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
                 ((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -947,23 +946,23 @@ public class Level189Obstacles : MonoBehaviour
             {
                 // obj2 is the overlay whose flags were set in Update. It is read once per cell and
                 // its renderer is hidden along with the others.
-                GameObject obj2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "Extra"));
+                GameObject obj2 = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 
                 // Appending "" leaves the bare piece tag, e.g. "Col3Row7". This is the same object
                 // that received the flags above, and it is the one whose renderer is hidden below.
-                GameObject obj3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), ""));
+                GameObject obj3 = GameObject.FindWithTag("Col" + col + "Row" + row + "");
                 // The "Bg" suffix picks the cell's background object, e.g. "Col3Row7Bg". It has to
                 // exist for every cell even when inScene is true, because it is looked up before
                 // the inScene test.
-                GameObject obj4 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "Bg"));
+                GameObject obj4 = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 
 
                 // This reads inScene back from the piece that was just written, so it matches the
@@ -971,7 +970,7 @@ public class Level189Obstacles : MonoBehaviour
                 // them, so a cell hidden earlier stays hidden even if its flag later turns true.
                 // For the layout set in Update, all 81 cells have inScene true, so nothing is
                 // hidden.
-                if (!((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).inScene)
+                if (!((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).inScene)
                 {
                     // Disabling a renderer only stops drawing. The object stays active and its
                     // scripts keep running. obj3, obj2 and obj4 each need a Renderer component or

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Per-level setup component. Start fills in the level's numbers and messages. When
@@ -927,11 +926,11 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         {
             for(var Col = 1; Col <= 9; Col++)
             {
-                // RuntimeServices.op_Addition joins the pieces into a tag one step at a time. For
+                // The + operator joins the pieces into a tag one step at a time. For
                 // Col = 4 and Row = 2: "Col" → "Col4" → "Col4Row" → "Col4Row2" → "Col4Row2Extra".
                 // SwapTextures is called on all 81 Extras, including the 20 whose inScene is
                 // false.
-                matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag((RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", Col), "Row"), Row), "Extra")))));
+                matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Extra")));
                 ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).SwapTextures();
             }
         }
@@ -956,9 +955,9 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
                 // and Row = 7 they are "Col3Row7", "Col3Row7Extra" and "Col3Row7Bg". Every one of
                 // the 81 cells needs all three tagged and active, including cells that end up
                 // hidden, because the lookups happen before the inScene test.
-                var theSquare = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag((RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", Col), "Row"), Row)))));
-                var theExtra = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag((RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", Col), "Row"), Row), "Extra")))));
-                var theBg = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag((RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", Col), "Row"), Row), "Bg")))));
+                var theSquare = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row)));
+                var theExtra = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Extra")));
+                var theBg = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Bg")));
                 ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
                 ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
                 ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).brick;

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -857,7 +856,7 @@ public class Level192Obstacles : MonoBehaviour
 				// The tag is built by concatenating the loop integers, e.g. _i = 3 and _j = 7 give
 				// "Col3Row7Extra". Single digits get no zero padding, matching the literal tags
 				// written in Update.
-				matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", _i), "Row"), _j), "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -882,11 +881,11 @@ public class Level192Obstacles : MonoBehaviour
 				// matching Extra object and the matching Bg object. All 243 tags must sit on
 				// active objects, or a null reference ends the pass partway through the board.
 				GameObject _os = default(GameObject);
-				_os = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", _i), "Row"), _j));
+				_os = GameObject.FindWithTag("Col" + _i + "Row" + _j);
 				GameObject _osExtra = default(GameObject);
-				_osExtra = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", _i), "Row"), _j), "Extra"));
+				_osExtra = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Extra");
 				GameObject _osBg = default(GameObject);
-				_osBg = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", _i), "Row"), _j), "Bg"));
+				_osBg = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Bg");
 				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -118,7 +118,7 @@ public virtual  void  TunOnObstacles (){
 	// case 7 and 8 in the switch for both the extra and the bg game board Objects. 
 	for(int Row =  1 ; Row <=  9 ; Row ++){ 
 		for(int Col =  1 ; Col <=  9 ; Col ++){ 
-			matchObject = GameObject.FindWithTag (((((("Col" + Col) + "Row") + Row) + "Extra")));
+			matchObject = GameObject.FindWithTag ("Col" + Col + "Row" + Row + "Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures ()  ; 
 		} 
 	} 
@@ -133,9 +133,9 @@ public virtual  void  TransferVariablesToPlayerLayer (){
 		for(int Col =  1 ; Col <=  9 ; Col ++){ 
 			// Board, Extra and Bg tags differ only by suffix; any missing tag leaves a null object
 			// and the component access below throws.
-			GameObject  Board  = GameObject.FindWithTag (((("Col" + Col) + "Row") + Row));
-			GameObject  Extra  = GameObject.FindWithTag (((((("Col" + Col) + "Row") + Row) + "Extra")));
-			GameObject  Bg  = GameObject.FindWithTag (((((("Col" + Col) + "Row") + Row) + "Bg")));
+			GameObject  Board  = GameObject.FindWithTag ("Col" + Col + "Row" + Row);
+			GameObject  Extra  = GameObject.FindWithTag ("Col" + Col + "Row" + Row + "Extra");
+			GameObject  Bg  = GameObject.FindWithTag ("Col" + Col + "Row" + Row + "Bg");
 			// Update the values to be the sam value to allow player layer to discover what the 
 			// layout of the object is.  Maybe set up an object for each level.  We'll have to think 
 			// about that for a little bit. 
