@@ -21,7 +21,7 @@ public class Level152Obstacles : MonoBehaviour
 	/// Scratch reference reused for every cell lookup in Update and TunOnObstacles. It only ever
 	/// holds the cell touched last and carries nothing from one cell to the next.
 	/// </summary>
-	private UnityEngine.GameObject matchObject;
+	private GameObject matchObject;
 	/// <summary>
 	/// Start assigns every one of these level settings, so values typed into the Inspector for them
 	/// are overwritten when play begins.
@@ -58,11 +58,11 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  Start()
 	{
-		UnityEngine.Camera mainCam_Script = null;
+		Camera mainCam_Script = null;
 		// GameObject.Find matches by name and returns only active objects. If
 		// "Main_Camera_Game_Play" is missing or inactive it returns null, and the .camera access
 		// on this line throws NullReferenceException.
-		mainCam_Script = ((UnityEngine.Camera)(UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera));
+		mainCam_Script = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)mainCam_Script.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 5.25f;
 		// This value is written into the camera's local y coordinate below. It is a position, not
 		// a rate, and nothing in this method uses it as a speed.
@@ -70,10 +70,10 @@ public class Level152Obstacles : MonoBehaviour
 		// Vector3 is a struct, so localPosition hands back a copy. The copy is edited and assigned
 		// back in full, because assigning to transform.localPosition.y directly does not compile
 		// in C#. Only y changes; x and z keep the values the camera already had.
-		UnityEngine.Vector3 newCamPos = mainCam_Script.transform.localPosition;
+		Vector3 newCamPos = mainCam_Script.transform.localPosition;
 		float _tmp0 = moveSpeedCameraToGamePos;
 		newCamPos.y = _tmp0;
-		UnityEngine.Vector3 _tmp1 = newCamPos;
+		Vector3 _tmp1 = newCamPos;
 		// Writing the whole vector back is what moves the camera. The move happens in one step
 		// here, with no interpolation in this method.
 		mainCam_Script.transform.localPosition = _tmp1;
@@ -144,7 +144,7 @@ public class Level152Obstacles : MonoBehaviour
 			// cells are not set. GetComponent is repeated for each field and returns the same
 			// first ObstacleObjectMaterialController on that object each time. Column 1, rows 1 to
 			// 9: all hidden.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -153,7 +153,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -162,7 +162,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -171,7 +171,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -180,7 +180,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -189,7 +189,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -198,7 +198,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -207,7 +207,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -216,7 +216,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -226,7 +226,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 2, rows 1 to 9: all hidden, with exactly the same flags as column 1.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -235,7 +235,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -244,7 +244,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -253,7 +253,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -262,7 +262,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -271,7 +271,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -280,7 +280,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -289,7 +289,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -298,7 +298,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -309,7 +309,7 @@ public class Level152Obstacles : MonoBehaviour
 			
 			// Column 3, rows 1 to 4: hidden. From row 5 onward this column switches to the wrapped
 			// setting.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -318,7 +318,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -327,7 +327,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -336,7 +336,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -349,7 +349,7 @@ public class Level152Obstacles : MonoBehaviour
 			// cells with inScene and wrapper set to true; the other 56 of the 81 cells are hidden.
 			// Apart from wrapper, these cells carry the same flags as a plain tile: clear true,
 			// and extraWrapper, bars, brick and milk false.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -358,7 +358,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -367,7 +367,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -376,7 +376,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -385,7 +385,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -395,7 +395,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 4, rows 1 to 4: hidden. This is the same split as column 3.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -404,7 +404,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -413,7 +413,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -422,7 +422,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -432,7 +432,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 4, rows 5 to 9: wrapped, matching the rows used in column 3.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -441,7 +441,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -450,7 +450,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -459,7 +459,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -468,7 +468,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -478,7 +478,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 5, rows 1 to 4: hidden.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -487,7 +487,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -496,7 +496,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -505,7 +505,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -516,7 +516,7 @@ public class Level152Obstacles : MonoBehaviour
 			
 			// Column 5, rows 5 to 9: wrapped. Col5Row7 is the centre of the block, the middle of
 			// columns 3 to 7 and of rows 5 to 9.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -525,7 +525,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -534,7 +534,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -543,7 +543,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -552,7 +552,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -562,7 +562,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 6, rows 1 to 4: hidden.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -571,7 +571,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -580,7 +580,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -589,7 +589,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -599,7 +599,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 6, rows 5 to 9: wrapped.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -608,7 +608,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -617,7 +617,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -626,7 +626,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -635,7 +635,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -645,7 +645,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 7, rows 1 to 4: hidden.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -654,7 +654,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -663,7 +663,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -672,7 +672,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -683,7 +683,7 @@ public class Level152Obstacles : MonoBehaviour
 			
 			// Column 7, rows 5 to 9: wrapped. This is the last column of the block, which makes 5
 			// wrapped columns of 5 rows each.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -692,7 +692,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -701,7 +701,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -710,7 +710,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -719,7 +719,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -729,7 +729,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 8, rows 1 to 9: all hidden. The wrapped block does not reach columns 8 or 9.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -738,7 +738,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -747,7 +747,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -756,7 +756,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -765,7 +765,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -774,7 +774,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -783,7 +783,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -792,7 +792,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -801,7 +801,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -813,7 +813,7 @@ public class Level152Obstacles : MonoBehaviour
 			// Column 9, rows 1 to 9: all hidden. Hidden cells in total: 9 + 9 in columns 1 and 2,
 			// 4 × 5 = 20 in the top rows of columns 3 to 7, and 9 + 9 in columns 8 and 9, which
 			// gives 56.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -822,7 +822,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -831,7 +831,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -840,7 +840,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -849,7 +849,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -858,7 +858,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -867,7 +867,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -876,7 +876,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -887,7 +887,7 @@ public class Level152Obstacles : MonoBehaviour
 			
 			// Last cell. After this block every one of the 81 cells carries a full set of flags,
 			// which TunOnObstacles relies on.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -919,7 +919,7 @@ public class Level152Obstacles : MonoBehaviour
 				// The tag is built by string concatenation, with the column j placed before the
 				// row i. For example, i = 5 and j = 3 give "Col3Row5Extra", the first wrapped
 				// cell.
-				matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra")));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -943,9 +943,9 @@ public class Level152Obstacles : MonoBehaviour
 				// For i = 2 and j = 8, the three tags are "Col8Row2", "Col8Row2Extra" and
 				// "Col8Row2Bg". All three must resolve to active objects, or the accesses further
 				// down throw.
-				UnityEngine.GameObject tileTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i)));
-				UnityEngine.GameObject obstacleTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Extra")));
-				UnityEngine.GameObject backgroundTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + j + "Row" + i + "Bg")));
+				GameObject tileTextureManager = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject obstacleTextureManager = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject backgroundTextureManager = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				
 				((ObjectManagingObstacles)tileTextureManager.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obstacleTextureManager.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)tileTextureManager.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obstacleTextureManager.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
@@ -976,12 +976,12 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  UpdateText()
 	{
-		UnityEngine.GameObject instructionsDisplay = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Instructions")));
-		((UnityEngine.TextMesh)instructionsDisplay.GetComponent(typeof(UnityEngine.TextMesh))).text = instructionMessage;
+		GameObject instructionsDisplay = GameObject.Find("Instructions");
+		((TextMesh)instructionsDisplay.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		
 		// "Scripts" is expected to carry a checkForEndOfLevel component. If that component is
 		// absent, the cast yields null and setting winMessage throws.
-		UnityEngine.GameObject scriptHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Scripts")));
+		GameObject scriptHolder = GameObject.Find("Scripts");
 		((checkForEndOfLevel)scriptHolder.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
 		((checkForEndOfLevel)scriptHolder.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
@@ -992,7 +992,7 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetTimer()
 	{
-		UnityEngine.GameObject countdownHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("countdownTime")));
+		GameObject countdownHolder = GameObject.Find("countdownTime");
 		((timerController)countdownHolder.GetComponent(typeof(timerController))).timer = timerLength;
 		((timerController)countdownHolder.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
@@ -1003,7 +1003,7 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetTimerOff()
 	{
-		UnityEngine.GameObject countdownHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("countdownTime")));
+		GameObject countdownHolder = GameObject.Find("countdownTime");
 		((timerController)countdownHolder.GetComponent(typeof(timerController))).timer = 10000000;
 		((timerController)countdownHolder.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
@@ -1016,7 +1016,7 @@ public class Level152Obstacles : MonoBehaviour
 	{
 		// The "moves" object must be active and carry a movesController, or the assignments below
 		// throw.
-		UnityEngine.GameObject movesHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("moves")));
+		GameObject movesHolder = GameObject.Find("moves");
 		((movesController)movesHolder.GetComponent(typeof(movesController))).movesLeft = movesLeft;
 		((movesController)movesHolder.GetComponent(typeof(movesController))).useMoves = true;
 		((movesController)movesHolder.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
@@ -1029,12 +1029,12 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetHighScore()
 	{
-		UnityEngine.GameObject scoreTargetHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("ScoreGoal")));
+		GameObject scoreTargetHolder = GameObject.Find("ScoreGoal");
 		((scoreGoalController)scoreTargetHolder.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
 		((scoreGoalController)scoreTargetHolder.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// The running score sits on a different object ("Score") from the goal ("ScoreGoal"). Both
 		// must be active for the lookups by name to succeed.
-		UnityEngine.GameObject scoreHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Score")));
+		GameObject scoreHolder = GameObject.Find("Score");
 		((LevelScore)scoreHolder.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 	

@@ -59,7 +59,7 @@ public class Level157Obstacles : MonoBehaviour
         // camera leaves a null here, and the member access on it throws. The legacy camera
         // shortcut is null on an object without a Camera component, which makes the next line
         // throw.
-        gameCamera = (Camera) GameObject.Find("Main_Camera_Game_Play").camera; 
+        gameCamera = GameObject.Find("Main_Camera_Game_Play").camera; 
 		((CameraMovement)gameCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// Vector3 is a struct, so localPosition is read into a copy, edited and written back;
 		// assigning to transform.localPosition.y directly does not compile. Only y is set to 0,

@@ -45,7 +45,7 @@ public class Level161Obstacles : MonoBehaviour {
 		// Finds the camera object by name. If the scene has no active object called
 		// "Main_Camera_Game_Play", Find returns null and the next access throws. None of the level
 		// settings below is assigned in that case.
-		zoomOutSomeToHelpWithBlueDots = ((Camera)(GameObject.Find("Main_Camera_Game_Play").camera));
+		zoomOutSomeToHelpWithBlueDots = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)(zoomOutSomeToHelpWithBlueDots.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
 		// Vector3 is a struct, so localPosition is read into a copy, edited and written back.
 		// Assigning to transform.localPosition.y directly does not compile.

@@ -55,16 +55,16 @@ public class Level164Obstacles : MonoBehaviour
 		// GameObject.Find returns null if no active object has this exact name. The .camera and
 		// GetComponent calls then throw, so the scene must contain an active
 		// "Main_Camera_Game_Play" with a CameraMovement component.
-		mainCamera = ((GameObject) GameObject.Find("Main_Camera_Game_Play")).camera;
-		((CameraMovement) ((Component) mainCamera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement) mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		float targetY = 0;
 		// transform.localPosition returns a Vector3, which is a struct. Changing y on the copy has
 		// no effect until the whole vector is written back below.
-		Vector3 localPosition = ((Component) mainCamera).transform.localPosition;
+		Vector3 localPosition = mainCamera.transform.localPosition;
 		Vector3 assignedPosition = localPosition;
 		float assignedY;
 		localPosition.y = assignedY = targetY;
-		((Component) mainCamera).transform.localPosition = assignedPosition = localPosition;
+		mainCamera.transform.localPosition = assignedPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff rather than SetTimer, so timerLength is
 		// not passed on for this level.
 		useTimer = false;

@@ -84,7 +84,7 @@ public string instructionMessage;// what are the player's instructions
 	        // returns null when none matches, in which case the next line throws.
 	        Camera mainCamera = null; 
 		// .camera gives the Camera component on that object, or null if it has none.
-		mainCamera = (Camera)GameObject.Find ("Main_Camera_Game_Play").camera;
+		mainCamera = GameObject.Find ("Main_Camera_Game_Play").camera;
       ((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         // Vector3 is a struct, so the position is read, rebuilt and assigned whole. Setting
         // localPosition.y on its own would not compile.

@@ -41,14 +41,14 @@ public class Level170Obstacles : MonoBehaviour
     {
         Camera cam = default(Camera);
         cam = GameObject.Find(@"Main_Camera_Game_Play").camera;
-        ((CameraMovement)(((Component)(cam)).GetComponent(typeof(CameraMovement)))).
+        ((CameraMovement)(cam.GetComponent(typeof(CameraMovement)))).
             CameraZoomTarget = 8.91F;
         float newY = 0F;
         // Vector3 is a struct, so the changed copy has to be written back. Only y changes; x and z
         // keep their scene values.
-        Vector3 u = ((Component)(cam)).transform.localPosition;
+        Vector3 u = cam.transform.localPosition;
         u.y = newY;
-        ((Component)(cam)).transform.localPosition = u;
+        cam.transform.localPosition = u;
         useTimer = false;
         timerLength = 8000;
         useMovesThisLevel = true;

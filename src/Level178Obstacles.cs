@@ -71,14 +71,13 @@ public class Level178Obstacles : MonoBehaviour {
 		// or has no Camera, the lines below throw. The local is named Camera like the type, and
 		// Camera.transform below reads this local.
 		Camera Camera = GameObject.Find(("Main_Camera_Game_Play")).camera;
-		// GetComponent returns null when the component is absent, and both casts pass that null
+		// GetComponent returns null when the component is absent, and the cast passes that null
 		// through, so the failure shows only when CameraZoomTarget is assigned. This local named
 		// camera hides the inherited camera property for the rest of Start.
-		CameraMovement camera = ((CameraMovement)(Camera.GetComponent(typeof(CameraMovement))) as CameraMovement);
-		// Convert.ToSingle turns the double literal 8.91 into a float.
-		camera.CameraZoomTarget = Convert.ToSingle(8.91);
+		CameraMovement camera = (CameraMovement)Camera.GetComponent(typeof(CameraMovement));
+		camera.CameraZoomTarget = 8.91f;
 		// The camera's height for this level is 0.
-		float temp = Convert.ToSingle(0);
+		float temp = 0f;
 		// localPosition hands back a Vector3, which is a struct, and C# does not allow assigning
 		// transform.localPosition.y directly. The copy is therefore edited and written back as a
 		// whole.

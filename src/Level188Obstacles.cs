@@ -51,7 +51,7 @@ public class Level188Obstacles : UnityEngine.MonoBehaviour
         // GameObject.Find sees only active objects. If "Main_Camera_Game_Play" is inactive or
         // lacks a Camera or CameraMovement component, the lines below throw.
         gameCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
-        ((CameraMovement)(UnityEngine.Component)gameCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 1 * 8.91F;
+        ((CameraMovement)gameCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 1 * 8.91F;
         // The zoom target is 1 * 8.91 = 8.91, and the camera's local y becomes 0 * 1 = 0. Local x
         // and z keep their current values.
         float localPositionY;

@@ -48,8 +48,8 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         // Camera, and that Camera's GameObject must carry a CameraMovement component, for the zoom
         // assignment below to work. Only CameraZoomTarget is set, to 8.91; this method does not
         // set the camera's size or field of view directly.
-        cameraFine = ((UnityEngine.Camera)(UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera));
-        ((CameraMovement)(((UnityEngine.Component)(cameraFine)).GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
+        cameraFine = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
+        ((CameraMovement)(cameraFine.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
         // This local is never assigned, so it holds the float default of 0. Only the y component
         // of the camera's local position is changed. For example, a localPosition of (2, 5, -10)
         // becomes (2, 0, -10).
@@ -57,9 +57,9 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         // Vector3 is a value type, so localPosition hands back a copy. The copy is changed and
         // then assigned back on the next line. Setting .y straight on transform.localPosition
         // would not compile in C#.
-        var pos = ((UnityEngine.Transform)(((UnityEngine.Component)(cameraFine)).transform)).localPosition;
+        var pos = cameraFine.transform.localPosition;
         pos.y = xSetting;
-        ((UnityEngine.Transform)(((UnityEngine.Component)(cameraFine)).transform)).localPosition = pos;
+        cameraFine.transform.localPosition = pos;
 
         useTimer = false;
         // Only SetTimer reads this value, and Update calls SetTimer only while useTimer is true.
@@ -142,7 +142,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // it; either way the lines after it fail. With several objects on one tag, only one of
             // them is set. Column 1: rows 1-4 are out of play, row 5 is a brick, row 6 bars, rows
             // 7 and 9 wrapper with extraWrapper, and row 8 wrapper only.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -151,7 +151,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -160,7 +160,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -169,7 +169,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -181,7 +181,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // First cell of column 1 in play, from |1 − 5| + 1 = 5. Hidden cells keep clear = true
             // and every other flag false. Cells in play differ from them through inScene plus at
             // most one obstacle kind.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -190,7 +190,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -199,7 +199,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -208,7 +208,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -217,7 +217,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col1Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -230,7 +230,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // brick, row 5 bars, rows 6 and 8 wrapper with extraWrapper, and rows 7 and 9 wrapper
             // only. Throughout the board, the first cell in play in column c is at row |c − 5| +
             // 1; for column 2 that is |2 − 5| + 1 = 4.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -239,7 +239,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -248,7 +248,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -257,7 +257,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -266,7 +266,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -275,7 +275,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -284,7 +284,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -293,7 +293,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -302,7 +302,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col2Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -315,7 +315,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // with extraWrapper, and rows 6 and 8 wrapper only. From the row after the bars,
             // wrapper with extraWrapper and wrapper only alternate, starting with the extraWrapper
             // pair.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -324,7 +324,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -333,7 +333,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -342,7 +342,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -351,7 +351,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -360,7 +360,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -369,7 +369,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -378,7 +378,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -387,7 +387,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col3Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -400,7 +400,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // wrapper with extraWrapper, and rows 5, 7 and 9 wrapper only. Columns c and 10 − c
             // carry identical blocks, so an edit here has a mirror in column 6 if the layout is to
             // stay symmetric.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -409,7 +409,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -418,7 +418,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -427,7 +427,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -436,7 +436,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -445,7 +445,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -454,7 +454,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -463,7 +463,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -472,7 +472,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col4Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -484,7 +484,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // Column 5 is the only column with row 1 in play, so the shape's point is here. Row 1
             // is a brick, row 2 bars, rows 3, 5 and 7 wrapper with extraWrapper, and rows 4, 6 and
             // 8 wrapper only.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -493,7 +493,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -502,7 +502,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -511,7 +511,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -520,7 +520,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -529,7 +529,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -538,7 +538,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -547,7 +547,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -558,7 +558,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
 
             // Row 9 of column 5 is a brick rather than a wrapper. This makes column 5 the only
             // column with two bricks, and the board total 10 bricks rather than 9.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col5Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -569,7 +569,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
 
             // Column 6 mirrors column 4: row 1 hidden, row 2 brick, row 3 bars, rows 4, 6 and 8
             // wrapper with extraWrapper, and rows 5, 7 and 9 wrapper only.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -578,7 +578,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -587,7 +587,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -596,7 +596,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -605,7 +605,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -614,7 +614,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -623,7 +623,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -632,7 +632,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -641,7 +641,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col6Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -652,7 +652,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
 
             // Column 7 mirrors column 3: rows 1-2 hidden, row 3 brick, row 4 bars, rows 5, 7 and 9
             // wrapper with extraWrapper, and rows 6 and 8 wrapper only.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -661,7 +661,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -670,7 +670,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -679,7 +679,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -688,7 +688,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -697,7 +697,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -706,7 +706,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -715,7 +715,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -724,7 +724,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col7Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -735,7 +735,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
 
             // Column 8 mirrors column 2: rows 1-3 hidden, row 4 brick, row 5 bars, rows 6 and 8
             // wrapper with extraWrapper, and rows 7 and 9 wrapper only.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -744,7 +744,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -753,7 +753,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -762,7 +762,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -771,7 +771,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -780,7 +780,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -789,7 +789,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -798,7 +798,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -807,7 +807,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col8Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -821,7 +821,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             // per column are 4, 3, 2, 1, 0, 1, 2, 3, 4 = 20, leaving 61 in play. Those are 10
             // bricks, 9 bars, 23 wrapper with extraWrapper and 19 wrapper only (10 + 9 + 23 + 19 =
             // 61). In this layout extraWrapper is true only where wrapper is also true.
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row1Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row1Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -830,7 +830,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row2Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row2Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -839,7 +839,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row3Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row3Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -848,7 +848,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row4Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row4Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -857,7 +857,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row5Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row5Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -866,7 +866,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row6Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row6Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = false;
@@ -875,7 +875,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row7Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row7Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -884,7 +884,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row8Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row8Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -893,7 +893,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).brick = false;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).milk = false;
 
-            matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row9Extra")));
+            matchObject = UnityEngine.GameObject.FindWithTag("Col9Row9Extra");
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).clear = true;
             ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper = true;
@@ -930,7 +930,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
                 // Col = 4 and Row = 2: "Col" → "Col4" → "Col4Row" → "Col4Row2" → "Col4Row2Extra".
                 // SwapTextures is called on all 81 Extras, including the 20 whose inScene is
                 // false.
-                matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Extra")));
+                matchObject = UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Extra");
                 ((ObstacleObjectMaterialController)(matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))).SwapTextures();
             }
         }
@@ -955,9 +955,9 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
                 // and Row = 7 they are "Col3Row7", "Col3Row7Extra" and "Col3Row7Bg". Every one of
                 // the 81 cells needs all three tagged and active, including cells that end up
                 // hidden, because the lookups happen before the inScene test.
-                var theSquare = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row)));
-                var theExtra = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Extra")));
-                var theBg = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Bg")));
+                var theSquare = UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row);
+                var theExtra = UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Extra");
+                var theBg = UnityEngine.GameObject.FindWithTag("Col" + Col + "Row" + Row + "Bg");
                 ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
                 ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
                 ((ObjectManagingObstacles)(theSquare.GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(theExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).brick;
@@ -993,11 +993,11 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         var Instructions = default(UnityEngine.GameObject);
         // Found by name on every call. GameObject.Find gives null for a missing or inactive
         // object, which makes the next line throw.
-        Instructions = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Instructions")));
+        Instructions = UnityEngine.GameObject.Find("Instructions");
         ((UnityEngine.TextMesh)(Instructions.GetComponent(typeof(UnityEngine.TextMesh)))).text = instructionMessage;
         var Scripts = default(UnityEngine.GameObject);
         // The "Scripts" object is looked up once and used for both message assignments.
-        Scripts = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Scripts")));
+        Scripts = UnityEngine.GameObject.Find("Scripts");
         ((checkForEndOfLevel)(Scripts.GetComponent(typeof(checkForEndOfLevel)))).winMessage = winMessage;
         ((checkForEndOfLevel)(Scripts.GetComponent(typeof(checkForEndOfLevel)))).loseMessage = loseMessage;
     }
@@ -1011,7 +1011,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
         var countdownTime = default(UnityEngine.GameObject);
         // Needs an active object named "countdownTime" carrying timerController. The same object
         // is used by SetTimerOff.
-        countdownTime = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("countdownTime")));
+        countdownTime = UnityEngine.GameObject.Find("countdownTime");
 
         ((timerController)(countdownTime.GetComponent(typeof(timerController)))).timer = timerLength;
         ((timerController)(countdownTime.GetComponent(typeof(timerController)))).useTimerThisLevel = true;
@@ -1025,7 +1025,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     {
         var countdownTime = default(UnityEngine.GameObject);
         // Same lookup as in SetTimer. One of the two always runs when the level is built.
-        countdownTime = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("countdownTime")));
+        countdownTime = UnityEngine.GameObject.Find("countdownTime");
 
         ((timerController)(countdownTime.GetComponent(typeof(timerController)))).timer = 10000000;
         ((timerController)(countdownTime.GetComponent(typeof(timerController)))).useTimerThisLevel = false;
@@ -1040,7 +1040,7 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     {
         var moves = default(UnityEngine.GameObject);
         // Needs an active object named "moves" carrying movesController.
-        moves = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("moves")));
+        moves = UnityEngine.GameObject.Find("moves");
         ((movesController)(moves.GetComponent(typeof(movesController)))).movesLeft = movesLeft;
         ((movesController)(moves.GetComponent(typeof(movesController)))).useMoves = true;
         ((movesController)(moves.GetComponent(typeof(movesController)))).useMovesThisLevel = useMovesThisLevel;
@@ -1055,14 +1055,14 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     {
         var ScoreGoal = default(UnityEngine.GameObject);
         // Needs an active object named "ScoreGoal" carrying scoreGoalController.
-        ScoreGoal = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("ScoreGoal")));
+        ScoreGoal = UnityEngine.GameObject.Find("ScoreGoal");
         ((scoreGoalController)(ScoreGoal.GetComponent(typeof(scoreGoalController)))).usescoreGoal = true;
         ((scoreGoalController)(ScoreGoal.GetComponent(typeof(scoreGoalController)))).scoreGoal = highScoreGoal;
 
         // The reset belongs to this method, so it happens only when useHighScore is true, and
         // again each time the setup flag is raised.
         var Score = default(UnityEngine.GameObject);
-        Score = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Score")));
+        Score = UnityEngine.GameObject.Find("Score");
         ((LevelScore)(Score.GetComponent(typeof(LevelScore)))).levelScore = 0;
     }
 }

@@ -952,7 +952,7 @@ public class Level194Obstacles : MonoBehaviour
 		// Found by exact name. If the object or its TextMesh is missing, the text assignment
 		// throws.
 		GameObject matchInstruct = GameObject.Find("Instructions");
-		((UnityEngine.TextMesh) matchInstruct.GetComponent(typeof(UnityEngine.TextMesh))).text			= instructionMessage;
+		((TextMesh) matchInstruct.GetComponent(typeof(TextMesh))).text			= instructionMessage;
 		
 		
         // checkForEndOfLevel must be on the object named Scripts. Each of the two assignments

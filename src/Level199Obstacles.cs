@@ -137,7 +137,7 @@ public class Level199Obstacles : MonoBehaviour
 			// are true everywhere. The layout repeats left to right and top to bottom: cell (c, r)
 			// holds the same flags as (10 − c, r) and (c, 10 − r). Changing one cell while keeping
 			// that pattern means changing up to three partner cells as well.
-			matchObject = GameObject.FindWithTag("Col1Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -147,7 +147,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col1Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -157,7 +157,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col1Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row3Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -166,7 +166,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col1Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -176,7 +176,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col1Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -185,7 +185,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col1Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -195,7 +195,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col1Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row7Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -204,7 +204,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col1Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row8Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -214,7 +214,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col1Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col1Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -226,7 +226,7 @@ public class Level199Obstacles : MonoBehaviour
 			// Column 2 from row 1 to row 9: bars, none, wrapper with extraWrapper, wrapper,
 			// wrapper with extraWrapper, wrapper, wrapper with extraWrapper, none, bars. Column 8
 			// repeats this list.
-			matchObject = GameObject.FindWithTag("Col2Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -238,7 +238,7 @@ public class Level199Obstacles : MonoBehaviour
 			
 			// This cell sets only inScene and clear, with no bars, brick or wrapper. The same
 			// holds for Col2Row8, Col8Row2 and Col8Row8, the only four such cells in the layout.
-			matchObject = GameObject.FindWithTag("Col2Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -247,7 +247,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col2Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row3Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -258,7 +258,7 @@ public class Level199Obstacles : MonoBehaviour
 			
 			// This cell has wrapper without extraWrapper. Col2Row6, Col8Row4 and Col8Row6 hold the
 			// same pair.
-			matchObject = GameObject.FindWithTag("Col2Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -268,7 +268,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col2Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -277,7 +277,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col2Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -287,7 +287,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col2Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row7Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -296,7 +296,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col2Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row8Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -306,7 +306,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col2Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col2Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -317,7 +317,7 @@ public class Level199Obstacles : MonoBehaviour
 			
 			// Column 3 has wrapper with extraWrapper in all nine rows except rows 4 and 6, which
 			// have wrapper only. Column 7 repeats this list.
-			matchObject = GameObject.FindWithTag("Col3Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -326,7 +326,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col3Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -336,7 +336,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col3Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row3Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -348,7 +348,7 @@ public class Level199Obstacles : MonoBehaviour
 			
 			// Row 4 here has wrapper only, as does row 6 of this column. These two are the only
 			// breaks in column 3.
-			matchObject = GameObject.FindWithTag("Col3Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -358,7 +358,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col3Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -367,7 +367,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col3Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -377,7 +377,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col3Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row7Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -386,7 +386,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col3Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row8Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -396,7 +396,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col3Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col3Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -407,7 +407,7 @@ public class Level199Obstacles : MonoBehaviour
 			
 			// Column 4 from row 1 to row 9: brick, wrapper, wrapper, wrapper, wrapper with
 			// extraWrapper, wrapper, wrapper, wrapper, brick. Column 6 repeats this list.
-			matchObject = GameObject.FindWithTag("Col4Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -416,7 +416,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col4Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -426,7 +426,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col4Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row3Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -435,7 +435,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col4Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -446,7 +446,7 @@ public class Level199Obstacles : MonoBehaviour
 			
 			
 			// Row 5 is the only cell in column 4 with extraWrapper. Col6Row5 matches it.
-			matchObject = GameObject.FindWithTag("Col4Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -455,7 +455,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col4Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -465,7 +465,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col4Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row7Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -474,7 +474,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col4Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row8Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -484,7 +484,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col4Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col4Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -495,7 +495,7 @@ public class Level199Obstacles : MonoBehaviour
 			
 			// Column 5 is the middle column and has no partner column. All nine rows carry wrapper
 			// with extraWrapper.
-			matchObject = GameObject.FindWithTag("Col5Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col5Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -504,17 +504,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col5Row2Extra") as GameObject;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
-			
-			
-			matchObject = GameObject.FindWithTag("Col5Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col5Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -524,7 +514,17 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col5Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col5Row3Extra");
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
+			
+			
+			matchObject = GameObject.FindWithTag("Col5Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -534,7 +534,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			// Col5Row5 is the centre cell. Its left-right and top-bottom partners are itself.
-			matchObject = GameObject.FindWithTag("Col5Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col5Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -543,26 +543,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col5Row6Extra") as GameObject;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
-			
-			
-			matchObject = GameObject.FindWithTag("Col5Row7Extra") as GameObject;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
-			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
-			
-			matchObject = GameObject.FindWithTag("Col5Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col5Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -572,7 +553,26 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col5Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col5Row7Extra");
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
+			
+			matchObject = GameObject.FindWithTag("Col5Row8Extra");
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper = true;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).bars = false;
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
+			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
+			
+			
+			matchObject = GameObject.FindWithTag("Col5Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -582,7 +582,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			// Column 6 holds the same flags as column 4, row for row.
-			matchObject = GameObject.FindWithTag("Col6Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -591,7 +591,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col6Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -601,7 +601,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col6Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row3Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -610,7 +610,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col6Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -620,7 +620,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col6Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -629,7 +629,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col6Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -639,7 +639,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col6Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row7Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -648,7 +648,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col6Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row8Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -658,7 +658,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col6Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col6Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -668,7 +668,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			// Column 7 holds the same flags as column 3, row for row.
-			matchObject = GameObject.FindWithTag("Col7Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -677,7 +677,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col7Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -687,7 +687,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col7Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row3Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -696,7 +696,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col7Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -706,7 +706,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col7Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -715,7 +715,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col7Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -725,7 +725,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col7Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row7Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -734,7 +734,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col7Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row8Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -744,7 +744,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col7Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col7Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -754,7 +754,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			// Column 8 holds the same flags as column 2, row for row.
-			matchObject = GameObject.FindWithTag("Col8Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -764,7 +764,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			// Like Col2Row2, this cell carries no obstacle flag, only inScene and clear.
-			matchObject = GameObject.FindWithTag("Col8Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -774,7 +774,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col8Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row3Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -784,7 +784,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col8Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -793,7 +793,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col8Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -803,7 +803,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col8Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -812,7 +812,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col8Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row7Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -822,7 +822,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col8Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row8Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -832,7 +832,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col8Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col8Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -842,7 +842,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			// Column 9 holds the same flags as column 1, row for row.
-			matchObject = GameObject.FindWithTag("Col9Row1Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row1Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -851,7 +851,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col9Row2Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row2Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -861,7 +861,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col9Row3Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row3Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -870,7 +870,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col9Row4Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row4Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -880,7 +880,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
 			
-			matchObject = GameObject.FindWithTag("Col9Row5Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row5Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -889,7 +889,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col9Row6Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row6Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -899,7 +899,7 @@ public class Level199Obstacles : MonoBehaviour
 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col9Row7Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row7Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true; 
@@ -908,7 +908,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col9Row8Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row8Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -917,7 +917,7 @@ public class Level199Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false; 
 			
-			matchObject = GameObject.FindWithTag("Col9Row9Extra") as GameObject;
+			matchObject = GameObject.FindWithTag("Col9Row9Extra");
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true; 
 			((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false; 
@@ -950,7 +950,7 @@ public class Level199Obstacles : MonoBehaviour
 				// FindWithTag returns null when no active object has the tag, and the GetComponent
 				// call below would then throw. All 81 tags from Col1Row1Extra to Col9Row9Extra
 				// need an active object. For myColumns 3 and myRows 7 the tag is "Col3Row7Extra".
-				matchObject = GameObject.FindWithTag("Col" +  myColumns  +  "Row"  +  myRows  +  "Extra")  as GameObject;
+				matchObject = GameObject.FindWithTag("Col" +  myColumns  +  "Row"  +  myRows  +  "Extra");
 				((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -978,9 +978,9 @@ public class Level199Obstacles : MonoBehaviour
 				// row 2 gives "Col4Row2", "Col4Row2Extra" and "Col4Row2Bg". Player and Obstacle
 				// are used for every cell, so both must exist and carry their components. The Bg
 				// object is looked up every time but only used when the cell is hidden.
-				GameObject Player = GameObject.FindWithTag("Col" +  theColumn  +  "Row"  +  myRow ) as GameObject;
-				GameObject Obstacle = GameObject.FindWithTag("Col" +  theColumn  +  "Row"  +  myRow + "Extra") as GameObject;
-				GameObject BackgroundsForObstacles = GameObject.FindWithTag("Col" +  theColumn  +  "Row"  +  myRow + "Bg") as GameObject;
+				GameObject Player = GameObject.FindWithTag("Col" +  theColumn  +  "Row"  +  myRow );
+				GameObject Obstacle = GameObject.FindWithTag("Col" +  theColumn  +  "Row"  +  myRow + "Extra");
+				GameObject BackgroundsForObstacles = GameObject.FindWithTag("Col" +  theColumn  +  "Row"  +  myRow + "Bg");
 				
 				//Transfer the variables from the ObstacleLayer to the PlayerLayer
 				((ObjectManagingObstacles) Player.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) Obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
@@ -1017,11 +1017,11 @@ public class Level199Obstacles : MonoBehaviour
 	public virtual void UpdateText()
 	{
 		// Find only sees active objects, so "Instructions" must be active when this runs.
-		GameObject Instructions = GameObject.Find("Instructions") as GameObject;
+		GameObject Instructions = GameObject.Find("Instructions");
 		((TextMesh) Instructions.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		// The win and lose text is handed to checkForEndOfLevel at setup. Changing winMessage or
 		// loseMessage after this call does not reach it unless UpdateText runs again.
-		GameObject scriptsController = GameObject.Find("Scripts") as GameObject;
+		GameObject scriptsController = GameObject.Find("Scripts");
 		((checkForEndOfLevel) scriptsController.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
 		((checkForEndOfLevel) scriptsController.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
@@ -1035,7 +1035,7 @@ public class Level199Obstacles : MonoBehaviour
 		// This local is named timerController, the same as the component type. From here on the
 		// bare name means this GameObject, so the type is reached through global::. Without that
 		// prefix the cast below would not compile.
-		GameObject timerController = GameObject.Find("countdownTime") as GameObject;
+		GameObject timerController = GameObject.Find("countdownTime");
 		((global::timerController) timerController . GetComponent(typeof(global::timerController))) . timer = timerLength; 
 		((global::timerController) timerController . GetComponent(typeof(global::timerController))) . useTimerThisLevel = true;
 	}
@@ -1049,7 +1049,7 @@ public class Level199Obstacles : MonoBehaviour
 		// The local again hides the timerController type, so global:: is needed in the casts
 		// below. On this path timerLength is never read, and the fixed 10000000 is written
 		// alongside useTimerThisLevel = false.
-		GameObject timerController = GameObject.Find("countdownTime") as GameObject;
+		GameObject timerController = GameObject.Find("countdownTime");
 		((global::timerController) timerController . GetComponent(typeof(global::timerController))) . timer = 10000000;
 		((global::timerController) timerController . GetComponent(typeof(global::timerController))) . useTimerThisLevel = false;
 	}
@@ -1063,7 +1063,7 @@ public class Level199Obstacles : MonoBehaviour
 	public virtual void SetMovesVariable()
 	{
 		//Play with the moves variable
-		GameObject temp = GameObject.Find("moves") as GameObject;
+		GameObject temp = GameObject.Find("moves");
 		((movesController) temp.GetComponent(typeof(movesController))).movesLeft = movesLeft;
 		((movesController) temp.GetComponent(typeof(movesController))).useMoves = true;
 		((movesController) temp.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
@@ -1080,13 +1080,13 @@ public class Level199Obstacles : MonoBehaviour
 	{
 		// Find needs an active "ScoreGoal" object carrying scoreGoalController, or the next line
 		// throws.
-		GameObject victoryScore = GameObject.Find("ScoreGoal") as GameObject;
+		GameObject victoryScore = GameObject.Find("ScoreGoal");
 		((scoreGoalController) victoryScore.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
 		((scoreGoalController) victoryScore.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		
 		// The reset to 0 happens only on this path. It also runs each time the setup block runs
 		// again.
-		GameObject currentScore = GameObject.Find("Score") as GameObject;
+		GameObject currentScore = GameObject.Find("Score");
 		((LevelScore) currentScore.GetComponent(typeof(LevelScore))).levelScore = 0;	
 	}
 }
