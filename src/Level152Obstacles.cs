@@ -71,12 +71,10 @@ public class Level152Obstacles : MonoBehaviour
 		// back in full, because assigning to transform.localPosition.y directly does not compile
 		// in C#. Only y changes; x and z keep the values the camera already had.
 		Vector3 newCamPos = mainCam_Script.transform.localPosition;
-		float _tmp0 = moveSpeedCameraToGamePos;
-		newCamPos.y = _tmp0;
-		Vector3 _tmp1 = newCamPos;
+		newCamPos.y = moveSpeedCameraToGamePos;
 		// Writing the whole vector back is what moves the camera. The move happens in one step
 		// here, with no interpolation in this method.
-		mainCam_Script.transform.localPosition = _tmp1;
+		mainCam_Script.transform.localPosition = newCamPos;
 		// With useTimer false, Update calls SetTimerOff, which switches the countdown off for this
 		// level and ignores timerLength.
 		useTimer = false;

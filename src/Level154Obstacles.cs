@@ -75,12 +75,10 @@ public class Level154Obstacles : MonoBehaviour {
 		// Vector3 is a struct, so localPosition hands back a copy. The copy is changed and written
 		// back; assigning transform.localPosition.y directly does not compile in C#.
 		Vector3 tcp = cmd.transform.localPosition;
-		float y;
 		// Only y changes. The camera's local x and z stay as they were.
-		tcp.y = y = w;
-		Vector3 z;
+		tcp.y = w;
 		// This assignment is what moves the camera. Changing tcp alone would have no effect.
-		cmd.transform.localPosition = z = tcp;
+		cmd.transform.localPosition = tcp;
 		// With this false, Update takes SetTimerOff, and timerLength is not handed to the timer
 		// controller for this level.
 		useTimer = false;

@@ -84,7 +84,6 @@ using UnityEngine;
 			// script sets it again.
 			cam = GameObject.Find("Main_Camera_Game_Play").camera;
 			((CameraMovement)cam.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;			
-				float temp;
 				
 				
 				
@@ -92,7 +91,7 @@ using UnityEngine;
 				// alone would not move the camera, so the changed copy is assigned back. Only y is
 				// zeroed; x and z keep their scene values.
 				var pos=cam.transform.localPosition;
-				pos.y=temp=0;
+				pos.y=0;
 				cam.transform.localPosition=pos;
 				
 				

@@ -61,10 +61,8 @@ public class Level164Obstacles : MonoBehaviour
 		// transform.localPosition returns a Vector3, which is a struct. Changing y on the copy has
 		// no effect until the whole vector is written back below.
 		Vector3 localPosition = mainCamera.transform.localPosition;
-		Vector3 assignedPosition = localPosition;
-		float assignedY;
-		localPosition.y = assignedY = targetY;
-		mainCamera.transform.localPosition = assignedPosition = localPosition;
+		localPosition.y = targetY;
+		mainCamera.transform.localPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff rather than SetTimer, so timerLength is
 		// not passed on for this level.
 		useTimer = false;

@@ -64,12 +64,8 @@ public class Level165Obstacles : MonoBehaviour
 		// camera.transform.localPosition.y directly does not compile. Only y changes, to 0, while
 		// x and z keep their current values.
 		localPosition = camera.transform.localPosition;
-		float y = default(float);
-		y = num;
-		Vector3 vector = default(Vector3);
-		localPosition.y = y;
-		vector = localPosition;
-		camera.transform.localPosition = vector;
+		localPosition.y = num;
+		camera.transform.localPosition = localPosition;
 		// These assignments run in Start, so they overwrite anything set in the Inspector for
 		// these public fields. This level's values live here, not in the scene.
 		useTimer = false;

@@ -60,12 +60,10 @@ public class Level173Obstacles : UnityEngine.MonoBehaviour
         // scene values.
         float y = 0f;
         UnityEngine.Vector3 v = camera.transform.localPosition;
-        float y2;
-        v.y = y2 = y;
-        UnityEngine.Vector3 return_value;
+        v.y = y;
         // Writing the modified copy back is what moves the camera. Without this assignment the
         // change to v stays local and the camera does not move.
-        camera.transform.localPosition = return_value = v;
+        camera.transform.localPosition = v;
         useTimer = false;
         // timerLength is read only by SetTimer, and Update calls SetTimer only when useTimer is
         // true. With useTimer false just above, SetTimerOff runs instead and this 8000 does not

@@ -86,12 +86,11 @@ public class Level175Obstacles : MonoBehaviour
 		// localPosition hands back a copy of a struct. The copy is changed and then written back
 		// in full, because changing a field on the property directly would not move the camera.
 		Vector3 localPos = cameraMain.transform.localPosition;
-		float cameraY;
 		// Only y is reset to 0. x and z keep whatever the scene gave the camera.
-		localPos.y = cameraY = 0;
+		localPos.y = 0;
 		// This write-back is the line that actually moves the camera. Without it the y change
 		// stays in the local copy.
-		Vector3 V = (cameraMain.transform.localPosition = localPos);
+		cameraMain.transform.localPosition = localPos;
 		
 		// With this false, Update calls SetTimerOff instead of SetTimer, so timerLength below goes
 		// unused on this level.

@@ -74,15 +74,13 @@ public class Level176Obstacles : MonoBehaviour
         // CameraMovement; this class does not move the camera towards it.
         Camera gameCamera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)gameCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-        float localPositionY;
         // Transform.localPosition returns a Vector3 by value, so setting its y in place would not
         // reach the transform, and C# rejects that form outright. The position is copied, y is set
         // to 0 on the copy, and the whole vector is written back below. x and z keep their current
         // values.
         Vector3 vector3 = gameCamera.transform.localPosition;
-        vector3.y = localPositionY = 0;
-        Vector3 localPosition;
-        gameCamera.transform.localPosition = localPosition = vector3;
+        vector3.y = 0;
+        gameCamera.transform.localPosition = vector3;
         // False selects SetTimerOff in Update, so the countdown controller is switched off rather
         // than left as it was.
         useTimer = false;

@@ -82,12 +82,10 @@ public class Level178Obstacles : MonoBehaviour {
 		// transform.localPosition.y directly. The copy is therefore edited and written back as a
 		// whole.
 		Vector3 vector = Camera.transform.localPosition;
-		float temp3;
 		// Only y changes; x and z keep the values the camera already had.
-		vector.y = (temp3 = temp);
-		Vector3 temp4;
+		vector.y = temp;
 		// Writing the whole vector back is what actually moves the camera.
-		Camera.transform.localPosition = (temp4 = vector);
+		Camera.transform.localPosition = vector;
 		
 		// With useTimer false, Update calls SetTimerOff, so timerLength never reaches the timer in
 		// this level.

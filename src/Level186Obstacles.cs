@@ -90,18 +90,14 @@ public class Level186Obstacles : MonoBehaviour
 		var cameraRef = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)cameraRef.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// localPosition returns a copy of a Vector3 struct, so its y cannot be set through the
-		// property directly. The copy is edited and then assigned back. The extra temporaries all
-		// carry the same 0.
+		// property directly. The copy is edited and then assigned back.
 		float yval = 0;
-		float tempy = yval;
 		// Only y changes. x and z are read from the current position and written back unchanged.
 		var tempVect3 = cameraRef.transform.localPosition;
-		var tempTempy = tempy;
-		tempVect3.y = tempTempy;
-		var tempVect32 = tempVect3;
+		tempVect3.y = yval;
 		// The assignment back is what moves the camera. Editing tempVect3 alone changes nothing on
 		// the transform.
-		cameraRef.transform.localPosition = tempVect32;
+		cameraRef.transform.localPosition = tempVect3;
 		// Timer is off for this level, so Update calls SetTimerOff and the 8000 below is never
 		// sent anywhere.
 		useTimer = false;

@@ -54,11 +54,10 @@ public class Level188Obstacles : UnityEngine.MonoBehaviour
         ((CameraMovement)gameCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 1 * 8.91F;
         // The zoom target is 1 * 8.91 = 8.91, and the camera's local y becomes 0 * 1 = 0. Local x
         // and z keep their current values.
-        float localPositionY;
         // Vector3 is a struct and localPosition returns a copy, so the copy is edited and then
         // written back. Assigning to transform.localPosition.y directly does not compile in C#.
         UnityEngine.Vector3 tempV3 = gameCamera.transform.localPosition;
-        tempV3.y = localPositionY = 0 * 1;
+        tempV3.y = 0 * 1;
         gameCamera.transform.localPosition = tempV3;
 
 

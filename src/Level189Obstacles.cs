@@ -70,12 +70,9 @@ public class Level189Obstacles : MonoBehaviour
 		// written back. x and z keep their values, so (2, 5, -10) becomes (2, 0, -10).
 		float num = 0;
 		Vector3 localPosition = main_Camera_Game_Play.transform.localPosition;
-		// vector2 and vector3 are successive copies of the same struct. Only the assignment back
-		// to localPosition moves the camera.
-		Vector3 vector2 = localPosition;
-		float num2 = vector2.y = num;
-		Vector3 vector3 = vector2;
-		main_Camera_Game_Play.transform.localPosition = vector3;
+		// Only the assignment back to localPosition moves the camera.
+		localPosition.y = num;
+		main_Camera_Game_Play.transform.localPosition = localPosition;
 
 
         // With this false, SetTimerOff writes its own fixed value, and timerLength is not sent

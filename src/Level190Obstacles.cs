@@ -61,12 +61,11 @@ public class Level190Obstacles : MonoBehaviour
 		((CameraMovement)levelCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		
 		Vector3 localPosVec3;
-		float yLocal;
 		// localPosition returns a copy of the Vector3 struct, so the change is made on a local and
 		// assigned back. Writing to levelCamera.transform.localPosition.y directly does not
 		// compile. x and z keep their current values; only y becomes 0.
 		localPosVec3 = levelCamera.transform.localPosition;
-		localPosVec3.y = yLocal = 0;
+		localPosVec3.y = 0;
 		levelCamera.transform.localPosition = localPosVec3;
 		
 		

@@ -91,11 +91,9 @@ public class Level192Obstacles : MonoBehaviour
 		// transform.localPosition returns a copy of the Vector3 struct, so the copy is changed and
 		// then assigned back. Writing .y on the property directly would not compile.
 		Vector3 _position = _cam.transform.localPosition;
-		float num;
 		// Only y is reset to 0; x and z keep whatever the camera already had.
-		_position.y = num = _num;
-		Vector3 vector;
-		_cam.transform.localPosition = vector = _position;
+		_position.y = _num;
+		_cam.transform.localPosition = _position;
 		// With this false, Update takes the SetTimerOff branch and timerLength is not used.
 		useTimer = false;
 		timerLength = 8000;
