@@ -63,22 +63,22 @@ public class Level154Obstacles : MonoBehaviour {
 	public virtual void Start () {
 		// Start runs before the first Update, so every field assigned here is in place when Update
 		// reads it. Every value the Inspector held for these fields is replaced.
-		Camera cmd = null;
+		Camera cameraGamePlaySetup = null;
 		// Needs an active object named exactly "Main_Camera_Game_Play" with a Camera.
 		// GameObject.Find returns null otherwise and the next access throws. The CameraMovement
 		// cast below is used without a check, so that component must be on the same object.
-		cmd = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)cmd.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// Value given to the camera's local y. With 0 the camera sits level with its parent's
 		// origin on that axis.
-		float w = 0;
+		float camPosY = 0;
 		// Vector3 is a struct, so localPosition hands back a copy. The copy is changed and written
 		// back; assigning transform.localPosition.y directly does not compile in C#.
-		Vector3 tcp = cmd.transform.localPosition;
+		Vector3 camPosition = cameraGamePlaySetup.transform.localPosition;
 		// Only y changes. The camera's local x and z stay as they were.
-		tcp.y = w;
-		// This assignment is what moves the camera. Changing tcp alone would have no effect.
-		cmd.transform.localPosition = tcp;
+		camPosition.y = camPosY;
+		// This assignment is what moves the camera. Changing camPosition alone would have no effect.
+		cameraGamePlaySetup.transform.localPosition = camPosition;
 		// With this false, Update takes SetTimerOff, and timerLength is not handed to the timer
 		// controller for this level.
 		useTimer = false;
@@ -847,8 +847,8 @@ public class Level154Obstacles : MonoBehaviour {
 	//move variables from extra layer to playing layer
 	public virtual void  TransferVariablesToPlayerLayer (){
 		// Holds the tile tagged with the "Extra" suffix. The tile with the "Bg" suffix goes in
-		// tempObject.
-		GameObject matchObjectBg;
+		// bgObject.
+		GameObject matchObjectExtra;
 		for(int row = 1; row<=9; row++){
 			for(int col = 1; col<=9; col++){
 				// Each cell has three objects sharing one tag prefix. "Col5Row6" carries
@@ -856,16 +856,16 @@ public class Level154Obstacles : MonoBehaviour {
 				// ObstacleObjectMaterialController, and "Col5Row6Bg" is a third object whose
 				// renderer is hidden with the other two.
 				matchObject = GameObject.FindWithTag(("Col" + col + "Row" + row));
-				matchObjectBg = GameObject.FindWithTag(("Col" + col + "Row" + row + "Extra"));
+				matchObjectExtra = GameObject.FindWithTag(("Col" + col + "Row" + row + "Extra"));
 				// Looked up for every cell but used only when the cell is hidden.
-				GameObject tempObject = GameObject.FindWithTag(("Col" + col + "Row" + row + "Bg"));
-				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectBg.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectBg.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectBg.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectBg.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectBg.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectBg.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectBg.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				GameObject bgObject = GameObject.FindWithTag(("Col" + col + "Row" + row + "Bg"));
+				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// The copy runs one way: the Extra layer is the source and the playing layer the
 				// target, seven flags per cell. A cell counts as absent when the copied inScene is
 				// false.
@@ -874,8 +874,8 @@ public class Level154Obstacles : MonoBehaviour {
 					// true on all 81 tiles, so nothing is hidden. Renderers are only ever switched
 					// off here, never back on.
 					matchObject.renderer.enabled = false;
-					matchObjectBg.renderer.enabled = false;
-					tempObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}	
 			}
 		}	

@@ -916,32 +916,32 @@ using UnityEngine;
 				{			
 					// Holds the player-layer ObjectManagingObstacles that receives the copied
 					// flags.
-					var matchObject2 = GameObject.FindWithTag("Col" + f + "Row" + i);
+					var columnObject = GameObject.FindWithTag("Col" + f + "Row" + i);
 					// Source of the flags: the same Extra object the layout in Update wrote to.
-					var matchObject3 = GameObject.FindWithTag("Col" + f + "Row" + i + "Extra");
+					var matchObjectExtra = GameObject.FindWithTag("Col" + f + "Row" + i + "Extra");
 					// Only used when the cell is hidden. If this lookup returns null, the failure
 					// shows up only for a cell whose inScene is false.
-					var matchObject4 = GameObject.FindWithTag("Col" + f + "Row" + i + "Bg");
-					((ObjectManagingObstacles)matchObject2.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObject3.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-					((ObjectManagingObstacles)matchObject2.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObject3.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-					((ObjectManagingObstacles)matchObject2.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObject3.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-					((ObjectManagingObstacles)matchObject2.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObject3.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-					((ObjectManagingObstacles)matchObject2.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObject3.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-					((ObjectManagingObstacles)matchObject2.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObject3.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-					((ObjectManagingObstacles)matchObject2.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObject3.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+					var bgObject = GameObject.FindWithTag("Col" + f + "Row" + i + "Bg");
+					((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+					((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+					((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+					((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+					((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+					((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+					((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// Hides a cell only when the copied inScene is false. The layout in Update marks
 				// all 81 cells in scene, so this fires only for a cell whose flag reads false by
 				// the time of this copy.
-				if (((ObjectManagingObstacles)matchObject2.GetComponent(typeof(ObjectManagingObstacles))).inScene == false){
+				if (((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene == false){
 					// Turning off the renderer hides the object without deactivating it. Its
 					// scripts keep running, FindWithTag still finds it, and nothing here turns the
 					// renderer back on.
-					matchObject2.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
 					// The Extra overlay is hidden with the cell so no obstacle art shows on a cell
 					// that is out of play.
-					matchObject3.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
 					// The background is hidden too, leaving a gap where the cell would be.
-					matchObject4.renderer.enabled = false;							
+					bgObject.renderer.enabled = false;							
 				}
 				
 				}

@@ -34,13 +34,13 @@ public class Level159Obstacles : MonoBehaviour
 
 	public void Start()
 	{
-		Camera component = GameObject.Find("Main_Camera_Game_Play").camera;
-		((CameraMovement)component.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		Camera cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		// Keeps the camera's x and z, moving only its local y to 0.
-		float y = 0f;
-		Vector3 localPosition = component.transform.localPosition;
-		localPosition.y = y;
-		component.transform.localPosition = localPosition;
+		float camPosY = 0f;
+		Vector3 localPosition = cameraGamePlaySetup.transform.localPosition;
+		localPosition.y = camPosY;
+		cameraGamePlaySetup.transform.localPosition = localPosition;
 		useTimer = false;
 		// Not used by this level, since useTimer is false and SetTimerOff runs instead.
 		timerLength = 8000;
@@ -144,23 +144,23 @@ public class Level159Obstacles : MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				GameObject gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
-				GameObject gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-				GameObject gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// Every cell is set inScene = true in SetObstacle, so for this layout these
 				// renderers stay enabled.
-				if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
-					gameObject.renderer.enabled = false;
-					gameObject2.renderer.enabled = false;
-					gameObject3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -168,42 +168,42 @@ public class Level159Obstacles : MonoBehaviour
 
 	public void UpdateText()
 	{
-		GameObject gameObject = GameObject.Find("Instructions");
-		((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
-		GameObject gameObject2 = GameObject.Find("Scripts");
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	public void SetTimer()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	public void SetTimerOff()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	public void SetMovesVariable()
 	{
-		GameObject gameObject = GameObject.Find("moves");
-		((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	public void SetHighScore()
 	{
-		GameObject gameObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-		GameObject gameObject2 = GameObject.Find("Score");
-		((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public void Main()

@@ -933,25 +933,25 @@ public class Level161Obstacles : MonoBehaviour {
 				// "Extra" holds the flags set in Update, and "Bg" is used here only for hiding. If
 				// any of the three has no active object, the lookup returns null and the next
 				// access throws, which stops the rest of the grid.
-				GameObject g1 = GameObject.FindWithTag("Col" + j + "Row" + i);
-				GameObject g2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-				GameObject g3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				((ObjectManagingObstacles)(g1.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(g2.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
-				((ObjectManagingObstacles)(g1.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(g2.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
-				((ObjectManagingObstacles)(g1.GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(g2.GetComponent(typeof(ObstacleObjectMaterialController)))).brick;
-				((ObjectManagingObstacles)(g1.GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)(g2.GetComponent(typeof(ObstacleObjectMaterialController)))).milk;
-				((ObjectManagingObstacles)(g1.GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)(g2.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper;
-				((ObjectManagingObstacles)(g1.GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)(g2.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper;
-				((ObjectManagingObstacles)(g1.GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)(g2.GetComponent(typeof(ObstacleObjectMaterialController)))).bars;
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).inScene;
+				((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).clear;
+				((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).brick;
+				((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).milk;
+				((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).wrapper;
+				((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).extraWrapper;
+				((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)(matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)))).bars;
 				// A cell counts as absent when inScene is false. Then the playing cell, its Extra
 				// object and its Bg object all stop rendering. Only the renderers are switched
 				// off: the objects stay active and keep their tags, so later FindWithTag calls
 				// still reach them. Nothing here turns a renderer back on, so a cell hidden by an
 				// earlier call stays hidden even if inScene is true now.
-				if(!((ObjectManagingObstacles)(g1.GetComponent(typeof(ObjectManagingObstacles)))).inScene){	
-					g1.renderer.enabled = false;
-					g2.renderer.enabled = false;
-					g3.renderer.enabled = false;
+				if(!((ObjectManagingObstacles)(columnObject.GetComponent(typeof(ObjectManagingObstacles)))).inScene){	
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}

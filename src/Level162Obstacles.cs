@@ -53,12 +53,12 @@ public class Level162Obstacles : MonoBehaviour
         CameraMovement tempCameraMovement = (CameraMovement)tempCamera.GetComponent(typeof(CameraMovement));
         // 8.91 is this level's zoom target. The other CameraMovement fields are left as they were.
         tempCameraMovement.CameraZoomTarget = 8.91f;
-        float tempFloat = 0;
+        float camPosY = 0;
         // Vector3 is a struct, so the position is copied, changed and written back. Assigning
         // localPosition.y directly does not compile.
         Vector3 tempPosition = tempCamera.transform.localPosition;
         // Only y is reset to 0; x and z keep the camera's current local position.
-        tempPosition.y = tempFloat;
+        tempPosition.y = camPosY;
         tempCamera.transform.localPosition = tempPosition;
 
         //turn off timer
@@ -952,12 +952,12 @@ public class Level162Obstacles : MonoBehaviour
     public virtual void UpdateText()
     { 
         // This local hides the field of the same name, so the field keeps the last cell it found.
-        GameObject matchObject = GameObject.Find("Instructions");
-        ((TextMesh)matchObject.GetComponent(typeof(TextMesh))).text = this.instructionMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = this.instructionMessage;
 
-        GameObject matchObject4 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)matchObject4.GetComponent(typeof(checkForEndOfLevel))).winMessage = this.winMessage;
-        ((checkForEndOfLevel)matchObject4.GetComponent(typeof(checkForEndOfLevel))).loseMessage = this.loseMessage;
+        GameObject scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = this.winMessage;
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = this.loseMessage;
     }
     /// <summary>
     /// Turns the countdown on with timerLength. A missing "countdownTime" object makes the next
@@ -965,9 +965,9 @@ public class Level162Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-        GameObject matchObject = GameObject.Find("countdownTime");
-        ((timerController)matchObject.GetComponent(typeof(timerController))).timer = this.timerLength;
-        ((timerController)matchObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = this.timerLength;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 
     }
     /// <summary>
@@ -976,9 +976,9 @@ public class Level162Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimerOff()
     {
-        GameObject matchObject = GameObject.Find("countdownTime");
-       ((timerController)matchObject.GetComponent(typeof(timerController))).timer = 10000000;
-        ((timerController)matchObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+       ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 
     }
 
@@ -988,10 +988,10 @@ public class Level162Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetMovesVariable()
     {
-        GameObject matchObject1 = GameObject.Find("moves");
-        ((movesController)matchObject1.GetComponent(typeof(movesController))).movesLeft = this.movesLeft;
-        ((movesController)matchObject1.GetComponent(typeof(movesController))).useMoves = true;
-        ((movesController)matchObject1.GetComponent(typeof(movesController))).useMovesThisLevel = this.useMovesThisLevel;
+        GameObject moveControl = GameObject.Find("moves");
+        ((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = this.movesLeft;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = this.useMovesThisLevel;
     }
     
     /// <summary>
@@ -1000,10 +1000,10 @@ public class Level162Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetHighScore()
     {
-        GameObject matchObject = GameObject.Find("ScoreGoal");
+        GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
 
-        ((scoreGoalController)matchObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController)matchObject.GetComponent(typeof(scoreGoalController))).scoreGoal = this.highScoreGoal;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = this.highScoreGoal;
 
         // The score is reset here and only when useHighScore is true. With the goal off, the score
         // is left as it was.

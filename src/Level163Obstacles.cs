@@ -47,21 +47,21 @@ public class Level163Obstacles : MonoBehaviour {
 	// Use this for initialization
 	public virtual void Start (){
 		//Set camera perspective
-		Camera camera1 = GameObject.Find("Main_Camera_Game_Play").camera;
+		Camera cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
 		// Start sets up the camera and the level values. These assignments run when the component
 		// starts, so values entered in the Inspector for the public fields are overwritten for
 		// this level. The camera object must be named "Main_Camera_Game_Play" and carry a
 		// CameraMovement component, or this line throws. Only the target field is set; the
 		// camera's own zoom is not changed here.
-		camera1.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;
+		cameraGamePlaySetup.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;
 		
-		float tempChange = 0;
+		float camPosY = 0;
 		// Only the local y position is reset to 0; x and z keep whatever the camera already had.
 		// localPosition returns a Vector3 value that cannot be changed in place, so it is read
 		// into a copy, changed and written back.
-		Vector3 tempChangeCameraPosition = camera1.transform.localPosition;
-		tempChangeCameraPosition.y = tempChange;
-		camera1.transform.localPosition = tempChangeCameraPosition;
+		Vector3 tempChangeCameraPosition = cameraGamePlaySetup.transform.localPosition;
+		tempChangeCameraPosition.y = camPosY;
+		cameraGamePlaySetup.transform.localPosition = tempChangeCameraPosition;
 
 		//Initialize level variables as desired
 		{
@@ -1050,15 +1050,15 @@ public class Level163Obstacles : MonoBehaviour {
 	public virtual void UpdateText () {
 		//Turn on instruction for this level
 		{
-			GameObject temp = GameObject.Find("Instructions");
-			temp.GetComponent<TextMesh>().text = instructionMessage;
+			GameObject instructionsTextMesh = GameObject.Find("Instructions");
+			instructionsTextMesh.GetComponent<TextMesh>().text = instructionMessage;
 		}
 		
 		//Turn on win and lose message for this level
 		{
-			GameObject temp = GameObject.Find("Scripts");
-			temp.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
-			temp.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;
+			GameObject scriptsGameObject = GameObject.Find("Scripts");
+			scriptsGameObject.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
+			scriptsGameObject.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;
 		}
 	}
 	

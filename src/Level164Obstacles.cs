@@ -877,13 +877,13 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  UpdateText()
 	{
-		GameObject obj = GameObject.Find("Instructions");
-		((TextMesh) obj.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh) instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		// The win and lose messages are stored on checkForEndOfLevel here. This class does not
 		// display them.
-		GameObject gameObject = GameObject.Find("Scripts");
-		((checkForEndOfLevel) gameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel) gameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel) scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel) scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	/// <summary>
@@ -892,9 +892,9 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetTimer()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController) gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController) gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -904,9 +904,9 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetTimerOff()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController) gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController) gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -916,10 +916,10 @@ public class Level164Obstacles : MonoBehaviour
 	public virtual void  SetMovesVariable()
 	{
 		// There must be an active object named "moves" with a movesController, or this throws.
-		GameObject gameObject = GameObject.Find("moves");
-		((movesController) gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController) gameObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController) gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController) moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController) moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController) moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	/// <summary>
@@ -928,13 +928,13 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetHighScore()
 	{
-		GameObject gameObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController) gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController) gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// The reset targets the LevelScore on "Score", a separate object from "ScoreGoal". Both
 		// must exist when useHighScore is true.
-		GameObject obj = GameObject.Find("Score");
-		((LevelScore) obj.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore) scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public virtual void  Main()

@@ -56,15 +56,15 @@ public class Level165Obstacles : MonoBehaviour
 		// object with a Camera and a CameraMovement.
 		camera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		float num = default(float);
-		num = 0f;
+		float camPosY = default(float);
+		camPosY = 0f;
 		Vector3 localPosition = default(Vector3);
 		// Vector3 is a struct and transform.localPosition hands back a copy. So y is changed on a
 		// local copy and the whole vector is written back; assigning
 		// camera.transform.localPosition.y directly does not compile. Only y changes, to 0, while
 		// x and z keep their current values.
 		localPosition = camera.transform.localPosition;
-		localPosition.y = num;
+		localPosition.y = camPosY;
 		camera.transform.localPosition = localPosition;
 		// These assignments run in Start, so they overwrite anything set in the Inspector for
 		// these public fields. This level's values live here, not in the scene.
@@ -837,32 +837,32 @@ public class Level165Obstacles : MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				GameObject gameObject = default(GameObject);
+				GameObject columnObject = default(GameObject);
 				// One tile is addressed by three tags built from the same pair. The plain
 				// "ColjRowi" object takes the flags, the "Extra" object is the overlay they are
 				// read from, and "Bg" is hidden alongside them. For j = 2, i = 7 these are
 				// "Col2Row7", "Col2Row7Extra" and "Col2Row7Bg".
-				gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
-				GameObject gameObject2 = default(GameObject);
-				gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-				GameObject gameObject3 = default(GameObject);
-				gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)gameObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = default(GameObject);
+				matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject bgObject = default(GameObject);
+				bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// A tile marked out of scene has all three of its renderers disabled. This method
 				// never enables a renderer, so a tile marked in scene keeps whatever renderer
 				// state it already had. Every tile in this level is set in scene, so nothing is
 				// hidden here.
-				if (!((ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
-					gameObject.renderer.enabled = false;
-					gameObject2.renderer.enabled = false;
-					gameObject3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -874,13 +874,13 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject gameObject = default(GameObject);
-		gameObject = GameObject.Find("Instructions");
-		((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
-		GameObject gameObject2 = default(GameObject);
-		gameObject2 = GameObject.Find("Scripts");
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)gameObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject instructionsTextMesh = default(GameObject);
+		instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject scriptsGameObject = default(GameObject);
+		scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 	/// <summary>
 	/// Writes timerLength into the countdown and switches it on. Update does not call this for this
@@ -888,10 +888,10 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject gameObject = default(GameObject);
-		gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = default(GameObject);
+		timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 	/// <summary>
 	/// Turns the countdown off for the level. The timer field is still overwritten, with 10000000,
@@ -899,10 +899,10 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject gameObject = default(GameObject);
-		gameObject = GameObject.Find("countdownTime");
-		((timerController)gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = default(GameObject);
+		timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 	/// <summary>
 	/// The controller's useMoves is always written as true here. This method only runs when this
@@ -911,11 +911,11 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject gameObject = default(GameObject);
-		gameObject = GameObject.Find("moves");
-		((movesController)gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController)gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = default(GameObject);
+		moveControl = GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 	/// <summary>
 	/// Turns the score goal on and writes highScoreGoal (30000 for this level). It then sets the
@@ -923,12 +923,12 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject gameObject = default(GameObject);
-		gameObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-		GameObject gameObject2 = default(GameObject);
-		gameObject2 = GameObject.Find("Score");
-		((LevelScore)gameObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreGoalObject = default(GameObject);
+		scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreObject = default(GameObject);
+		scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 }

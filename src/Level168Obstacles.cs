@@ -50,19 +50,19 @@ public class Level168Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		Camera component;
+		Camera cameraGamePlaySetup;
 		// The camera is found by name on every Start. GameObject.Find returns null when no active
 		// object has that name, and reading .camera on null throws. The zoom is handed to
 		// CameraMovement as a target rather than set on the camera itself.
-		component = GameObject.Find("Main_Camera_Game_Play").camera;
-		component.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;
-		Vector3 vector;
+		cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
+		cameraGamePlaySetup.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;
+		Vector3 camPosition;
 		// localPosition returns a copy of the struct. Assigning to .y on the returned value
 		// directly does not compile, so the copy is edited and written back. Only y changes; x and
 		// z keep their values.
-		vector = component.transform.localPosition;
-		vector.y = 0f;
-		component.transform.localPosition = vector;
+		camPosition = cameraGamePlaySetup.transform.localPosition;
+		camPosition.y = 0f;
+		cameraGamePlaySetup.transform.localPosition = camPosition;
 		useTimer = false;
 		// Only SetTimer reads timerLength. This level does not call SetTimer because useTimer is
 		// false, so 8000 has no effect unless useTimer is turned on.
@@ -817,20 +817,20 @@ public class Level168Obstacles : MonoBehaviour
 	}
 
 	/// <summary>
-	/// This walks the whole 9x9 grid row by row: num is the row and i is the column. Every one of
+	/// This walks the whole 9x9 grid row by row: r is the row and c is the column. Every one of
 	/// the 81 tags must resolve to an object that has ObstacleObjectMaterialController, or the loop
 	/// throws at that cell. The hand-off to TransferVariablesToPlayerLayer comes last, so the copy
 	/// to the tiles always runs after every swap.
 	/// </summary>
 	public virtual void TunOnObstacles()
 	{
-		for (int num = 1; num <= 9; num++)
+		for (int r = 1; r <= 9; r++)
 		{
-			for (int i = 1; i <= 9; i++)
+			for (int c = 1; c <= 9; c++)
 			{
-				// For example, i = 7 and num = 2 build the tag "Col7Row2Extra". The loop ends on
+				// For example, c = 7 and r = 2 build the tag "Col7Row2Extra". The loop ends on
 				// Col9Row9Extra, which matchObject then keeps.
-				matchObject = GameObject.FindWithTag("Col" + i + "Row" + num + "Extra");
+				matchObject = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
 				matchObject.GetComponent<ObstacleObjectMaterialController>().SwapTextures();
 			}
 		}
@@ -850,35 +850,35 @@ public class Level168Obstacles : MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				GameObject gameObject;
-				GameObject gameObject2;
-				GameObject gameObject3;
+				GameObject columnObject;
+				GameObject matchObjectExtra;
+				GameObject bgObject;
 				// For example, j = 4 and i = 6 give "Col4Row6", "Col4Row6Extra" and "Col4Row6Bg".
-				gameObject = GameObject.FindWithTag("Col" + j + "Row" + i);
-				gameObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// The background is looked up for every cell, but its result is only used in the
 				// hiding branch below.
-				gameObject3 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				// The values are read from the obstacle side after TunOnObstacles has swapped
 				// textures on every cell. Each line writes a separate member, so the order of
 				// these seven copies does not matter.
-				gameObject.GetComponent<ObjectManagingObstacles>().inScene = gameObject2.GetComponent<ObstacleObjectMaterialController>().inScene;
-				gameObject.GetComponent<ObjectManagingObstacles>().clear = gameObject2.GetComponent<ObstacleObjectMaterialController>().clear;
-				gameObject.GetComponent<ObjectManagingObstacles>().brick = gameObject2.GetComponent<ObstacleObjectMaterialController>().brick;
-				gameObject.GetComponent<ObjectManagingObstacles>().milk = gameObject2.GetComponent<ObstacleObjectMaterialController>().milk;
-				gameObject.GetComponent<ObjectManagingObstacles>().wrapper = gameObject2.GetComponent<ObstacleObjectMaterialController>().wrapper;
-				gameObject.GetComponent<ObjectManagingObstacles>().extraWrapper = gameObject2.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
-				gameObject.GetComponent<ObjectManagingObstacles>().bars = gameObject2.GetComponent<ObstacleObjectMaterialController>().bars;
+				columnObject.GetComponent<ObjectManagingObstacles>().inScene = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().inScene;
+				columnObject.GetComponent<ObjectManagingObstacles>().clear = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().clear;
+				columnObject.GetComponent<ObjectManagingObstacles>().brick = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().brick;
+				columnObject.GetComponent<ObjectManagingObstacles>().milk = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().milk;
+				columnObject.GetComponent<ObjectManagingObstacles>().wrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().wrapper;
+				columnObject.GetComponent<ObjectManagingObstacles>().extraWrapper = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().extraWrapper;
+				columnObject.GetComponent<ObjectManagingObstacles>().bars = matchObjectExtra.GetComponent<ObstacleObjectMaterialController>().bars;
 				// A cell not in the scene has all three of its renderers switched off, and nothing
 				// in this class switches them back on. Update sets inScene true on every cell of
 				// this board, so this branch only matters once some cell is set false.
-				if (!gameObject.GetComponent<ObjectManagingObstacles>().inScene)
+				if (!columnObject.GetComponent<ObjectManagingObstacles>().inScene)
 				{
 					// renderer is the built-in shortcut on GameObject. An object here with no
 					// Renderer gives null, and the call throws.
-					gameObject.renderer.enabled = false;
-					gameObject2.renderer.enabled = false;
-					gameObject3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -890,13 +890,13 @@ public class Level168Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject gameObject;
-		gameObject = GameObject.Find("Instructions");
-		gameObject.GetComponent<TextMesh>().text = instructionMessage;
-		GameObject gameObject2;
-		gameObject2 = GameObject.Find("Scripts");
-		gameObject2.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
-		gameObject2.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;
+		GameObject instructionsTextMesh;
+		instructionsTextMesh = GameObject.Find("Instructions");
+		instructionsTextMesh.GetComponent<TextMesh>().text = instructionMessage;
+		GameObject scriptsGameObject;
+		scriptsGameObject = GameObject.Find("Scripts");
+		scriptsGameObject.GetComponent<checkForEndOfLevel>().winMessage = winMessage;
+		scriptsGameObject.GetComponent<checkForEndOfLevel>().loseMessage = loseMessage;
 	}
 
 	/// <summary>
@@ -905,10 +905,10 @@ public class Level168Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject gameObject;
-		gameObject = GameObject.Find("countdownTime");
-		gameObject.GetComponent<timerController>().timer = timerLength;
-		gameObject.GetComponent<timerController>().useTimerThisLevel = true;
+		GameObject timerTextMesh;
+		timerTextMesh = GameObject.Find("countdownTime");
+		timerTextMesh.GetComponent<timerController>().timer = timerLength;
+		timerTextMesh.GetComponent<timerController>().useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -917,10 +917,10 @@ public class Level168Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject gameObject;
-		gameObject = GameObject.Find("countdownTime");
-		gameObject.GetComponent<timerController>().timer = 10000000;
-		gameObject.GetComponent<timerController>().useTimerThisLevel = false;
+		GameObject timerTextMesh;
+		timerTextMesh = GameObject.Find("countdownTime");
+		timerTextMesh.GetComponent<timerController>().timer = 10000000;
+		timerTextMesh.GetComponent<timerController>().useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -930,11 +930,11 @@ public class Level168Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject gameObject;
-		gameObject = GameObject.Find("moves");
-		gameObject.GetComponent<movesController>().movesLeft = movesLeft;
-		gameObject.GetComponent<movesController>().useMoves = true;
-		gameObject.GetComponent<movesController>().useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl;
+		moveControl = GameObject.Find("moves");
+		moveControl.GetComponent<movesController>().movesLeft = movesLeft;
+		moveControl.GetComponent<movesController>().useMoves = true;
+		moveControl.GetComponent<movesController>().useMovesThisLevel = useMovesThisLevel;
 	}
 
 	/// <summary>
@@ -943,13 +943,13 @@ public class Level168Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject gameObject;
-		gameObject = GameObject.Find("ScoreGoal");
-		gameObject.GetComponent<scoreGoalController>().usescoreGoal = true;
-		gameObject.GetComponent<scoreGoalController>().scoreGoal = highScoreGoal;
-		GameObject gameObject2;
-		gameObject2 = GameObject.Find("Score");
-		gameObject2.GetComponent<LevelScore>().levelScore = 0;
+		GameObject scoreGoalObject;
+		scoreGoalObject = GameObject.Find("ScoreGoal");
+		scoreGoalObject.GetComponent<scoreGoalController>().usescoreGoal = true;
+		scoreGoalObject.GetComponent<scoreGoalController>().scoreGoal = highScoreGoal;
+		GameObject scoreObject;
+		scoreObject = GameObject.Find("Score");
+		scoreObject.GetComponent<LevelScore>().levelScore = 0;
 	}
 
 	public virtual void Main()

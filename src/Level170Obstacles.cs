@@ -46,9 +46,9 @@ public class Level170Obstacles : MonoBehaviour
         float newY = 0F;
         // Vector3 is a struct, so the changed copy has to be written back. Only y changes; x and z
         // keep their scene values.
-        Vector3 u = cam.transform.localPosition;
-        u.y = newY;
-        cam.transform.localPosition = u;
+        Vector3 camPosition = cam.transform.localPosition;
+        camPosition.y = newY;
+        cam.transform.localPosition = camPosition;
         useTimer = false;
         timerLength = 8000;
         useMovesThisLevel = true;

@@ -58,12 +58,12 @@ public class Level173Obstacles : UnityEngine.MonoBehaviour
         // Vector3 is a struct, so localPosition.y cannot be assigned in place. The position is
         // copied, y is set to 0 on the copy, and the copy is written back. x and z keep their
         // scene values.
-        float y = 0f;
-        UnityEngine.Vector3 v = camera.transform.localPosition;
-        v.y = y;
+        float camPosY = 0f;
+        UnityEngine.Vector3 camPosition = camera.transform.localPosition;
+        camPosition.y = camPosY;
         // Writing the modified copy back is what moves the camera. Without this assignment the
-        // change to v stays local and the camera does not move.
-        camera.transform.localPosition = v;
+        // change to camPosition stays local and the camera does not move.
+        camera.transform.localPosition = camPosition;
         useTimer = false;
         // timerLength is read only by SetTimer, and Update calls SetTimer only when useTimer is
         // true. With useTimer false just above, SetTimerOff runs instead and this 8000 does not
@@ -849,26 +849,26 @@ public class Level173Obstacles : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void TransferVariablesToPlayerLayer()
     {
-        int row2 = 1;
-        for (; row2 <= 9; row2++)
+        int r = 1;
+        for (; r <= 9; r++)
         {
-            int column2 = 1;
-            for (; column2 <= 9; column2++)
+            int c = 1;
+            for (; c <= 9; c++)
             {
                 // Three objects share one cell name. The plain tag, e.g. "Col5Row2", is the
                 // play-layer cell holding ObjectManagingObstacles. The "Extra" tag holds the
                 // ObstacleObjectMaterialController set in Update, and the "Bg" tag is the
                 // background. The loop runs rows outside and columns inside, but the tag names
                 // column first, so row 2, column 5 gives "Col5Row2".
-                UnityEngine.GameObject cellObject = UnityEngine.GameObject.FindWithTag("Col" + column2 + "Row" + row2);
+                UnityEngine.GameObject cellObject = UnityEngine.GameObject.FindWithTag("Col" + c + "Row" + r);
                 // This is the same Extra tag that TunOnObstacles built for the same cell, so the
                 // flags read below are the ones Update wrote.
-                UnityEngine.GameObject extraObject = UnityEngine.GameObject.FindWithTag("Col" + column2 + "Row" + row2 + "Extra");
+                UnityEngine.GameObject extraObject = UnityEngine.GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
                 // The Bg object is only used inside the hide branch, but it is looked up for every
                 // cell. The lookup still runs for visible cells: an undefined tag throws, while a
                 // defined tag with no active object returns null and fails only when the branch is
                 // taken.
-                UnityEngine.GameObject backgroundObject = UnityEngine.GameObject.FindWithTag("Col" + column2 + "Row" + row2 + "Bg");
+                UnityEngine.GameObject backgroundObject = UnityEngine.GameObject.FindWithTag("Col" + c + "Row" + r + "Bg");
                 ((ObjectManagingObstacles) cellObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles) cellObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles) cellObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -330,28 +330,28 @@ public class Level175Obstacles : MonoBehaviour
 				// used for every cell. The Bg object is only touched when a cell is out of the
 				// scene, so a missing Bg object matters only there. All three tags must still be
 				// defined, because FindWithTag throws on an undefined tag.
-				GameObject colObjCol1 = GameObject.FindWithTag("Col" + Col + "Row" + Row);
-				GameObject colObjCol2 = GameObject.FindWithTag("Col" + Col + "Row" + Row + "Extra");
-				GameObject colObjCol3 = GameObject.FindWithTag("Col" + Col + "Row" + Row + "Bg");
+				GameObject columnObject = GameObject.FindWithTag("Col" + Col + "Row" + Row);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + Col + "Row" + Row + "Extra");
+				GameObject bgObject = GameObject.FindWithTag("Col" + Col + "Row" + Row + "Bg");
 				
-				((ObjectManagingObstacles) colObjCol1.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) colObjCol2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles) colObjCol1.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) colObjCol2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles) colObjCol1.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) colObjCol2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles) colObjCol1.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController) colObjCol2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles) colObjCol1.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController) colObjCol2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles) colObjCol1.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController) colObjCol2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles) colObjCol1.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController) colObjCol2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				
 				// Reads inScene from the base object after the copy, so it reflects the value just
 				// set. This branch only hides renderers and never turns them back on. In this
 				// layout every cell has inScene set to true, so nothing is hidden.
-				if(!((ObjectManagingObstacles) colObjCol1.GetComponent(typeof(ObjectManagingObstacles))).inScene) {
+				if(!((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene) {
 					// All three layers of the cell are hidden together, so no background or
 					// overlay is left showing where the cell is absent. Each object needs a
 					// Renderer, or this throws.
-					colObjCol1.renderer.enabled = false;
-					colObjCol2.renderer.enabled = false;
-					colObjCol3.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 				
 			}

@@ -78,9 +78,9 @@ public class Level176Obstacles : MonoBehaviour
         // reach the transform, and C# rejects that form outright. The position is copied, y is set
         // to 0 on the copy, and the whole vector is written back below. x and z keep their current
         // values.
-        Vector3 vector3 = gameCamera.transform.localPosition;
-        vector3.y = 0;
-        gameCamera.transform.localPosition = vector3;
+        Vector3 camPosition = gameCamera.transform.localPosition;
+        camPosition.y = 0;
+        gameCamera.transform.localPosition = camPosition;
         // False selects SetTimerOff in Update, so the countdown controller is switched off rather
         // than left as it was.
         useTimer = false;

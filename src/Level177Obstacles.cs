@@ -883,16 +883,14 @@ public class Level177Obstacles : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// The local variable is named movesController, which hides the type of the same name. That is
-	/// why the casts spell the type as global::movesController. The controller's useMoves is
-	/// written as a literal true rather than from this class's useMoves field. useMovesThisLevel is
-	/// forwarded from the field.
+	/// The controller's useMoves is written as a literal true rather than from this class's useMoves
+	/// field. useMovesThisLevel is forwarded from the field.
 	/// </summary>
 	public virtual void SetMovesVariable () {
-		GameObject movesController = GameObject.Find("moves");
-		((global::movesController)movesController.GetComponent(typeof(global::movesController))).movesLeft = movesLeft;
-		((global::movesController)movesController.GetComponent(typeof(global::movesController))).useMoves = true;
-		((global::movesController)movesController.GetComponent(typeof(global::movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 	
 	/// <summary>

@@ -68,24 +68,22 @@ public class Level178Obstacles : MonoBehaviour {
 	/// </summary>
 	public void Start() {
 		// GameObject.Find matches by name and skips inactive objects. If the object is not found,
-		// or has no Camera, the lines below throw. The local is named Camera like the type, and
-		// Camera.transform below reads this local.
-		Camera Camera = GameObject.Find(("Main_Camera_Game_Play")).camera;
+		// or has no Camera, the lines below throw.
+		Camera cameraGamePlaySetup = GameObject.Find(("Main_Camera_Game_Play")).camera;
 		// GetComponent returns null when the component is absent, and the cast passes that null
-		// through, so the failure shows only when CameraZoomTarget is assigned. This local named
-		// camera hides the inherited camera property for the rest of Start.
-		CameraMovement camera = (CameraMovement)Camera.GetComponent(typeof(CameraMovement));
-		camera.CameraZoomTarget = 8.91f;
+		// through, so the failure shows only when CameraZoomTarget is assigned.
+		CameraMovement camman = (CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement));
+		camman.CameraZoomTarget = 8.91f;
 		// The camera's height for this level is 0.
-		float temp = 0f;
+		float camPosY = 0f;
 		// localPosition hands back a Vector3, which is a struct, and C# does not allow assigning
 		// transform.localPosition.y directly. The copy is therefore edited and written back as a
 		// whole.
-		Vector3 vector = Camera.transform.localPosition;
+		Vector3 camPosition = cameraGamePlaySetup.transform.localPosition;
 		// Only y changes; x and z keep the values the camera already had.
-		vector.y = temp;
+		camPosition.y = camPosY;
 		// Writing the whole vector back is what actually moves the camera.
-		Camera.transform.localPosition = vector;
+		cameraGamePlaySetup.transform.localPosition = camPosition;
 		
 		// With useTimer false, Update calls SetTimerOff, so timerLength never reaches the timer in
 		// this level.

@@ -852,9 +852,9 @@ public class Level180Obstacles : MonoBehaviour
     /// </summary>
     public virtual void TransferVariablesToPlayerLayer()
     {
-		GameObject localObject;
-		GameObject localObject2;
-		GameObject localObject3;
+		GameObject columnObject;
+		GameObject matchObjectExtra;
+		GameObject bgObject;
         int x = 1;
         for (x = 1; x <= 9; x++)
         {
@@ -863,27 +863,27 @@ public class Level180Obstacles : MonoBehaviour
 
                  // The tags are built the same way as in TunOnObstacles: x = 4, y = 6 gives
                  // "Col6Row4", "Col6Row4Extra" and "Col6Row4Bg".
-                 localObject = GameObject.FindWithTag("Col" + y + "Row" + x);
-                 localObject2 = GameObject.FindWithTag("Col" + y + "Row" + x + "Extra");
-                  localObject3 = GameObject.FindWithTag("Col" + y + "Row" + x + "Bg");
-                ((ObjectManagingObstacles)localObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)localObject2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-                ((ObjectManagingObstacles)localObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)localObject2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+                 columnObject = GameObject.FindWithTag("Col" + y + "Row" + x);
+                 matchObjectExtra = GameObject.FindWithTag("Col" + y + "Row" + x + "Extra");
+                  bgObject = GameObject.FindWithTag("Col" + y + "Row" + x + "Bg");
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 
-                ((ObjectManagingObstacles)localObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)localObject2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-                ((ObjectManagingObstacles)localObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)localObject2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-                ((ObjectManagingObstacles)localObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)localObject2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-                ((ObjectManagingObstacles)localObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)localObject2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-                ((ObjectManagingObstacles)localObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)localObject2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+                ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 
                 // This reads inScene from the tile right after the copy, so it carries the Extra
                 // value. All three renderers of a cell are turned off together, so a cell is never
                 // left partly drawn. The code only ever disables renderers, so one already off
                 // stays off. Update sets inScene true for all 81 cells of this level.
-                if (!((ObjectManagingObstacles)localObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+                if (!((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
                 {
-                    localObject.renderer.enabled = false;
-                    localObject2.renderer.enabled = false;
-                    localObject3.renderer.enabled = false;
+                    columnObject.renderer.enabled = false;
+                    matchObjectExtra.renderer.enabled = false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -896,14 +896,14 @@ public class Level180Obstacles : MonoBehaviour
     /// </summary>
     public virtual void UpdateText()
     {
-		GameObject localObject;
-		GameObject localObject2;
+		GameObject instructionsTextMesh;
+		GameObject scriptsGameObject;
 
-         localObject = GameObject.Find("Instructions");
-        ((TextMesh)localObject.GetComponent(typeof(TextMesh))).text = instructionMessage;
-         localObject2 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)localObject2.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-        ((checkForEndOfLevel)localObject2.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+         instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
+         scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -912,10 +912,10 @@ public class Level180Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-		GameObject localObject;
-         localObject = GameObject.Find("countdownTime");
-        ((timerController)localObject.GetComponent(typeof(timerController))).timer = timerLength;
-        ((timerController)localObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh;
+         timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
     /// <summary>
     /// Turns the countdown off and still overwrites timer, so whatever value the timer held before
@@ -923,10 +923,10 @@ public class Level180Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimerOff()
     {
-		GameObject localObject;
-         localObject = GameObject.Find("countdownTime");
-        ((timerController)localObject.GetComponent(typeof(timerController))).timer = 10000000;
-        ((timerController)localObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh;
+         timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -935,11 +935,11 @@ public class Level180Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetMovesVariable()
     {
-		GameObject localObject;
-        localObject = GameObject.Find("moves");
-        ((movesController)localObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-        ((movesController)localObject.GetComponent(typeof(movesController))).useMoves = true;
-        ((movesController)localObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl;
+        moveControl = GameObject.Find("moves");
+        ((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+        ((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
     }
 
     /// <summary>
@@ -948,14 +948,14 @@ public class Level180Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetHighScore()
     {
-		GameObject localObject;
-		GameObject localObject2;
-         localObject = GameObject.Find("ScoreGoal");
-        ((scoreGoalController)localObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController)localObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject;
+		GameObject scoreObject;
+         scoreGoalObject = GameObject.Find("ScoreGoal");
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 
          // Score is a separate object from ScoreGoal, and both must exist and be active.
-         localObject2 = GameObject.Find("Score");
-        ((LevelScore)localObject2.GetComponent(typeof(LevelScore))).levelScore = 0;
+         scoreObject = GameObject.Find("Score");
+        ((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
 }

@@ -73,9 +73,9 @@ public class Level181Obstacles : MonoBehaviour {
 		float ypos = 0;
 	    // Vector3 is a struct, so the local position is copied, its y changed, and the whole
 	    // vector written back. The x and z values stay as they were.
-	    Vector3 temp = theCamera.transform.localPosition;
-		temp.y = ypos;
-		theCamera.transform.localPosition = temp;
+	    Vector3 camPosition = theCamera.transform.localPosition;
+		camPosition.y = ypos;
+		theCamera.transform.localPosition = camPosition;
 		
 		useTimer=false;
 		// With useTimer false this value is never sent. SetTimerOff writes its own timer value

@@ -830,9 +830,9 @@ public class Level185Obstacles : MonoBehaviour
     /// level.
     /// </summary>
     public virtual void  SetTimer (){
-    	var temp = GameObject.Find("countdownTime");
-    	((timerController)temp.GetComponent(typeof(timerController))).timer = timerLength;
-    	((timerController)temp.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+    	var timerTextMesh = GameObject.Find("countdownTime");
+    	((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+    	((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
     
     /// <summary>
@@ -840,9 +840,9 @@ public class Level185Obstacles : MonoBehaviour
     /// same controller is replaced.
     /// </summary>
     public virtual void  SetTimerOff (){
-    	var temp = GameObject.Find("countdownTime");
-    	((timerController)temp.GetComponent(typeof(timerController))).timer = 10000000;
-    	((timerController)temp.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+    	var timerTextMesh = GameObject.Find("countdownTime");
+    	((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+    	((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
     
     /// <summary>
@@ -850,10 +850,10 @@ public class Level185Obstacles : MonoBehaviour
     /// only decides whether it runs at all, and useMovesThisLevel is passed through unchanged.
     /// </summary>
     public virtual void  SetMovesVariable (){
-    	var temp = GameObject.Find("moves");
-    	((movesController)temp.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-    	((movesController)temp.GetComponent(typeof(movesController))).useMoves = true;
-    	((movesController)temp.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+    	var moveControl = GameObject.Find("moves");
+    	((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+    	((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+    	((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
     }
     
     /// <summary>
@@ -862,10 +862,10 @@ public class Level185Obstacles : MonoBehaviour
     /// objects named "ScoreGoal" and "Score".
     /// </summary>
     public virtual void  SetHighScore (){
-    	var temp = GameObject.Find("ScoreGoal");
-    	((scoreGoalController)temp.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-    	((scoreGoalController)temp.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-    	var temp2 = GameObject.Find("Score");
-    	((LevelScore)temp2.GetComponent(typeof(LevelScore))).levelScore = 0;
+    	var scoreGoalObject = GameObject.Find("ScoreGoal");
+    	((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+    	((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+    	var scoreObject = GameObject.Find("Score");
+    	((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
 }

@@ -93,11 +93,11 @@ public class Level186Obstacles : MonoBehaviour
 		// property directly. The copy is edited and then assigned back.
 		float yval = 0;
 		// Only y changes. x and z are read from the current position and written back unchanged.
-		var tempVect3 = cameraRef.transform.localPosition;
-		tempVect3.y = yval;
-		// The assignment back is what moves the camera. Editing tempVect3 alone changes nothing on
+		var camPosition = cameraRef.transform.localPosition;
+		camPosition.y = yval;
+		// The assignment back is what moves the camera. Editing camPosition alone changes nothing on
 		// the transform.
-		cameraRef.transform.localPosition = tempVect3;
+		cameraRef.transform.localPosition = camPosition;
 		// Timer is off for this level, so Update calls SetTimerOff and the 8000 below is never
 		// sent anywhere.
 		useTimer = false;
@@ -874,43 +874,43 @@ public class Level186Obstacles : MonoBehaviour
 	/// <summary>
 	/// Copies seven flags from each ColxRowyExtra controller to the ObjectManagingObstacles
 	/// component on the matching ColxRowy object. Cells whose copied inScene is false are then
-	/// hidden. All three tags have to exist for every cell, Bg included, even though refC is used
-	/// only when hiding.
+	/// hidden. All three tags have to exist for every cell, Bg included, even though bgObject is
+	/// used only when hiding.
 	/// </summary>
 	public virtual void TransferVariablesToPlayerLayer()
 	{
-		// Same row-then-column order and the same 1 to 9 bounds as TunOnObstacles, so refA, refB
-		// and refC always belong to the same cell.
+		// Same row-then-column order and the same 1 to 9 bounds as TunOnObstacles, so columnObject,
+		// matchObjectExtra and bgObject always belong to the same cell.
 		for(int i = 1; i <= 9; i++)
 		{
 			for(int j = 1; j <= 9; j++)
 			{
 				// Playing-layer object for the cell, such as "Col5Row2" for i = 2 and j = 5. It
 				// receives the flags.
-				var refA = GameObject.FindWithTag("Col" + j + "Row" + i);
+				var columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
 				// Source of the flags: the obstacle object set up in Update.
-				var refB = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				var matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				// Background object for the same cell. It is touched only by the hide branch
 				// below.
-				var refC = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
-				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)refB.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
-				// Tests refA after the copy, so this is the inScene value just taken from refB.
-				// Update sets inScene true on every cell, so with those values this branch is not
-				// taken in this level.
-				if (((ObjectManagingObstacles)refA.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
+				var bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				// Tests columnObject after the copy, so this is the inScene value just taken from
+				// matchObjectExtra. Update sets inScene true on every cell, so with those values
+				// this branch is not taken in this level.
+				if (((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene == false)
 				{
 					// Disabling renderers only stops drawing; the objects stay active. Nothing in
 					// this script turns the renderers back on, so a cell hidden here stays hidden
 					// even if a later setup marks it inScene.
-					refA.renderer.enabled = false;
-					refB.renderer.enabled = false;
-					refC.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -927,9 +927,9 @@ public class Level186Obstacles : MonoBehaviour
 		((TextMesh)textRef.GetComponent(typeof(TextMesh))).text = this.instructionMessage;
 
 		// The same "Scripts" object takes both the win and the lose message.
-		var refC = GameObject.Find("Scripts");
-		((checkForEndOfLevel)refC.GetComponent(typeof(checkForEndOfLevel))).winMessage = this.winMessage;
-		((checkForEndOfLevel)refC.GetComponent(typeof(checkForEndOfLevel))).loseMessage = this.loseMessage;
+		var scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = this.winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = this.loseMessage;
 	}
 
 	/// <summary>
@@ -940,9 +940,9 @@ public class Level186Obstacles : MonoBehaviour
 	{
 		// Looked up by name on each call, like the other HUD objects, so renaming "countdownTime"
 		// in the scene breaks both timer methods.
-		var refD = GameObject.Find("countdownTime");
-		((timerController)refD.GetComponent(typeof(timerController))).timer = this.timerLength;
-		((timerController)refD.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		var timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = this.timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -951,9 +951,9 @@ public class Level186Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		var refE = GameObject.Find("countdownTime");
-		((timerController)refE.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)refE.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		var timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -979,13 +979,13 @@ public class Level186Obstacles : MonoBehaviour
 	{
 		// usescoreGoal is written true without a test, because Update only calls this method while
 		// useHighScore is true.
-		var refF = GameObject.Find("ScoreGoal");
-		((scoreGoalController)refF.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)refF.GetComponent(typeof(scoreGoalController))).scoreGoal = this.highScoreGoal;
+		var scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = this.highScoreGoal;
 		
 		// Reset through a separate object named "Score", which holds LevelScore. It is skipped
 		// together with the goal whenever useHighScore is false.
-		var refG = GameObject.Find("Score");
-		((LevelScore)refG.GetComponent(typeof(LevelScore))).levelScore = 0;
+		var scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 }

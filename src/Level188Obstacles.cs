@@ -56,9 +56,9 @@ public class Level188Obstacles : UnityEngine.MonoBehaviour
         // and z keep their current values.
         // Vector3 is a struct and localPosition returns a copy, so the copy is edited and then
         // written back. Assigning to transform.localPosition.y directly does not compile in C#.
-        UnityEngine.Vector3 tempV3 = gameCamera.transform.localPosition;
-        tempV3.y = 0 * 1;
-        gameCamera.transform.localPosition = tempV3;
+        UnityEngine.Vector3 camPosition = gameCamera.transform.localPosition;
+        camPosition.y = 0 * 1;
+        gameCamera.transform.localPosition = camPosition;
 
 
 

@@ -68,10 +68,10 @@ public class Level189Obstacles : MonoBehaviour
 		// transform.localPosition returns a copy of a Vector3 struct, so setting y on it directly
 		// would change nothing. The position is copied, y is set on the copy, and the copy is
 		// written back. x and z keep their values, so (2, 5, -10) becomes (2, 0, -10).
-		float num = 0;
+		float camPosY = 0;
 		Vector3 localPosition = main_Camera_Game_Play.transform.localPosition;
 		// Only the assignment back to localPosition moves the camera.
-		localPosition.y = num;
+		localPosition.y = camPosY;
 		main_Camera_Game_Play.transform.localPosition = localPosition;
 
 
@@ -932,8 +932,8 @@ public class Level189Obstacles : MonoBehaviour
     /// For each of the 81 cells, this copies seven flags from the overlay tagged "ColXRowYExtra" to
     /// the ObjectManagingObstacles on the piece tagged "ColXRowY". The copied flags are inScene,
     /// clear, brick, milk, wrapper, extraWrapper and bars. The piece tag is looked up again for
-    /// every assignment, the inScene test and obj3. With the overlay and background lookups, that
-    /// makes 11 FindWithTag calls per cell, or 891 per run.
+    /// every assignment, the inScene test and columnObject. With the overlay and background
+    /// lookups, that makes 11 FindWithTag calls per cell, or 891 per run.
     /// </summary>
     public virtual void TransferVariablesToPlayerLayer()
     {
@@ -941,25 +941,25 @@ public class Level189Obstacles : MonoBehaviour
         {
             for (int col = 1; col <= 9; col++)
             {
-                // obj2 is the overlay whose flags were set in Update. It is read once per cell and
-                // its renderer is hidden along with the others.
-                GameObject obj2 = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
+                // matchObjectExtra is the overlay whose flags were set in Update. It is read once
+                // per cell and its renderer is hidden along with the others.
+                GameObject matchObjectExtra = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 
-                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 
                 // Appending "" leaves the bare piece tag, e.g. "Col3Row7". This is the same object
                 // that received the flags above, and it is the one whose renderer is hidden below.
-                GameObject obj3 = GameObject.FindWithTag("Col" + col + "Row" + row + "");
+                GameObject columnObject = GameObject.FindWithTag("Col" + col + "Row" + row + "");
                 // The "Bg" suffix picks the cell's background object, e.g. "Col3Row7Bg". It has to
                 // exist for every cell even when inScene is true, because it is looked up before
                 // the inScene test.
-                GameObject obj4 = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
+                GameObject bgObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 
 
                 // This reads inScene back from the piece that was just written, so it matches the
@@ -970,11 +970,11 @@ public class Level189Obstacles : MonoBehaviour
                 if (!((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).inScene)
                 {
                     // Disabling a renderer only stops drawing. The object stays active and its
-                    // scripts keep running. obj3, obj2 and obj4 each need a Renderer component or
-                    // this throws.
-                    obj3.renderer.enabled = false;  
-                    obj2.renderer.enabled=false;
-                    obj4.renderer.enabled = false;
+                    // scripts keep running. columnObject, matchObjectExtra and bgObject each need a
+                    // Renderer component or this throws.
+                    columnObject.renderer.enabled = false;  
+                    matchObjectExtra.renderer.enabled=false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -988,11 +988,11 @@ public class Level189Obstacles : MonoBehaviour
     /// </summary>
     public virtual void UpdateText()
     {
-        GameObject obj2 = GameObject.Find("Instructions");
-        ((TextMesh)obj2.GetComponent(typeof(TextMesh))).text = instructionMessage;
-        GameObject obj3 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)obj3.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-        ((checkForEndOfLevel)obj3.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
+        GameObject scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -1001,9 +1001,9 @@ public class Level189Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-        GameObject obj2 = GameObject.Find("countdownTime");
-        ((timerController)obj2.GetComponent(typeof(timerController))).timer = timerLength;
-        ((timerController)obj2.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
 
     /// <summary>
@@ -1012,9 +1012,9 @@ public class Level189Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimerOff()
     {
-        GameObject obj2 = GameObject.Find("countdownTime");
-        ((timerController)obj2.GetComponent(typeof(timerController))).timer = 0x989680;
-        ((timerController)obj2.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 0x989680;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -1040,10 +1040,10 @@ public class Level189Obstacles : MonoBehaviour
     {
         // "ScoreGoal" and "Score" are separate objects. The goal lives on one and the running
         // score on the other.
-        GameObject obj2 = GameObject.Find("ScoreGoal");
-        GameObject obj3 = GameObject.Find("Score");
-        ((scoreGoalController)obj2.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController)obj2.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-        ((LevelScore)obj3.GetComponent(typeof(LevelScore))).levelScore = 0;
+        GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+        GameObject scoreObject = GameObject.Find("Score");
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+        ((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
 }

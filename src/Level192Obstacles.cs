@@ -86,13 +86,13 @@ public class Level192Obstacles : MonoBehaviour
 		// missing or inactive, Start throws here and none of the level values below are set.
 		_cam = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)_cam.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		float _num = default(float);
-		_num = 0f;
+		float camPosY = default(float);
+		camPosY = 0f;
 		// transform.localPosition returns a copy of the Vector3 struct, so the copy is changed and
 		// then assigned back. Writing .y on the property directly would not compile.
 		Vector3 _position = _cam.transform.localPosition;
 		// Only y is reset to 0; x and z keep whatever the camera already had.
-		_position.y = _num;
+		_position.y = camPosY;
 		_cam.transform.localPosition = _position;
 		// With this false, Update takes the SetTimerOff branch and timerLength is not used.
 		useTimer = false;
@@ -878,32 +878,32 @@ public class Level192Obstacles : MonoBehaviour
 				// Three objects are looked up by tag for each cell: the Col?Row? object, the
 				// matching Extra object and the matching Bg object. All 243 tags must sit on
 				// active objects, or a null reference ends the pass partway through the board.
-				GameObject _os = default(GameObject);
-				_os = GameObject.FindWithTag("Col" + _i + "Row" + _j);
-				GameObject _osExtra = default(GameObject);
-				_osExtra = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Extra");
-				GameObject _osBg = default(GameObject);
-				_osBg = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Bg");
-				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)_osExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				GameObject columnObject = default(GameObject);
+				columnObject = GameObject.FindWithTag("Col" + _i + "Row" + _j);
+				GameObject matchObjectExtra = default(GameObject);
+				matchObjectExtra = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Extra");
+				GameObject bgObject = default(GameObject);
+				bgObject = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Bg");
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// This reads the value just copied, which equals the Extra object's inScene.
 				// Update sets inScene true on all 81 cells of this level, so with this layout no
 				// cell is hidden.
-				if (! ((ObjectManagingObstacles)_os.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (! ((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
 					// Only the renderers are turned off and the objects stay active. FindWithTag
 					// returns active objects only, so it still finds these cells on a later pass,
 					// and their scripts keep running.
-					_os.renderer.enabled = false;
-					_osExtra.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
 					// The Bg renderer is turned off together with the other two, so all three
 					// renderers found for the cell go dark at once.
-					_osBg.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -934,12 +934,12 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject _cd = default(GameObject);
+		GameObject timerTextMesh = default(GameObject);
 		// The countdown's timerController sits on the object named countdownTime. The same object
 		// is used by SetTimerOff.
-		_cd = GameObject.Find("countdownTime");
-		((timerController)_cd.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController)_cd.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -948,10 +948,10 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject _cd = default(GameObject);
-		_cd = GameObject.Find("countdownTime");
-		((timerController)_cd.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController)_cd.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = default(GameObject);
+		timerTextMesh = GameObject.Find("countdownTime");
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -974,17 +974,17 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject _go = default(GameObject);
+		GameObject scoreGoalObject = default(GameObject);
 		// scoreGoalController sits on the object named ScoreGoal. usescoreGoal is written true
 		// because this method is only called when useHighScore is true.
-		_go = GameObject.Find("ScoreGoal");
-		((scoreGoalController)_go.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)_go.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-		GameObject _s = default(GameObject);
+		scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreObject = default(GameObject);
 		// LevelScore on the object named Score is zeroed here, before any cell is configured. The
 		// score toward the 30000 goal therefore starts from 0 when the board is built.
-		_s = GameObject.Find("Score");
-		((LevelScore)_s.GetComponent(typeof(LevelScore))).levelScore = 0;
+		scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public virtual void Main()

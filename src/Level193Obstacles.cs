@@ -1033,8 +1033,8 @@ public class Level193Obstacles : MonoBehaviour
 		
 			for (int r= 1; r <= 9; ++r) {
 			for (int c = 1; c <= 9; ++c) {
-			GameObject gameObject;
-			gameObject = GameObject.FindWithTag("Col" + c + "Row" + r);
+			GameObject columnObject;
+			columnObject = GameObject.FindWithTag("Col" + c + "Row" + r);
 			
 			GameObject gameObjectMaster;
 			gameObjectMaster = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
@@ -1044,7 +1044,7 @@ public class Level193Obstacles : MonoBehaviour
 			
 			
 			ObjectManagingObstacles objectManagingObstaclesScript;
-			objectManagingObstaclesScript = (ObjectManagingObstacles)gameObject.GetComponent(typeof(ObjectManagingObstacles));			
+			objectManagingObstaclesScript = (ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles));			
 			
 			
 			ObstacleObjectMaterialController objectMasterScript;
@@ -1064,7 +1064,7 @@ public class Level193Obstacles : MonoBehaviour
 			// Extra object and the background. In this level every cell sets inScene to true, so
 			// nothing is hidden here. Setting a cell's inScene to false in Update would hide it.
 			if (objectManagingObstaclesScript.inScene == false ) {
-				gameObject.renderer.enabled = false;
+				columnObject.renderer.enabled = false;
 				gameObjectMaster.renderer.enabled = false;
 				gameObjectBg.renderer.enabled = false;
 				}

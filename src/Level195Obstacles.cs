@@ -842,36 +842,36 @@ public class Level195Obstacles : MonoBehaviour
 				// (no suffix, holds ObjectManagingObstacles), the obstacle layer (Extra, holds
 				// ObstacleObjectMaterialController) and the background (Bg). Each tag must sit on
 				// one active object, because FindWithTag returns a single match.
-				GameObject matchObject2 = GameObject.FindWithTag("Col" + col + "Row" + row);
+				GameObject columnObject = GameObject.FindWithTag("Col" + col + "Row" + row);
 				// The Extra tile is the source of all seven flags, milk included. The playing
 				// tile's own values are overwritten on every run, so edits made to it in the scene
 				// do not survive a setup.
-				GameObject matchObject1 = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 				// The Bg object is looked up for every cell but used only when the cell is hidden.
 				// If a Bg tag is not defined in the tag list, FindWithTag throws even for visible
 				// cells. A defined tag with no active object gives null, which fails only in the
 				// hide branch.
-				GameObject matchObject5 = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
-				(matchObject2.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObject1.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
-				(matchObject2.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (matchObject1.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
-				(matchObject2.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (matchObject1.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
-				(matchObject2.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (matchObject1.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
-				(matchObject2.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (matchObject1.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
-				(matchObject2.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (matchObject1.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
-				(matchObject2.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (matchObject1.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
+				GameObject bgObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).inScene;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).clear = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).clear;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).brick = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).brick;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).milk = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).milk;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).wrapper = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).wrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).extraWrapper = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).extraWrapper;
+				(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).bars = (matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController)) as ObstacleObjectMaterialController).bars;
 				
 				// Update sets inScene true on all 81 cells, so with this layout the branch runs
 				// only if inScene changes between Update and this copy. The test reads the value
 				// just copied into ObjectManagingObstacles, which equals the Extra tile's value.
-				if (!(matchObject2.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
+				if (!(columnObject.GetComponent(typeof(ObjectManagingObstacles)) as ObjectManagingObstacles).inScene)
 				{
 					// Only the three renderers are switched off. The objects stay active, so
 					// FindWithTag still finds them on a later call. Nothing here turns a renderer
 					// back on, so a cell hidden once stays hidden even if a later run copies
 					// inScene as true.
-					matchObject2.renderer.enabled = false;
-					matchObject1.renderer.enabled = false;
-					matchObject5.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}
@@ -918,10 +918,10 @@ public class Level195Obstacles : MonoBehaviour
 		// useMoves is written as true rather than from the field. The two agree, because Update
 		// calls this only when useMoves is true. movesLeft and useMovesThisLevel are forwarded
 		// from the fields.
-		GameObject obj = GameObject.Find("moves");
-		(obj.GetComponent(typeof(movesController)) as movesController).movesLeft = movesLeft;
-		(obj.GetComponent(typeof(movesController)) as movesController).useMoves = true;
-		(obj.GetComponent(typeof(movesController)) as movesController).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		(moveControl.GetComponent(typeof(movesController)) as movesController).movesLeft = movesLeft;
+		(moveControl.GetComponent(typeof(movesController)) as movesController).useMoves = true;
+		(moveControl.GetComponent(typeof(movesController)) as movesController).useMovesThisLevel = useMovesThisLevel;
 	}
 	
 	/// <summary>

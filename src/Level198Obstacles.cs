@@ -32,12 +32,12 @@ public class Level198Obstacles : MonoBehaviour {
 		// The zoom target is handed to the CameraMovement component. This script does not change
 		// the camera size itself.
 		camera.GetComponent<CameraMovement>().CameraZoomTarget = 8.91f;
-		float x = 0.0f;
+		float camPosY = 0.0f;
 		// localPosition returns a Vector3 copy. The y value cannot be assigned on the property
 		// directly, so it is copied, changed and written back. x and z keep their current values,
 		// and only y is moved to 0.
 		Vector3 newPosition = camera.transform.localPosition;
-		newPosition.y = x;
+		newPosition.y = camPosY;
 		camera.transform.localPosition = newPosition;
 
 		// The timer is off for this level, so Update calls SetTimerOff instead of SetTimer.
@@ -983,7 +983,7 @@ public class Level198Obstacles : MonoBehaviour {
 		for(int j = 1; j <=9; j++) {
 		GameObject BaseObject;
 		GameObject ObstacleObject;
-		GameObject ObstacleObject2;
+		GameObject bgObject;
 
 		// Each cell is three objects that share one tag stem: "ColjRowi" for the playable tile,
 		// plus "Extra" for the obstacle layer and "Bg" for the background. For i = 3 and j = 7 the
@@ -993,7 +993,7 @@ public class Level198Obstacles : MonoBehaviour {
 		// The background object is looked up for every cell but is only used inside the hiding
 		// branch below. A missing "Bg" tag therefore causes an error only for a cell whose inScene
 		// is false.
-		ObstacleObject2 = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+		bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 
 		// The seven flags are copied one by one. A new flag added to the obstacle controller is
 		// not carried to the playable tile unless a line is added here.
@@ -1012,7 +1012,7 @@ public class Level198Obstacles : MonoBehaviour {
 		if(BaseObject.GetComponent<ObjectManagingObstacles>().inScene == false) {
 		BaseObject.GetComponent<Renderer>().enabled = false;
 		ObstacleObject.GetComponent<Renderer>().enabled = false;
-		ObstacleObject2.GetComponent<Renderer>().enabled = false;
+		bgObject.GetComponent<Renderer>().enabled = false;
 		}
 		}
 		}

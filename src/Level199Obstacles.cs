@@ -64,12 +64,12 @@ public class Level199Obstacles : MonoBehaviour
 		float newCamHeight = 0; //Position
 		// With newCamHeight at 0, the camera's local y becomes 0, measured relative to its parent,
 		// not to the world.
-		Vector3 temp = cam.transform.localPosition;
-		temp.y = newCamHeight;
-		// localPosition hands back a copy of the Vector3 struct, so setting temp.y alone would not
-		// move the camera. The copy has to be written back here. Only y changes; x and z keep
-		// their current local values.
-		cam.transform.localPosition = temp;
+		Vector3 camPosition = cam.transform.localPosition;
+		camPosition.y = newCamHeight;
+		// localPosition hands back a copy of the Vector3 struct, so setting camPosition.y alone
+		// would not move the camera. The copy has to be written back here. Only y changes; x and
+		// z keep their current local values.
+		cam.transform.localPosition = camPosition;
 		
 		//level options you want to use
 		useTimer = false;
@@ -1032,12 +1032,9 @@ public class Level199Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer() //Turns the timer on
 	{
-		// This local is named timerController, the same as the component type. From here on the
-		// bare name means this GameObject, so the type is reached through global::. Without that
-		// prefix the cast below would not compile.
-		GameObject timerController = GameObject.Find("countdownTime");
-		((global::timerController) timerController . GetComponent(typeof(global::timerController))) . timer = timerLength; 
-		((global::timerController) timerController . GetComponent(typeof(global::timerController))) . useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController) timerTextMesh . GetComponent(typeof(timerController))) . timer = timerLength; 
+		((timerController) timerTextMesh . GetComponent(typeof(timerController))) . useTimerThisLevel = true;
 	}
 	
 	/// <summary>
@@ -1046,12 +1043,11 @@ public class Level199Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff() //Turns the timer off
 	{
-		// The local again hides the timerController type, so global:: is needed in the casts
-		// below. On this path timerLength is never read, and the fixed 10000000 is written
-		// alongside useTimerThisLevel = false.
-		GameObject timerController = GameObject.Find("countdownTime");
-		((global::timerController) timerController . GetComponent(typeof(global::timerController))) . timer = 10000000;
-		((global::timerController) timerController . GetComponent(typeof(global::timerController))) . useTimerThisLevel = false;
+		// On this path timerLength is never read, and the fixed 10000000 is written alongside
+		// useTimerThisLevel = false.
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController) timerTextMesh . GetComponent(typeof(timerController))) . timer = 10000000;
+		((timerController) timerTextMesh . GetComponent(typeof(timerController))) . useTimerThisLevel = false;
 	}
 	
 	
@@ -1063,10 +1059,10 @@ public class Level199Obstacles : MonoBehaviour
 	public virtual void SetMovesVariable()
 	{
 		//Play with the moves variable
-		GameObject temp = GameObject.Find("moves");
-		((movesController) temp.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController) temp.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController) temp.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController) moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController) moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController) moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 		
 		
 	}
