@@ -21,7 +21,7 @@ public class Level152Obstacles : MonoBehaviour
 	/// Scratch reference reused for every cell lookup in Update and TunOnObstacles. It only ever
 	/// holds the cell touched last and carries nothing from one cell to the next.
 	/// </summary>
-	private UnityEngine.GameObject matchObject;
+	private GameObject matchObject;
 	/// <summary>
 	/// Start assigns every one of these level settings, so values typed into the Inspector for them
 	/// are overwritten when play begins.
@@ -58,11 +58,11 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  Start()
 	{
-		UnityEngine.Camera mainCam_Script = null;
+		Camera mainCam_Script = null;
 		// GameObject.Find matches by name and returns only active objects. If
 		// "Main_Camera_Game_Play" is missing or inactive it returns null, and the .camera access
 		// on this line throws NullReferenceException.
-		mainCam_Script = ((UnityEngine.Camera)(UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera));
+		mainCam_Script = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)mainCam_Script.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 5.25f;
 		// This value is written into the camera's local y coordinate below. It is a position, not
 		// a rate, and nothing in this method uses it as a speed.
@@ -70,13 +70,11 @@ public class Level152Obstacles : MonoBehaviour
 		// Vector3 is a struct, so localPosition hands back a copy. The copy is edited and assigned
 		// back in full, because assigning to transform.localPosition.y directly does not compile
 		// in C#. Only y changes; x and z keep the values the camera already had.
-		UnityEngine.Vector3 newCamPos = mainCam_Script.transform.localPosition;
-		float _tmp0 = moveSpeedCameraToGamePos;
-		newCamPos.y = _tmp0;
-		UnityEngine.Vector3 _tmp1 = newCamPos;
+		Vector3 newCamPos = mainCam_Script.transform.localPosition;
+		newCamPos.y = moveSpeedCameraToGamePos;
 		// Writing the whole vector back is what moves the camera. The move happens in one step
 		// here, with no interpolation in this method.
-		mainCam_Script.transform.localPosition = _tmp1;
+		mainCam_Script.transform.localPosition = newCamPos;
 		// With useTimer false, Update calls SetTimerOff, which switches the countdown off for this
 		// level and ignores timerLength.
 		useTimer = false;
@@ -144,7 +142,7 @@ public class Level152Obstacles : MonoBehaviour
 			// cells are not set. GetComponent is repeated for each field and returns the same
 			// first ObstacleObjectMaterialController on that object each time. Column 1, rows 1 to
 			// 9: all hidden.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -153,7 +151,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -162,7 +160,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -171,7 +169,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -180,7 +178,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -189,7 +187,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -198,7 +196,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -207,7 +205,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -216,7 +214,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col1Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col1Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -226,7 +224,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 2, rows 1 to 9: all hidden, with exactly the same flags as column 1.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -235,7 +233,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -244,7 +242,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -253,7 +251,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -262,7 +260,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -271,7 +269,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -280,7 +278,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -289,7 +287,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -298,7 +296,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col2Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col2Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -309,7 +307,7 @@ public class Level152Obstacles : MonoBehaviour
 			
 			// Column 3, rows 1 to 4: hidden. From row 5 onward this column switches to the wrapped
 			// setting.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -318,7 +316,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -327,7 +325,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -336,7 +334,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -349,7 +347,7 @@ public class Level152Obstacles : MonoBehaviour
 			// cells with inScene and wrapper set to true; the other 56 of the 81 cells are hidden.
 			// Apart from wrapper, these cells carry the same flags as a plain tile: clear true,
 			// and extraWrapper, bars, brick and milk false.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -358,7 +356,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -367,7 +365,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -376,7 +374,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -385,7 +383,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col3Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col3Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -395,7 +393,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 4, rows 1 to 4: hidden. This is the same split as column 3.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -404,7 +402,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -413,7 +411,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -422,7 +420,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -432,7 +430,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 4, rows 5 to 9: wrapped, matching the rows used in column 3.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -441,7 +439,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -450,7 +448,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -459,7 +457,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -468,7 +466,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col4Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col4Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -478,7 +476,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 5, rows 1 to 4: hidden.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -487,7 +485,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -496,7 +494,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -505,7 +503,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -516,7 +514,7 @@ public class Level152Obstacles : MonoBehaviour
 			
 			// Column 5, rows 5 to 9: wrapped. Col5Row7 is the centre of the block, the middle of
 			// columns 3 to 7 and of rows 5 to 9.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -525,7 +523,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -534,7 +532,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -543,7 +541,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -552,7 +550,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col5Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col5Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -562,7 +560,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 6, rows 1 to 4: hidden.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -571,7 +569,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -580,7 +578,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -589,7 +587,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -599,7 +597,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 6, rows 5 to 9: wrapped.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -608,7 +606,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -617,7 +615,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -626,7 +624,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -635,7 +633,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col6Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col6Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -645,7 +643,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 7, rows 1 to 4: hidden.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -654,7 +652,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -663,7 +661,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -672,7 +670,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -683,7 +681,7 @@ public class Level152Obstacles : MonoBehaviour
 			
 			// Column 7, rows 5 to 9: wrapped. This is the last column of the block, which makes 5
 			// wrapped columns of 5 rows each.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -692,7 +690,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -701,7 +699,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -710,7 +708,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -719,7 +717,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col7Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col7Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = true;
@@ -729,7 +727,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
 			// Column 8, rows 1 to 9: all hidden. The wrapped block does not reach columns 8 or 9.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -738,7 +736,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -747,7 +745,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -756,7 +754,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -765,7 +763,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -774,7 +772,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -783,7 +781,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -792,7 +790,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -801,7 +799,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col8Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col8Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -813,7 +811,7 @@ public class Level152Obstacles : MonoBehaviour
 			// Column 9, rows 1 to 9: all hidden. Hidden cells in total: 9 + 9 in columns 1 and 2,
 			// 4 × 5 = 20 in the top rows of columns 3 to 7, and 9 + 9 in columns 8 and 9, which
 			// gives 56.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row1Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row1Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -822,7 +820,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row2Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row2Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -831,7 +829,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row3Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row3Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -840,7 +838,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row4Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row4Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -849,7 +847,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row5Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row5Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -858,7 +856,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row6Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row6Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -867,7 +865,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row7Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row7Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -876,7 +874,7 @@ public class Level152Obstacles : MonoBehaviour
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).milk = false;
 			
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row8Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row8Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -887,7 +885,7 @@ public class Level152Obstacles : MonoBehaviour
 			
 			// Last cell. After this block every one of the 81 cells carries a full set of flags,
 			// which TunOnObstacles relies on.
-			matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag("Col9Row9Extra")));
+			matchObject = GameObject.FindWithTag("Col9Row9Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene = false;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear = true;
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper = false;
@@ -919,7 +917,7 @@ public class Level152Obstacles : MonoBehaviour
 				// The tag is built by string concatenation, with the column j placed before the
 				// row i. For example, i = 5 and j = 3 give "Col3Row5Extra", the first wrapped
 				// cell.
-				matchObject = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"))));
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -943,9 +941,9 @@ public class Level152Obstacles : MonoBehaviour
 				// For i = 2 and j = 8, the three tags are "Col8Row2", "Col8Row2Extra" and
 				// "Col8Row2Bg". All three must resolve to active objects, or the accesses further
 				// down throw.
-				UnityEngine.GameObject tileTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", j), "Row"), i))));
-				UnityEngine.GameObject obstacleTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", j), "Row"), i), "Extra"))));
-				UnityEngine.GameObject backgroundTextureManager = ((UnityEngine.GameObject)(UnityEngine.GameObject.FindWithTag(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Col", j), "Row"), i), "Bg"))));
+				GameObject tileTextureManager = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject obstacleTextureManager = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject backgroundTextureManager = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				
 				((ObjectManagingObstacles)tileTextureManager.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)obstacleTextureManager.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)tileTextureManager.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)obstacleTextureManager.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
@@ -976,12 +974,12 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  UpdateText()
 	{
-		UnityEngine.GameObject instructionsDisplay = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Instructions")));
-		((UnityEngine.TextMesh)instructionsDisplay.GetComponent(typeof(UnityEngine.TextMesh))).text = instructionMessage;
+		GameObject instructionsDisplay = GameObject.Find("Instructions");
+		((TextMesh)instructionsDisplay.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		
 		// "Scripts" is expected to carry a checkForEndOfLevel component. If that component is
 		// absent, the cast yields null and setting winMessage throws.
-		UnityEngine.GameObject scriptHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Scripts")));
+		GameObject scriptHolder = GameObject.Find("Scripts");
 		((checkForEndOfLevel)scriptHolder.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
 		((checkForEndOfLevel)scriptHolder.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
@@ -992,7 +990,7 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetTimer()
 	{
-		UnityEngine.GameObject countdownHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("countdownTime")));
+		GameObject countdownHolder = GameObject.Find("countdownTime");
 		((timerController)countdownHolder.GetComponent(typeof(timerController))).timer = timerLength;
 		((timerController)countdownHolder.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
@@ -1003,7 +1001,7 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetTimerOff()
 	{
-		UnityEngine.GameObject countdownHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("countdownTime")));
+		GameObject countdownHolder = GameObject.Find("countdownTime");
 		((timerController)countdownHolder.GetComponent(typeof(timerController))).timer = 10000000;
 		((timerController)countdownHolder.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
@@ -1016,7 +1014,7 @@ public class Level152Obstacles : MonoBehaviour
 	{
 		// The "moves" object must be active and carry a movesController, or the assignments below
 		// throw.
-		UnityEngine.GameObject movesHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("moves")));
+		GameObject movesHolder = GameObject.Find("moves");
 		((movesController)movesHolder.GetComponent(typeof(movesController))).movesLeft = movesLeft;
 		((movesController)movesHolder.GetComponent(typeof(movesController))).useMoves = true;
 		((movesController)movesHolder.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
@@ -1029,12 +1027,12 @@ public class Level152Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetHighScore()
 	{
-		UnityEngine.GameObject scoreTargetHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("ScoreGoal")));
+		GameObject scoreTargetHolder = GameObject.Find("ScoreGoal");
 		((scoreGoalController)scoreTargetHolder.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
 		((scoreGoalController)scoreTargetHolder.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// The running score sits on a different object ("Score") from the goal ("ScoreGoal"). Both
 		// must be active for the lookups by name to succeed.
-		UnityEngine.GameObject scoreHolder = ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("Score")));
+		GameObject scoreHolder = GameObject.Find("Score");
 		((LevelScore)scoreHolder.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 	

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 using Object = UnityEngine.Object;
@@ -56,16 +55,14 @@ public class Level164Obstacles : MonoBehaviour
 		// GameObject.Find returns null if no active object has this exact name. The .camera and
 		// GetComponent calls then throw, so the scene must contain an active
 		// "Main_Camera_Game_Play" with a CameraMovement component.
-		mainCamera = ((GameObject) GameObject.Find("Main_Camera_Game_Play")).camera;
-		((CameraMovement) ((Component) mainCamera).GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+		mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
+		((CameraMovement) mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		float targetY = 0;
 		// transform.localPosition returns a Vector3, which is a struct. Changing y on the copy has
 		// no effect until the whole vector is written back below.
-		Vector3 localPosition = ((Component) mainCamera).transform.localPosition;
-		Vector3 assignedPosition = localPosition;
-		float assignedY;
-		localPosition.y = assignedY = targetY;
-		((Component) mainCamera).transform.localPosition = assignedPosition = localPosition;
+		Vector3 localPosition = mainCamera.transform.localPosition;
+		localPosition.y = targetY;
+		mainCamera.transform.localPosition = localPosition;
 		// With useTimer false, Update calls SetTimerOff rather than SetTimer, so timerLength is
 		// not passed on for this level.
 		useTimer = false;
@@ -816,10 +813,10 @@ public class Level164Obstacles : MonoBehaviour
 		{
 			for (int row = 1; row <= 9; row++)
 			{
-                // RuntimeServices.op_Addition joins a string and an int as text. For example,
+                // The + operator joins a string and an int as text. For example,
                 // outer 7 and inner 3 give "Col3Row7Extra". The tag must exist and be on an active
                 // object, or the GetComponent call below throws.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + row + "Row" + col + "Extra");
 				((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -843,13 +840,13 @@ public class Level164Obstacles : MonoBehaviour
 			{
                 // The plain tag, for example "Col3Row7", names the playing-layer tile that
                 // receives the flags.
-                GameObject tileObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col));
+                GameObject tileObject = GameObject.FindWithTag("Col" + row + "Row" + col);
                 // The tag with "Extra" appended, for example "Col3Row7Extra". This is the object
                 // whose flags were written in Update.
-                GameObject extraObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Extra"));
+                GameObject extraObject = GameObject.FindWithTag("Col" + row + "Row" + col + "Extra");
                 // The tag with "Bg" appended, for example "Col3Row7Bg". It is only used when the
                 // cell is hidden, but the lookup runs for every cell.
-                GameObject backgroundObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", row), "Row"), col), "Bg"));
+                GameObject backgroundObject = GameObject.FindWithTag("Col" + row + "Row" + col + "Bg");
 				((ObjectManagingObstacles) tileObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles) tileObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles) tileObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
@@ -880,13 +877,13 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  UpdateText()
 	{
-		GameObject obj = GameObject.Find("Instructions");
-		((TextMesh) obj.GetComponent(typeof(TextMesh))).text = instructionMessage;
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
+		((TextMesh) instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
 		// The win and lose messages are stored on checkForEndOfLevel here. This class does not
 		// display them.
-		GameObject gameObject = GameObject.Find("Scripts");
-		((checkForEndOfLevel) gameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel) gameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel) scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel) scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 
 	/// <summary>
@@ -895,9 +892,9 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetTimer()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController) gameObject.GetComponent(typeof(timerController))).timer = timerLength;
-		((timerController) gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
 
 	/// <summary>
@@ -907,9 +904,9 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetTimerOff()
 	{
-		GameObject gameObject = GameObject.Find("countdownTime");
-		((timerController) gameObject.GetComponent(typeof(timerController))).timer = 10000000;
-		((timerController) gameObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
+		((timerController) timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
 
 	/// <summary>
@@ -919,10 +916,10 @@ public class Level164Obstacles : MonoBehaviour
 	public virtual void  SetMovesVariable()
 	{
 		// There must be an active object named "moves" with a movesController, or this throws.
-		GameObject gameObject = GameObject.Find("moves");
-		((movesController) gameObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController) gameObject.GetComponent(typeof(movesController))).useMoves = true;
-		((movesController) gameObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		GameObject moveControl = GameObject.Find("moves");
+		((movesController) moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController) moveControl.GetComponent(typeof(movesController))).useMoves = true;
+		((movesController) moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}
 
 	/// <summary>
@@ -931,13 +928,13 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  SetHighScore()
 	{
-		GameObject gameObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController) gameObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController) gameObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController) scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// The reset targets the LevelScore on "Score", a separate object from "ScoreGoal". Both
 		// must exist when useHighScore is true.
-		GameObject obj = GameObject.Find("Score");
-		((LevelScore) obj.GetComponent(typeof(LevelScore))).levelScore = 0;
+		GameObject scoreObject = GameObject.Find("Score");
+		((LevelScore) scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 
 	public virtual void  Main()

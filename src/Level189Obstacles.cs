@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using UnityEngine;
 
@@ -69,14 +68,11 @@ public class Level189Obstacles : MonoBehaviour
 		// transform.localPosition returns a copy of a Vector3 struct, so setting y on it directly
 		// would change nothing. The position is copied, y is set on the copy, and the copy is
 		// written back. x and z keep their values, so (2, 5, -10) becomes (2, 0, -10).
-		float num = 0;
+		float camPosY = 0;
 		Vector3 localPosition = main_Camera_Game_Play.transform.localPosition;
-		// vector2 and vector3 are successive copies of the same struct. Only the assignment back
-		// to localPosition moves the camera.
-		Vector3 vector2 = localPosition;
-		float num2 = vector2.y = num;
-		Vector3 vector3 = vector2;
-		main_Camera_Game_Play.transform.localPosition = vector3;
+		// Only the assignment back to localPosition moves the camera.
+		localPosition.y = camPosY;
+		main_Camera_Game_Play.transform.localPosition = localPosition;
 
 
         // With this false, SetTimerOff writes its own fixed value, and timerLength is not sent
@@ -919,10 +915,10 @@ public class Level189Obstacles : MonoBehaviour
         {
             for (int col = 1; col <= 9; col++)
             {
-                // Boo's op_Addition converts the ints to text while concatenating. With col 3 and
+                // The + operator converts the ints to text while concatenating. With col 3 and
                 // row 7 this builds "Col3Row7Extra". An undefined tag makes FindWithTag throw. A
                 // tag with no active object gives null, and GetComponent on null then throws.
-                matchObject = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "Extra"));
+                matchObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
                 ((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -936,8 +932,8 @@ public class Level189Obstacles : MonoBehaviour
     /// For each of the 81 cells, this copies seven flags from the overlay tagged "ColXRowYExtra" to
     /// the ObjectManagingObstacles on the piece tagged "ColXRowY". The copied flags are inScene,
     /// clear, brick, milk, wrapper, extraWrapper and bars. The piece tag is looked up again for
-    /// every assignment, the inScene test and obj3. With the overlay and background lookups, that
-    /// makes 11 FindWithTag calls per cell, or 891 per run.
+    /// every assignment, the inScene test and columnObject. With the overlay and background
+    /// lookups, that makes 11 FindWithTag calls per cell, or 891 per run.
     /// </summary>
     public virtual void TransferVariablesToPlayerLayer()
     {
@@ -945,25 +941,25 @@ public class Level189Obstacles : MonoBehaviour
         {
             for (int col = 1; col <= 9; col++)
             {
-                // obj2 is the overlay whose flags were set in Update. It is read once per cell and
-                // its renderer is hidden along with the others.
-                GameObject obj2 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "Extra"));
+                // matchObjectExtra is the overlay whose flags were set in Update. It is read once
+                // per cell and its renderer is hidden along with the others.
+                GameObject matchObjectExtra = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-                ((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)obj2.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).milk = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).wrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).extraWrapper = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+                ((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).bars = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 
                 // Appending "" leaves the bare piece tag, e.g. "Col3Row7". This is the same object
                 // that received the flags above, and it is the one whose renderer is hidden below.
-                GameObject obj3 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), ""));
+                GameObject columnObject = GameObject.FindWithTag("Col" + col + "Row" + row + "");
                 // The "Bg" suffix picks the cell's background object, e.g. "Col3Row7Bg". It has to
                 // exist for every cell even when inScene is true, because it is looked up before
                 // the inScene test.
-                GameObject obj4 = GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "Bg"));
+                GameObject bgObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 
 
                 // This reads inScene back from the piece that was just written, so it matches the
@@ -971,14 +967,14 @@ public class Level189Obstacles : MonoBehaviour
                 // them, so a cell hidden earlier stays hidden even if its flag later turns true.
                 // For the layout set in Update, all 81 cells have inScene true, so nothing is
                 // hidden.
-                if (!((ObjectManagingObstacles)(GameObject.FindWithTag(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Col", col), "Row"), row), "")).GetComponent(typeof(ObjectManagingObstacles)))).inScene)
+                if (!((ObjectManagingObstacles)(GameObject.FindWithTag("Col" + col + "Row" + row + "").GetComponent(typeof(ObjectManagingObstacles)))).inScene)
                 {
                     // Disabling a renderer only stops drawing. The object stays active and its
-                    // scripts keep running. obj3, obj2 and obj4 each need a Renderer component or
-                    // this throws.
-                    obj3.renderer.enabled = false;  
-                    obj2.renderer.enabled=false;
-                    obj4.renderer.enabled = false;
+                    // scripts keep running. columnObject, matchObjectExtra and bgObject each need a
+                    // Renderer component or this throws.
+                    columnObject.renderer.enabled = false;  
+                    matchObjectExtra.renderer.enabled=false;
+                    bgObject.renderer.enabled = false;
                 }
             }
         }
@@ -992,11 +988,11 @@ public class Level189Obstacles : MonoBehaviour
     /// </summary>
     public virtual void UpdateText()
     {
-        GameObject obj2 = GameObject.Find("Instructions");
-        ((TextMesh)obj2.GetComponent(typeof(TextMesh))).text = instructionMessage;
-        GameObject obj3 = GameObject.Find("Scripts");
-        ((checkForEndOfLevel)obj3.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-        ((checkForEndOfLevel)obj3.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+        GameObject instructionsTextMesh = GameObject.Find("Instructions");
+        ((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
+        GameObject scriptsGameObject = GameObject.Find("Scripts");
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+        ((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
     }
 
     /// <summary>
@@ -1005,9 +1001,9 @@ public class Level189Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-        GameObject obj2 = GameObject.Find("countdownTime");
-        ((timerController)obj2.GetComponent(typeof(timerController))).timer = timerLength;
-        ((timerController)obj2.GetComponent(typeof(timerController))).useTimerThisLevel = true;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
     }
 
     /// <summary>
@@ -1016,9 +1012,9 @@ public class Level189Obstacles : MonoBehaviour
     /// </summary>
     public virtual void SetTimerOff()
     {
-        GameObject obj2 = GameObject.Find("countdownTime");
-        ((timerController)obj2.GetComponent(typeof(timerController))).timer = 0x989680;
-        ((timerController)obj2.GetComponent(typeof(timerController))).useTimerThisLevel = false;
+        GameObject timerTextMesh = GameObject.Find("countdownTime");
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 0x989680;
+        ((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
     }
 
     /// <summary>
@@ -1044,10 +1040,10 @@ public class Level189Obstacles : MonoBehaviour
     {
         // "ScoreGoal" and "Score" are separate objects. The goal lives on one and the running
         // score on the other.
-        GameObject obj2 = GameObject.Find("ScoreGoal");
-        GameObject obj3 = GameObject.Find("Score");
-        ((scoreGoalController)obj2.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-        ((scoreGoalController)obj2.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-        ((LevelScore)obj3.GetComponent(typeof(LevelScore))).levelScore = 0;
+        GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+        GameObject scoreObject = GameObject.Find("Score");
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+        ((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+        ((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
     }
 }
