@@ -1149,15 +1149,15 @@ public class Level100Obstacles : MonoBehaviour {
 	/// </summary>
 	public virtual void SetHighScore(){//activate high score to be a part of the level.  Default off in levelCreator
 			
-		GameObject movesControllerObject;
-		movesControllerObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController)movesControllerObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)movesControllerObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject;
+		scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 
 		// levelScore is reset to 0 so that the 30000 goal counts from the start of this setup.
 		// Running the setup again resets the score again.
-		GameObject moveScoreController;
-		moveScoreController = GameObject.Find("Score");
-		((LevelScore)moveScoreController.GetComponent(typeof(LevelScore))).levelScore = 0;//reset the level score in the move counter 
+		GameObject scoreObject;
+		scoreObject = GameObject.Find("Score");
+		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;//reset the level score in the move counter 
 	}
 }

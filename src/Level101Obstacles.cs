@@ -989,11 +989,11 @@ public class Level101Obstacles : MonoBehaviour
 		// The text is replaced outright, so anything the TextMesh showed before is lost.
 		GameObject statusText = GameObject.Find("Instructions");
 		((TextMesh)statusText.GetComponent(typeof(TextMesh))).text = instructionMessage;
-		// The variable's name aside, this is the object holding checkForEndOfLevel, and it only
+		// This is the object holding checkForEndOfLevel, and it only
 		// receives the two strings.
-		GameObject StatusMessageText = GameObject.Find("Scripts");
-		((checkForEndOfLevel)StatusMessageText.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
-		((checkForEndOfLevel)StatusMessageText.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
+		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
 	
 	/// <summary>
@@ -1037,11 +1037,11 @@ public class Level101Obstacles : MonoBehaviour
 	/// Both objects must exist and be active.
 	/// </summary>
 	public virtual   void  SetHighScore (){
-		// The variable name aside, this is the scoreGoalController's object. usescoreGoal is
+		// This is the scoreGoalController's object. usescoreGoal is
 		// always set to true here, whatever else the level sets.
-		GameObject moveController = GameObject.Find("ScoreGoal");
-		((scoreGoalController)moveController.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)moveController.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		// Resetting to 0 means every raise of the setup flag restarts the score, even partway
 		// through a level.
 		GameObject scored = GameObject.Find("Score");

@@ -36,12 +36,12 @@ public class Level121Obstacles : MonoBehaviour
 		(camera.GetComponent(typeof(CameraMovement)) as CameraMovement).CameraZoomTarget = 8.91f;
 		
 		//Set the location of the map within the scene
-		float mapLocationX = 0;
+		float camPosY = 0;
 		// Vector3 is a struct, so the position is copied, changed and written back. Assigning to
 		// transform.localPosition.y directly would not compile.
 		Vector3 cameraPosition = camera.transform.localPosition;
 		// The local y of the camera is set to 0. This is relative to its parent, the map.
-		cameraPosition.y = mapLocationX;
+		cameraPosition.y = camPosY;
 		camera.transform.localPosition = cameraPosition;
 
 		

@@ -1398,16 +1398,16 @@ public class Level129Obstacles : MonoBehaviour
         // Both bounds are inclusive and one-based, matching tags Col1Row1 to Col9Row9. Starting at
         // 0 or running to 10 would ask for a tag such as "Col0Row1Extra", which the layout in
         // Update does not use.
-        for (var colWrapper = 1; colWrapper <= 9; colWrapper++)
+        for (var rowWrapper = 1; rowWrapper <= 9; rowWrapper++)
         {
-            for (var rowWrapper = 1; rowWrapper <= 9; rowWrapper++)
+            for (var colWrapper = 1; colWrapper <= 9; colWrapper++)
             {
-                // The tag is built as "Col" + rowWrapper + "Row" + colWrapper + "Extra", so the
-                // inner loop variable fills the Col slot. For example, rowWrapper 3 with
-                // colWrapper 7 gives "Col3Row7Extra". Both loops run 1 to 9, so each of the 81
+                // The tag is built as "Col" + colWrapper + "Row" + rowWrapper + "Extra", so the
+                // inner loop variable fills the Col slot. For example, colWrapper 3 with
+                // rowWrapper 7 gives "Col3Row7Extra". Both loops run 1 to 9, so each of the 81
                 // Extra tags is still visited exactly once. The order is Col1Row1, Col2Row1 …
                 // Col9Row1, then Col1Row2 and so on.
-                matchObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Extra");
+                matchObject = GameObject.FindWithTag("Col" + colWrapper + "Row" + rowWrapper + "Extra");
                 ((ObstacleObjectMaterialController) matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))
                     .SwapTextures();
             }
@@ -1428,25 +1428,25 @@ public class Level129Obstacles : MonoBehaviour
     {
         // These are the same one-based 1 to 9 bounds as in TunOnObstacles, so the swap pass and
         // the transfer pass touch the same 81 cells.
-        for (var colWrapper = 1; colWrapper <= 9; colWrapper++)
+        for (var rowWrapper = 1; rowWrapper <= 9; rowWrapper++)
         {
-            for (var rowWrapper = 1; rowWrapper <= 9; rowWrapper++)
+            for (var colWrapper = 1; colWrapper <= 9; colWrapper++)
             {
-                // The tag order matches TunOnObstacles, but with no suffix: rowWrapper 3 and
-                // colWrapper 7 give "Col3Row7". This is the playable tile that receives the flags.
+                // The tag order matches TunOnObstacles, but with no suffix: colWrapper 3 and
+                // rowWrapper 7 give "Col3Row7". This is the playable tile that receives the flags.
                 // The Extra object is the source, and the Bg object is fetched only so it can be
                 // hidden along with the other two.
-                var receiverObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper);
+                var receiverObject = GameObject.FindWithTag("Col" + colWrapper + "Row" + rowWrapper);
                 // matchObjectExtra supplies all seven flags copied below: inScene, clear, brick,
                 // milk, wrapper, extraWrapper and bars. Every one of these ObjectManagingObstacles
                 // fields is overwritten on each pass, so anything set on the tile before this
                 // point is replaced by the Extra cell's value.
-                var matchObjectExtra = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Extra");
+                var matchObjectExtra = GameObject.FindWithTag("Col" + colWrapper + "Row" + rowWrapper + "Extra");
                 // This is looked up on every pass but used only in the hide branch. FindWithTag
                 // throws on a tag that is not defined. If the tag exists but no active object
                 // carries it, the result is null, and that fails only for a cell whose inScene is
                 // false.
-                var bgObject = GameObject.FindWithTag("Col" + rowWrapper + "Row" + colWrapper + "Bg");
+                var bgObject = GameObject.FindWithTag("Col" + colWrapper + "Row" + rowWrapper + "Bg");
                 ((ObjectManagingObstacles) receiverObject.GetComponent(typeof(ObjectManagingObstacles)))
                     .inScene =
                     ((ObstacleObjectMaterialController) matchObjectExtra.GetComponent(

@@ -995,28 +995,28 @@ public class Level144Obstacles : MonoBehaviour {
 			for (int iRow = 1; iRow <= 9; iRow++)
 			{
 				GameObject matchObjectPlayLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow);
-				GameObject matchObjectBackgroundLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Extra");
-				GameObject matchObjectExtraLayer = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Bg");
+				GameObject matchObjectExtra = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Extra");
+				GameObject bgObject = GameObject.FindWithTag ("Col" + iCol + "Row" + iRow + "Bg");
 				ObjectManagingObstacles thisMatchObjectPlayLayerScript = (ObjectManagingObstacles)matchObjectPlayLayer.GetComponent (typeof(ObjectManagingObstacles));
-				ObstacleObjectMaterialController thisMatchObjectBackgroundLayerScript = (ObstacleObjectMaterialController)matchObjectBackgroundLayer.GetComponent (typeof(ObstacleObjectMaterialController));
+				ObstacleObjectMaterialController thisMatchObjectExtraScript = (ObstacleObjectMaterialController)matchObjectExtra.GetComponent (typeof(ObstacleObjectMaterialController));
 				// All seven flags are copied one to one, so the play layer always mirrors the
 				// Extra layer after this call. A new obstacle flag would need a matching line
 				// here.
-				thisMatchObjectPlayLayerScript.inScene = thisMatchObjectBackgroundLayerScript.inScene;
-				thisMatchObjectPlayLayerScript.clear = thisMatchObjectBackgroundLayerScript.clear;
-				thisMatchObjectPlayLayerScript.brick = thisMatchObjectBackgroundLayerScript.brick;
-				thisMatchObjectPlayLayerScript.milk = thisMatchObjectBackgroundLayerScript.milk;
-				thisMatchObjectPlayLayerScript.wrapper = thisMatchObjectBackgroundLayerScript.wrapper;
-				thisMatchObjectPlayLayerScript.extraWrapper = thisMatchObjectBackgroundLayerScript.extraWrapper;
-				thisMatchObjectPlayLayerScript.bars = thisMatchObjectBackgroundLayerScript.bars;
+				thisMatchObjectPlayLayerScript.inScene = thisMatchObjectExtraScript.inScene;
+				thisMatchObjectPlayLayerScript.clear = thisMatchObjectExtraScript.clear;
+				thisMatchObjectPlayLayerScript.brick = thisMatchObjectExtraScript.brick;
+				thisMatchObjectPlayLayerScript.milk = thisMatchObjectExtraScript.milk;
+				thisMatchObjectPlayLayerScript.wrapper = thisMatchObjectExtraScript.wrapper;
+				thisMatchObjectPlayLayerScript.extraWrapper = thisMatchObjectExtraScript.extraWrapper;
+				thisMatchObjectPlayLayerScript.bars = thisMatchObjectExtraScript.bars;
 
 				// Renderers are only ever switched off here, never on. A cell with inScene true
 				// keeps whatever renderer state it already had.
 				if (!thisMatchObjectPlayLayerScript.inScene)
 				{
 					matchObjectPlayLayer.renderer.enabled = false;
-					matchObjectBackgroundLayer.renderer.enabled = false;
-					matchObjectExtraLayer.renderer.enabled = false;
+					matchObjectExtra.renderer.enabled = false;
+					bgObject.renderer.enabled = false;
 				}
 			}
 		}

@@ -33,7 +33,7 @@ public class Level174Obstacles : MonoBehaviour {
 	/// Update, once ReadyToPrepareLevelToAddObstacles is raised.
 	/// </summary>
 	void Start(){
-		float cameraXposition 								= 0f;
+		float camPosY 								= 0f;
 		// The camera lookup runs first. If no active object is named Main_Camera_Game_Play, or it
 		// lacks a Camera or CameraMovement, Start throws and none of the level settings below are
 		// assigned.
@@ -44,7 +44,7 @@ public class Level174Obstacles : MonoBehaviour {
 		// transform.localPosition.y directly does not compile.
 		Vector3 camPosition									= myCam.transform.localPosition;
 		// Only the y component changes, to 0; x and z keep their scene values.
-		camPosition.y 										= cameraXposition;
+		camPosition.y 										= camPosY;
 		myCam.transform.localPosition						= camPosition;
 		
 		//  All of the specific features of this level are listed below.

@@ -48,21 +48,21 @@ public class Level180Obstacles : MonoBehaviour
     {
         // Unity runs Start before this behaviour's first Update, so every value set here is in
         // place before the trigger is acted on.
-        Camera cameraLocalPosition;
+        Camera cameraGamePlaySetup;
 
         // camera is the older GameObject shortcut for the attached Camera component.
         // GameObject.Find matches the exact name and skips inactive objects. When nothing matches
         // it returns null, and this line throws before any level value below is set.
-        cameraLocalPosition = GameObject.Find("Main_Camera_Game_Play").camera;
+        cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
 
-        ((CameraMovement)cameraLocalPosition.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
+        ((CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         // Vector3 is a struct, so localPosition returns a copy. Only y is changed on that copy,
         // and the whole vector is then written back; assigning transform.localPosition.y directly
         // would not compile. x and z keep their values: a camera at (2, 5, -10) ends at (2, 0,
         // -10).
-        Vector3 localPosition = cameraLocalPosition.transform.localPosition;
+        Vector3 localPosition = cameraGamePlaySetup.transform.localPosition;
         localPosition.y = 0;
-        cameraLocalPosition.transform.localPosition = localPosition;
+        cameraGamePlaySetup.transform.localPosition = localPosition;
 
         // Start overwrites these public fields, so values typed in the inspector for them do not
         // apply to this level. With useTimer false, Update calls SetTimerOff, and timerLength

@@ -985,17 +985,17 @@ public class Level190Obstacles : MonoBehaviour
 	
 	/// <summary>
 	/// movesController.useMoves is always set to true here. This class's own useMoves only decides
-	/// whether this method is called at all. The local named instructionText holds the object named
+	/// whether this method is called at all. The local named moveControl holds the object named
 	/// "moves".
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject instructionText = null;
+		GameObject moveControl = null;
 		// This must be an active object named "moves" with a movesController.
-		instructionText= GameObject.Find("moves");
-		((movesController)instructionText.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-		((movesController)instructionText.GetComponent(typeof(movesController))).useMoves  = true;
-		((movesController)instructionText.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+		moveControl= GameObject.Find("moves");
+		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves  = true;
+		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 	}	
 	
 	

@@ -189,10 +189,10 @@ public virtual  void  SetTimerOff (){
 	((timerController)oTimerObject.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 } 
 public virtual  void  SetMovesVariable (){ 
-	GameObject oTimerObject  = GameObject.Find ("moves");
-	((movesController)oTimerObject.GetComponent(typeof(movesController))).movesLeft = movesLeft;
-	((movesController)oTimerObject.GetComponent(typeof(movesController))).useMoves = true;
-	((movesController)oTimerObject.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
+	GameObject moveControl  = GameObject.Find ("moves");
+	((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
+	((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
+	((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
 } 
 public virtual  void  SetHighScore (){ 
 	// Set the score goal to the public variable and tell the player layer 

@@ -1194,9 +1194,9 @@ public class Level55Obstacles : MonoBehaviour
 	/// </summary>
 	public void SetHighScore ()
 	{
-		GameObject movesObject = GameObject.Find("ScoreGoal");
-		((scoreGoalController)movesObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
-		((scoreGoalController)movesObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
+		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
 		
 		// Score is a separate object from ScoreGoal. The reset to zero happens only through this
 		// method, so with useHighScore false the score from before setup is kept.

@@ -983,8 +983,8 @@ public class Level62Obstacles : MonoBehaviour
 				// The tag is built as "Col" + col + "Row" + row + "Extra", for example col 3, row
 				// 2 gives "Col3Row2Extra". It must match the literal tags used in Update.
 				matchObject = GameObject.FindWithTag ("Col" + col +"Row" + row + "Extra");
-				ObstacleObjectMaterialController OBCCol3Row2 = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
-				OBCCol3Row2.SwapTextures ();
+				ObstacleObjectMaterialController controller = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
+				controller.SwapTextures ();
 
 			}
 		}

@@ -809,19 +809,19 @@ public class Level74Obstacles : MonoBehaviour
     /// </summary>
     public virtual void TunOnObstacles()
     {
-        int c = default(int);
+        int r = default(int);
         // Both bounds are inclusive: 1 to 9 in each loop gives 9 × 9 = 81 tiles.
-        for (c = 1; c <= 9; c++)
+        for (r = 1; r <= 9; r++)
         {
-            int r = default(int);
-            for (r = 1; r <= 9; r++)
+            int c = default(int);
+            for (c = 1; c <= 9; c++)
             {
-                // The outer counter c fills the Row digit and the inner counter r fills the Col
-                // digit, so this walks the board one Row number at a time. For example, c = 2 and
-                // r = 5 build "Col5Row2Extra". All 81 tags are still visited, each exactly once.
+                // The outer counter r fills the Row digit and the inner counter c fills the Col
+                // digit, so this walks the board one Row number at a time. For example, r = 2 and
+                // c = 5 build "Col5Row2Extra". All 81 tags are still visited, each exactly once.
                 // String concatenation writes each int as plain decimal digits, so the tags
                 // carry no padding and must match "Col1Row1Extra" through "Col9Row9Extra" exactly.
-                this.matchObject = GameObject.FindWithTag("Col" + r + "Row" + c + "Extra");
+                this.matchObject = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
                 ((ObstacleObjectMaterialController)this.matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -838,23 +838,23 @@ public class Level74Obstacles : MonoBehaviour
     /// </summary>
     public virtual void TransferVariablesToPlayerLayer()
     {
-        int c = default(int);
-        for (c = 1; c <= 9; c++)
+        int r = default(int);
+        for (r = 1; r <= 9; r++)
         {
-            int r = default(int);
-            for (r = 1; r <= 9; r++)
+            int c = default(int);
+            for (c = 1; c <= 9; c++)
             {
-                // Uses the same swapped counters as TunOnObstacles: c picks the Row digit and r
-                // the Col digit. The playable tile's tag is the bare "Col{r}Row{c}" with no
-                // suffix; r = 3 and c = 8 give "Col3Row8".
-                GameObject matchObPlayer = GameObject.FindWithTag("Col" + r + "Row" + c);
+                // Uses the same counters as TunOnObstacles: r picks the Row digit and c
+                // the Col digit. The playable tile's tag is the bare "Col{c}Row{r}" with no
+                // suffix; c = 3 and r = 8 give "Col3Row8".
+                GameObject matchObPlayer = GameObject.FindWithTag("Col" + c + "Row" + r);
                 // Same cell as matchObPlayer with the "Extra" suffix: the tile whose flags Update
                 // set.
-                GameObject matchObLevel = GameObject.FindWithTag("Col" + r + "Row" + c + "Extra");
+                GameObject matchObLevel = GameObject.FindWithTag("Col" + c + "Row" + r + "Extra");
                 // The Bg tile is looked up for every cell but used only inside the hide branch
                 // below. A missing Bg object therefore only shows up for a cell that is out of
                 // scene.
-                GameObject matchObLevelBg = GameObject.FindWithTag("Col" + r + "Row" + c + "Bg");
+                GameObject matchObLevelBg = GameObject.FindWithTag("Col" + c + "Row" + r + "Bg");
                 ((ObjectManagingObstacles)matchObPlayer.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObLevel.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)matchObPlayer.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObLevel.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)matchObPlayer.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObLevel.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
