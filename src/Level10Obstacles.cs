@@ -52,14 +52,12 @@ public class Level10Obstacles : MonoBehaviour {
         // Needs an object named Main_Camera_Game_Play with a Camera and a CameraMovement.
         // GameObject.Find returns null when no object has that name, and the following lines then
         // throw before any level setting is assigned.
-        Camera mainCamera = default(Camera);
-        mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
+        Camera mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         // Vector3 is a struct, so the position is copied, its y is set to 0, and the copy is
         // written back. x and z keep their current values.
         float cameraHeight = 0;
-        Vector3 cameraPosition = default(Vector3);
-        cameraPosition = mainCamera.transform.localPosition;
+        Vector3 cameraPosition = mainCamera.transform.localPosition;
         cameraPosition.y = cameraHeight;
         mainCamera.transform.localPosition = cameraPosition;
         useTimer = true;
@@ -840,17 +838,14 @@ public class Level10Obstacles : MonoBehaviour {
             // Column is the inner loop, so cells are handled row by row: Col1Row1, Col2Row1, and
             // so on up to Col9Row9.
             for (int column = 1; column <= 9; column++) {
-                GameObject tile = default(GameObject);
                 // Three objects share each cell's prefix. For column 3, row 7 they are the play
                 // tile "Col3Row7", the obstacle layer "Col3Row7Extra" and the background
                 // "Col3Row7Bg". All three are looked up for every cell.
-                tile = GameObject.FindWithTag("Col" + column + "Row" + row);
-                GameObject extraTile = default(GameObject);
-                extraTile = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
-                GameObject background = default(GameObject);
+                GameObject tile = GameObject.FindWithTag("Col" + column + "Row" + row);
+                GameObject extraTile = GameObject.FindWithTag("Col" + column + "Row" + row + "Extra");
                 // Looked up for every cell but used only inside the hide branch. A missing Bg
                 // object therefore throws only on a cell that is not inScene.
-                background = GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
+                GameObject background = GameObject.FindWithTag("Col" + column + "Row" + row + "Bg");
                 ((ObjectManagingObstacles)tile.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)tile.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)tile.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraTile.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -16,16 +16,14 @@ public class Level111Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		Camera thisCamera = default(Camera);
 		// The camera is looked up by object name. GameObject.Find only sees active objects, so the
 		// scene's game-play camera must be active and named exactly this when Start runs.
-		thisCamera = GameObject.Find("Main_Camera_Game_Play").camera;
+		Camera thisCamera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)(thisCamera.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
-		Vector3 position = default(Vector3);
 		// Vector3 is a struct, so localPosition returns a copy. Only y is changed to 0; x and z
 		// stay as they were, and the whole vector has to be assigned back for the move to take
 		// effect.
-		position = thisCamera.transform.localPosition;
+		Vector3 position = thisCamera.transform.localPosition;
 		position.y = 0f;
 		thisCamera.transform.localPosition = position;
 		// useTimer is false, so Update calls SetTimerOff, which writes its own large value to the
@@ -922,15 +920,13 @@ public class Level111Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject instructions = default(GameObject);
 		// Requires a TextMesh on this object. Without one, GetComponent returns null and the
 		// assignment throws.
-		instructions = GameObject.Find("Instructions");
+		GameObject instructions = GameObject.Find("Instructions");
 		((TextMesh)(instructions.GetComponent(typeof(TextMesh)))).text = instructionMessage;
 		// The win and lose strings are handed over as references; checkForEndOfLevel shows them
 		// when the level ends.
-		GameObject scripts = default(GameObject);
-		scripts = GameObject.Find("Scripts");
+		GameObject scripts = GameObject.Find("Scripts");
 		((checkForEndOfLevel)(scripts.GetComponent(typeof(checkForEndOfLevel)))).winMessage = winMessage;
 		((checkForEndOfLevel)(scripts.GetComponent(typeof(checkForEndOfLevel)))).loseMessage = loseMessage;
 	}
@@ -940,10 +936,9 @@ public class Level111Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject timerObject = default(GameObject);
 		// The timer object is found by name, so the "countdownTime" object must exist and be
 		// active.
-		timerObject = GameObject.Find("countdownTime");
+		GameObject timerObject = GameObject.Find("countdownTime");
 		((timerController)(timerObject.GetComponent(typeof(timerController)))).timer = timerLength;
 		((timerController)(timerObject.GetComponent(typeof(timerController)))).useTimerThisLevel = true;
 	}
@@ -954,8 +949,7 @@ public class Level111Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject timerObject = default(GameObject);
-		timerObject = GameObject.Find("countdownTime");
+		GameObject timerObject = GameObject.Find("countdownTime");
 		((timerController)(timerObject.GetComponent(typeof(timerController)))).timer = 10000000;
 		((timerController)(timerObject.GetComponent(typeof(timerController)))).useTimerThisLevel = false;
 	}
@@ -967,9 +961,8 @@ public class Level111Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject movesObject = default(GameObject);
 		// The object is found by name and must be active, or the next access throws.
-		movesObject = GameObject.Find("moves");
+		GameObject movesObject = GameObject.Find("moves");
 		((movesController)(movesObject.GetComponent(typeof(movesController)))).movesLeft = movesLeft;
 		((movesController)(movesObject.GetComponent(typeof(movesController)))).useMoves = true;
 		((movesController)(movesObject.GetComponent(typeof(movesController)))).useMovesThisLevel = useMovesThisLevel;
@@ -981,14 +974,12 @@ public class Level111Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject ScoreGoalObject = default(GameObject);
-		ScoreGoalObject = GameObject.Find("ScoreGoal");
+		GameObject ScoreGoalObject = GameObject.Find("ScoreGoal");
 		((scoreGoalController)(ScoreGoalObject.GetComponent(typeof(scoreGoalController)))).usescoreGoal = true;
 		((scoreGoalController)(ScoreGoalObject.GetComponent(typeof(scoreGoalController)))).scoreGoal = highScoreGoal;
-		GameObject HighScoreObject = default(GameObject);
 		// The reset happens only through this method, so with useHighScore false the score is left
 		// as it was.
-		HighScoreObject = GameObject.Find("Score");
+		GameObject HighScoreObject = GameObject.Find("Score");
 		((LevelScore)(HighScoreObject.GetComponent(typeof(LevelScore)))).levelScore = 0;
 	}
 

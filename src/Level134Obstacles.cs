@@ -13,8 +13,7 @@ public class Level134Obstacles : UnityEngine.MonoBehaviour {
 	public string loseMessage;
 	public string instructionMessage;
 	public void Start() {
-		UnityEngine.Camera currentCamera = default(UnityEngine.Camera);
-		currentCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
+		UnityEngine.Camera currentCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)currentCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91F;
 		float yAdjustUp = 0;
 		UnityEngine.Vector3 localPos = currentCamera.transform.localPosition;

@@ -70,11 +70,10 @@ public class Level160Obstacles : UnityEngine.MonoBehaviour
     public void Start()
     {
         // camera
-        UnityEngine.Camera lComponentCamera = default(UnityEngine.Camera);
         // Find returns null when no active object has this name, and camera is null when the
         // object has no Camera. The object must also carry a CameraMovement, or the cast result is
         // null and the next line throws. The zoom target works out to 9 - 0.09 = 8.91.
-        lComponentCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
+        UnityEngine.Camera lComponentCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)lComponentCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 9 - 0.09f;
         float yy0 = 0;
         // localPosition is a Vector3 struct handed back by value, so its y cannot be assigned in

@@ -51,11 +51,10 @@ public class Level164Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void  Start()
 	{
-		Camera mainCamera = default(Camera);
 		// GameObject.Find returns null if no active object has this exact name. The .camera and
 		// GetComponent calls then throw, so the scene must contain an active
 		// "Main_Camera_Game_Play" with a CameraMovement component.
-		mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
+		Camera mainCamera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement) mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		float targetY = 0;
 		// transform.localPosition returns a Vector3, which is a struct. Changing y on the copy has

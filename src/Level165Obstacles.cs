@@ -50,20 +50,17 @@ public class Level165Obstacles : MonoBehaviour
 
 	public virtual void Start()
 	{
-		Camera camera = default(Camera);
 		// GameObject.Find returns null when no object has this name, and the camera and
 		// CameraMovement access after it then throws. The scene needs a "Main_Camera_Game_Play"
 		// object with a Camera and a CameraMovement.
-		camera = GameObject.Find("Main_Camera_Game_Play").camera;
+		Camera camera = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		float camPosY = default(float);
-		camPosY = 0f;
-		Vector3 localPosition = default(Vector3);
+		float camPosY = 0f;
 		// Vector3 is a struct and transform.localPosition hands back a copy. So y is changed on a
 		// local copy and the whole vector is written back; assigning
 		// camera.transform.localPosition.y directly does not compile. Only y changes, to 0, while
 		// x and z keep their current values.
-		localPosition = camera.transform.localPosition;
+		Vector3 localPosition = camera.transform.localPosition;
 		localPosition.y = camPosY;
 		camera.transform.localPosition = localPosition;
 		// These assignments run in Start, so they overwrite anything set in the Inspector for
@@ -837,16 +834,13 @@ public class Level165Obstacles : MonoBehaviour
 		{
 			for (int j = 1; j <= 9; j++)
 			{
-				GameObject columnObject = default(GameObject);
 				// One tile is addressed by three tags built from the same pair. The plain
 				// "ColjRowi" object takes the flags, the "Extra" object is the overlay they are
 				// read from, and "Bg" is hidden alongside them. For j = 2, i = 7 these are
 				// "Col2Row7", "Col2Row7Extra" and "Col2Row7Bg".
-				columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
-				GameObject matchObjectExtra = default(GameObject);
-				matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
-				GameObject bgObject = default(GameObject);
-				bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
+				GameObject columnObject = GameObject.FindWithTag("Col" + j + "Row" + i);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+				GameObject bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
 				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
@@ -874,11 +868,9 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject instructionsTextMesh = default(GameObject);
-		instructionsTextMesh = GameObject.Find("Instructions");
+		GameObject instructionsTextMesh = GameObject.Find("Instructions");
 		((TextMesh)instructionsTextMesh.GetComponent(typeof(TextMesh))).text = instructionMessage;
-		GameObject scriptsGameObject = default(GameObject);
-		scriptsGameObject = GameObject.Find("Scripts");
+		GameObject scriptsGameObject = GameObject.Find("Scripts");
 		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
 		((checkForEndOfLevel)scriptsGameObject.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
@@ -888,8 +880,7 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject timerTextMesh = default(GameObject);
-		timerTextMesh = GameObject.Find("countdownTime");
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
 		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
 		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
@@ -899,8 +890,7 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject timerTextMesh = default(GameObject);
-		timerTextMesh = GameObject.Find("countdownTime");
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
 		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
 		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
@@ -911,8 +901,7 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject moveControl = default(GameObject);
-		moveControl = GameObject.Find("moves");
+		GameObject moveControl = GameObject.Find("moves");
 		((movesController)moveControl.GetComponent(typeof(movesController))).movesLeft = movesLeft;
 		((movesController)moveControl.GetComponent(typeof(movesController))).useMoves = true;
 		((movesController)moveControl.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
@@ -923,12 +912,10 @@ public class Level165Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject scoreGoalObject = default(GameObject);
-		scoreGoalObject = GameObject.Find("ScoreGoal");
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
 		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
 		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-		GameObject scoreObject = default(GameObject);
-		scoreObject = GameObject.Find("Score");
+		GameObject scoreObject = GameObject.Find("Score");
 		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 }

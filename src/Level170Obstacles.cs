@@ -39,8 +39,7 @@ public class Level170Obstacles : MonoBehaviour
 
     public virtual void Start()
     {
-        Camera cam = default(Camera);
-        cam = GameObject.Find(@"Main_Camera_Game_Play").camera;
+        Camera cam = GameObject.Find(@"Main_Camera_Game_Play").camera;
         ((CameraMovement)(cam.GetComponent(typeof(CameraMovement)))).
             CameraZoomTarget = 8.91F;
         float newY = 0F;
@@ -208,8 +207,7 @@ public class Level170Obstacles : MonoBehaviour
 
     public virtual void SetTimer()
     {
-        GameObject cd = default(GameObject);
-        cd = GameObject.Find(@"countdownTime");
+        GameObject cd = GameObject.Find(@"countdownTime");
         ((timerController)(cd.GetComponent(typeof(timerController)))).
             timer = timerLength;
         ((timerController)(cd.GetComponent(typeof(timerController)))).
@@ -218,8 +216,7 @@ public class Level170Obstacles : MonoBehaviour
 
     public virtual void SetTimerOff()
     {
-        GameObject cd = default(GameObject);
-        cd = GameObject.Find(@"countdownTime");
+        GameObject cd = GameObject.Find(@"countdownTime");
         ((timerController)(cd.GetComponent(typeof(timerController)))).
             timer = 10000000;
         ((timerController)(cd.GetComponent(typeof(timerController)))).
@@ -228,8 +225,7 @@ public class Level170Obstacles : MonoBehaviour
 
     public virtual void SetMovesVariable()
     {
-        GameObject moves = default(GameObject);
-        moves = GameObject.Find(@"moves");
+        GameObject moves = GameObject.Find(@"moves");
         ((movesController)(moves.GetComponent(typeof(movesController)))).
             movesLeft = movesLeft;
         ((movesController)(moves.GetComponent(typeof(movesController)))).

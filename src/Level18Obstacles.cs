@@ -42,11 +42,10 @@ public class Level18Obstacles : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		UnityEngine.Camera camera = default(UnityEngine.Camera);
 		// GameObject.Find matches by exact name and returns only active objects. If this camera
 		// object is missing or inactive, or has no CameraMovement, the next line throws. The
 		// moves, score and message values after it in Start are then never assigned.
-		camera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
+		UnityEngine.Camera camera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
 		float camPosY = 0;
 		// Vector3 is a struct, so localPosition is a copy. Changing its y has no effect on the

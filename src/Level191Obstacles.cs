@@ -42,13 +42,12 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     {
         // The .camera shortcut on GameObject gives the Camera on that object, or null if it has
         // none. The value is used for the zoom target and the position change.
-        var cameraFine = default(UnityEngine.Camera);
         // GameObject.Find only returns active objects. If "Main_Camera_Game_Play" is missing or
         // inactive it returns null, and reading .camera throws. The object must also carry a
         // Camera, and that Camera's GameObject must carry a CameraMovement component, for the zoom
         // assignment below to work. Only CameraZoomTarget is set, to 8.91; this method does not
         // set the camera's size or field of view directly.
-        cameraFine = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
+        var cameraFine = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)(cameraFine.GetComponent(typeof(CameraMovement)))).CameraZoomTarget = 8.91f;
         // This local is never assigned, so it holds the float default of 0. Only the y component
         // of the camera's local position is changed. For example, a localPosition of (2, 5, -10)
@@ -990,14 +989,12 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void UpdateText()
     {
-        var Instructions = default(UnityEngine.GameObject);
         // Found by name on every call. GameObject.Find gives null for a missing or inactive
         // object, which makes the next line throw.
-        Instructions = UnityEngine.GameObject.Find("Instructions");
+        var Instructions = UnityEngine.GameObject.Find("Instructions");
         ((UnityEngine.TextMesh)(Instructions.GetComponent(typeof(UnityEngine.TextMesh)))).text = instructionMessage;
-        var Scripts = default(UnityEngine.GameObject);
         // The "Scripts" object is looked up once and used for both message assignments.
-        Scripts = UnityEngine.GameObject.Find("Scripts");
+        var Scripts = UnityEngine.GameObject.Find("Scripts");
         ((checkForEndOfLevel)(Scripts.GetComponent(typeof(checkForEndOfLevel)))).winMessage = winMessage;
         ((checkForEndOfLevel)(Scripts.GetComponent(typeof(checkForEndOfLevel)))).loseMessage = loseMessage;
     }
@@ -1008,10 +1005,9 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void SetTimer()
     {
-        var countdownTime = default(UnityEngine.GameObject);
         // Needs an active object named "countdownTime" carrying timerController. The same object
         // is used by SetTimerOff.
-        countdownTime = UnityEngine.GameObject.Find("countdownTime");
+        var countdownTime = UnityEngine.GameObject.Find("countdownTime");
 
         ((timerController)(countdownTime.GetComponent(typeof(timerController)))).timer = timerLength;
         ((timerController)(countdownTime.GetComponent(typeof(timerController)))).useTimerThisLevel = true;
@@ -1023,9 +1019,8 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void SetTimerOff()
     {
-        var countdownTime = default(UnityEngine.GameObject);
         // Same lookup as in SetTimer. One of the two always runs when the level is built.
-        countdownTime = UnityEngine.GameObject.Find("countdownTime");
+        var countdownTime = UnityEngine.GameObject.Find("countdownTime");
 
         ((timerController)(countdownTime.GetComponent(typeof(timerController)))).timer = 10000000;
         ((timerController)(countdownTime.GetComponent(typeof(timerController)))).useTimerThisLevel = false;
@@ -1038,9 +1033,8 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void SetMovesVariable()
     {
-        var moves = default(UnityEngine.GameObject);
         // Needs an active object named "moves" carrying movesController.
-        moves = UnityEngine.GameObject.Find("moves");
+        var moves = UnityEngine.GameObject.Find("moves");
         ((movesController)(moves.GetComponent(typeof(movesController)))).movesLeft = movesLeft;
         ((movesController)(moves.GetComponent(typeof(movesController)))).useMoves = true;
         ((movesController)(moves.GetComponent(typeof(movesController)))).useMovesThisLevel = useMovesThisLevel;
@@ -1053,16 +1047,14 @@ public class Level191Obstacles : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void SetHighScore()
     {
-        var ScoreGoal = default(UnityEngine.GameObject);
         // Needs an active object named "ScoreGoal" carrying scoreGoalController.
-        ScoreGoal = UnityEngine.GameObject.Find("ScoreGoal");
+        var ScoreGoal = UnityEngine.GameObject.Find("ScoreGoal");
         ((scoreGoalController)(ScoreGoal.GetComponent(typeof(scoreGoalController)))).usescoreGoal = true;
         ((scoreGoalController)(ScoreGoal.GetComponent(typeof(scoreGoalController)))).scoreGoal = highScoreGoal;
 
         // The reset belongs to this method, so it happens only when useHighScore is true, and
         // again each time the setup flag is raised.
-        var Score = default(UnityEngine.GameObject);
-        Score = UnityEngine.GameObject.Find("Score");
+        var Score = UnityEngine.GameObject.Find("Score");
         ((LevelScore)(Score.GetComponent(typeof(LevelScore)))).levelScore = 0;
     }
 }

@@ -81,13 +81,11 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		Camera _cam = default(Camera);
 		// GameObject.Find matches by name and returns only active objects. If the camera is
 		// missing or inactive, Start throws here and none of the level values below are set.
-		_cam = GameObject.Find("Main_Camera_Game_Play").camera;
+		Camera _cam = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)_cam.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		float camPosY = default(float);
-		camPosY = 0f;
+		float camPosY = 0f;
 		// transform.localPosition returns a copy of the Vector3 struct, so the copy is changed and
 		// then assigned back. Writing .y on the property directly would not compile.
 		Vector3 _position = _cam.transform.localPosition;
@@ -878,12 +876,9 @@ public class Level192Obstacles : MonoBehaviour
 				// Three objects are looked up by tag for each cell: the Col?Row? object, the
 				// matching Extra object and the matching Bg object. All 243 tags must sit on
 				// active objects, or a null reference ends the pass partway through the board.
-				GameObject columnObject = default(GameObject);
-				columnObject = GameObject.FindWithTag("Col" + _i + "Row" + _j);
-				GameObject matchObjectExtra = default(GameObject);
-				matchObjectExtra = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Extra");
-				GameObject bgObject = default(GameObject);
-				bgObject = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Bg");
+				GameObject columnObject = GameObject.FindWithTag("Col" + _i + "Row" + _j);
+				GameObject matchObjectExtra = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Extra");
+				GameObject bgObject = GameObject.FindWithTag("Col" + _i + "Row" + _j + "Bg");
 				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
@@ -915,15 +910,13 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void UpdateText()
 	{
-		GameObject _textHUDInstructions = default(GameObject);
 		// GameObject.Find returns null for a missing or inactive object, and the next line would
 		// then throw.
-		_textHUDInstructions = GameObject.Find("Instructions");
+		GameObject _textHUDInstructions = GameObject.Find("Instructions");
 		((TextMesh)_textHUDInstructions.GetComponent(typeof(TextMesh))).text = instructionMessage;
-		GameObject _scriptWinAndLose = default(GameObject);
 		// checkForEndOfLevel sits on the object named Scripts. Its two messages are overwritten
 		// each time this method runs.
-		_scriptWinAndLose = GameObject.Find("Scripts");
+		GameObject _scriptWinAndLose = GameObject.Find("Scripts");
 		((checkForEndOfLevel)_scriptWinAndLose.GetComponent(typeof(checkForEndOfLevel))).winMessage = winMessage;
 		((checkForEndOfLevel)_scriptWinAndLose.GetComponent(typeof(checkForEndOfLevel))).loseMessage = loseMessage;
 	}
@@ -934,10 +927,9 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimer()
 	{
-		GameObject timerTextMesh = default(GameObject);
 		// The countdown's timerController sits on the object named countdownTime. The same object
 		// is used by SetTimerOff.
-		timerTextMesh = GameObject.Find("countdownTime");
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
 		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = timerLength;
 		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = true;
 	}
@@ -948,8 +940,7 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetTimerOff()
 	{
-		GameObject timerTextMesh = default(GameObject);
-		timerTextMesh = GameObject.Find("countdownTime");
+		GameObject timerTextMesh = GameObject.Find("countdownTime");
 		((timerController)timerTextMesh.GetComponent(typeof(timerController))).timer = 10000000;
 		((timerController)timerTextMesh.GetComponent(typeof(timerController))).useTimerThisLevel = false;
 	}
@@ -960,10 +951,9 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetMovesVariable()
 	{
-		GameObject _move = default(GameObject);
 		// movesController sits on the object named moves. With Start's values it receives 65
 		// moves.
-		_move = GameObject.Find("moves");
+		GameObject _move = GameObject.Find("moves");
 		((movesController)_move.GetComponent(typeof(movesController))).movesLeft = movesLeft;
 		((movesController)_move.GetComponent(typeof(movesController))).useMoves = true;
 		((movesController)_move.GetComponent(typeof(movesController))).useMovesThisLevel = useMovesThisLevel;
@@ -974,16 +964,14 @@ public class Level192Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void SetHighScore()
 	{
-		GameObject scoreGoalObject = default(GameObject);
 		// scoreGoalController sits on the object named ScoreGoal. usescoreGoal is written true
 		// because this method is only called when useHighScore is true.
-		scoreGoalObject = GameObject.Find("ScoreGoal");
+		GameObject scoreGoalObject = GameObject.Find("ScoreGoal");
 		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).usescoreGoal = true;
 		((scoreGoalController)scoreGoalObject.GetComponent(typeof(scoreGoalController))).scoreGoal = highScoreGoal;
-		GameObject scoreObject = default(GameObject);
 		// LevelScore on the object named Score is zeroed here, before any cell is configured. The
 		// score toward the 30000 goal therefore starts from 0 when the board is built.
-		scoreObject = GameObject.Find("Score");
+		GameObject scoreObject = GameObject.Find("Score");
 		((LevelScore)scoreObject.GetComponent(typeof(LevelScore))).levelScore = 0;
 	}
 

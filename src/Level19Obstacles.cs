@@ -55,13 +55,11 @@ public class Level19Obstacles : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		Camera mainCameraGame = default(Camera);
 		// Depends on an object named "Main_Camera_Game_Play" with a camera attached. If none is
 		// found, the chained access fails before any level value is set.
-		mainCameraGame = GameObject.Find("Main_Camera_Game_Play").camera;
+		Camera mainCameraGame = GameObject.Find("Main_Camera_Game_Play").camera;
 		((CameraMovement)mainCameraGame.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-		float cameraY = default(float);
-		cameraY = 0;
+		float cameraY = 0;
 		// transform.localPosition returns a Vector3 value, not a reference. The copy is edited and
 		// written back, because setting .y on the property directly would not change the camera.
 		Vector3 localPosition = mainCameraGame.transform.localPosition;

@@ -56,19 +56,16 @@ public class Level20Obstacles : MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        Camera camera = default(Camera);
         // GameObject.Find matches by name and skips inactive objects. If the camera object is
         // missing or inactive, this line throws before any of the level values below are set, and
         // Update would then run the set-up with the Inspector values.
-        camera = GameObject.Find("Main_Camera_Game_Play").camera;
+        Camera camera = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement) camera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
-        float targetY = default(float);
-        targetY = 0;
-        Vector3 localPosition = default(Vector3);
+        float targetY = 0;
         // Transform.localPosition returns a copy, and Vector3 is a struct, so setting y changes
         // only the copy. The whole vector has to be assigned back for the move to take effect. x
         // and z keep the camera's current values, and only y is forced to 0.
-        localPosition = camera.transform.localPosition;
+        Vector3 localPosition = camera.transform.localPosition;
         localPosition.y = targetY;
         camera.transform.localPosition = localPosition;
         // Start runs after Unity has loaded the serialized public fields, so these assignments

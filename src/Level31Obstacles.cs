@@ -13,8 +13,7 @@ public class Level31Obstacles : UnityEngine.MonoBehaviour {
     public string loseMessage;
     public string instructionMessage;
     public virtual void Start () {
-        UnityEngine.Camera mainCamera = default(UnityEngine.Camera);
-        mainCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
+        UnityEngine.Camera mainCamera = UnityEngine.GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)mainCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         float newPosition = 0;
         UnityEngine.Vector3 temp = mainCamera.transform.localPosition;

@@ -59,10 +59,9 @@ public class Level74Obstacles : MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        Camera cameraGamePlay = default(Camera);
         // GameObject.Find matches the exact name and finds active objects only. .camera is the
         // legacy shortcut to the Camera component on that object.
-        cameraGamePlay = GameObject.Find("Main_Camera_Game_Play").camera;
+        Camera cameraGamePlay = GameObject.Find("Main_Camera_Game_Play").camera;
         ((CameraMovement)cameraGamePlay.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f;
         Vector3 cameraPosition = cameraGamePlay.transform.localPosition;
         // Vector3 is a value type, so localPosition is copied out, changed and written back;
