@@ -836,7 +836,7 @@ public class Level154Obstacles : MonoBehaviour {
 			for(int col = 1; col<=9; col++){
 				// The number is placed after "Col" and "Row" as decimal text, for example col 3
 				// and row 8 give "Col3Row8Extra". This must match the tags used in Update exactly.
-				matchObject = GameObject.FindWithTag(("Col" + col + "Row" + row + "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -855,10 +855,10 @@ public class Level154Obstacles : MonoBehaviour {
 				// ObjectManagingObstacles, "Col5Row6Extra" carries
 				// ObstacleObjectMaterialController, and "Col5Row6Bg" is a third object whose
 				// renderer is hidden with the other two.
-				matchObject = GameObject.FindWithTag(("Col" + col + "Row" + row));
-				matchObjectExtra = GameObject.FindWithTag(("Col" + col + "Row" + row + "Extra"));
+				matchObject = GameObject.FindWithTag("Col" + col + "Row" + row);
+				matchObjectExtra = GameObject.FindWithTag("Col" + col + "Row" + row + "Extra");
 				// Looked up for every cell but used only when the cell is hidden.
-				GameObject bgObject = GameObject.FindWithTag(("Col" + col + "Row" + row + "Bg"));
+				GameObject bgObject = GameObject.FindWithTag("Col" + col + "Row" + row + "Bg");
 				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)matchObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)matchObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -69,7 +69,7 @@ public class Level178Obstacles : MonoBehaviour {
 	public void Start() {
 		// GameObject.Find matches by name and skips inactive objects. If the object is not found,
 		// or has no Camera, the lines below throw.
-		Camera cameraGamePlaySetup = GameObject.Find(("Main_Camera_Game_Play")).camera;
+		Camera cameraGamePlaySetup = GameObject.Find("Main_Camera_Game_Play").camera;
 		// GetComponent returns null when the component is absent, and the cast passes that null
 		// through, so the failure shows only when CameraZoomTarget is assigned.
 		CameraMovement camman = (CameraMovement)cameraGamePlaySetup.GetComponent(typeof(CameraMovement));

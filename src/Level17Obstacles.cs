@@ -949,7 +949,7 @@ public class Level17Obstacles : MonoBehaviour {
 			// String concatenation turns the ints into text, so k = 5 and j = 3 give
 			// "Col5Row3Extra". A missing object gives null and the GetComponent call throws. That
 			// stops the loop and skips TransferVariablesToPlayerLayer.
-			matchObject  = GameObject.FindWithTag(("Col"+k+"Row"+j+"Extra"));
+			matchObject  = GameObject.FindWithTag("Col"+k+"Row"+j+"Extra");
 			((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 			}
@@ -975,12 +975,12 @@ public class Level17Obstacles : MonoBehaviour {
 			// object carries it. Either way the exception ends the whole pass, so later cells are
 			// not transferred. If several objects share a tag, only one of them is returned and
 			// updated.
-			GameObject chilMatch  = GameObject.FindWithTag(("Col"+k+"Row"+j));
-			GameObject chilMatchExtras  = GameObject.FindWithTag(("Col"+k+"Row"+j+"Extra"));
+			GameObject chilMatch  = GameObject.FindWithTag("Col"+k+"Row"+j);
+			GameObject chilMatchExtras  = GameObject.FindWithTag("Col"+k+"Row"+j+"Extra");
 			// The Bg object is used only when the tile is out of the scene. A cell with no
 			// Bg-tagged object therefore goes unnoticed while inScene is true, and throws a
 			// NullReferenceException once it is false.
-			GameObject chilMatchBg  = GameObject.FindWithTag(("Col"+k+"Row"+j+"Bg"));
+			GameObject chilMatchBg  = GameObject.FindWithTag("Col"+k+"Row"+j+"Bg");
 			
 			((ObjectManagingObstacles)chilMatch.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)chilMatchExtras.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 			((ObjectManagingObstacles)chilMatch.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)chilMatchExtras.GetComponent(typeof(ObstacleObjectMaterialController))).clear;

@@ -929,7 +929,7 @@ public class Level181Obstacles : MonoBehaviour {
 					// part. Both run 1 to 9, so each of the 81 tags is still visited exactly once.
 					// FindWithTag throws for a tag that is not defined and returns null when no
 					// active object carries it; either case stops the rest of the loop.
-					matchObject = GameObject.FindWithTag (((((("Col" + rowCounter) + "Row") + columnCounter) + "Extra")));
+					matchObject = GameObject.FindWithTag ("Col" + rowCounter + "Row" + columnCounter + "Extra");
 					matchObject.GetComponent<ObstacleObjectMaterialController> ().SwapTextures ();
 				}
 			}
@@ -953,9 +953,9 @@ public class Level181Obstacles : MonoBehaviour {
 					// no suffix, and the others end in "Extra" and "Bg". The counters fill the Col
 					// and Row slots the same way as in TunOnObstacles, so all three lookups refer
 					// to the same cell.
-					PlayerObject = GameObject.FindWithTag (((("Col" + rowCounter) + "Row") + columnCounter));
-					ExtraObject = GameObject.FindWithTag (((((("Col" + rowCounter) + "Row") + columnCounter) + "Extra")));
-					BgObject = GameObject.FindWithTag (((((("Col" + rowCounter) + "Row") + columnCounter) + "Bg")));
+					PlayerObject = GameObject.FindWithTag ("Col" + rowCounter + "Row" + columnCounter);
+					ExtraObject = GameObject.FindWithTag ("Col" + rowCounter + "Row" + columnCounter + "Extra");
+					BgObject = GameObject.FindWithTag ("Col" + rowCounter + "Row" + columnCounter + "Bg");
 					// The flags are copied one by one. A flag added to both controllers needs its
 					// own line here, or the playing piece keeps whatever value it had.
 					PlayerObject.GetComponent<ObjectManagingObstacles> ().inScene = ExtraObject.GetComponent<ObstacleObjectMaterialController> ().inScene;

@@ -17,7 +17,7 @@ public class Level200Obstacles: MonoBehaviour{
 	// the camera size for this level. 
 public virtual  void  Start (){ 
 	Camera TempCamera = null ; 
-	TempCamera = GameObject.Find (("Main_Camera_Game_Play")).camera ; 
+	TempCamera = GameObject.Find ("Main_Camera_Game_Play").camera ; 
 	((CameraMovement)TempCamera.GetComponent(typeof(CameraMovement))).CameraZoomTarget = 8.91f; 
 	// End of Specific Level Camera Data Data 
 // Place the camera target for this level ajnd override the camera sizw test in camera movemnt 

@@ -60,7 +60,7 @@ public class Level31Obstacles : UnityEngine.MonoBehaviour {
                     bool onCross = colCount == 5 || rowCount == 5;
                     // Each cell has an obstacle object tagged "ColXRowYExtra"; FindWithTag returns
                     // null if a tag has no object, and the next line would then throw.
-                    matchObject = UnityEngine.GameObject.FindWithTag(("Col" + colCount + "Row" + rowCount + "Extra"));
+                    matchObject = UnityEngine.GameObject.FindWithTag("Col" + colCount + "Row" + rowCount + "Extra");
                     ObstacleObjectMaterialController obstacle = (ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController));
                     obstacle.inScene = true;
                     // Every cell of the 9x9 board is written, so the flags from any earlier layout
@@ -81,7 +81,7 @@ public class Level31Obstacles : UnityEngine.MonoBehaviour {
     public virtual void TunOnObstacles () {
         for (int rowCount = 1; rowCount <= 9; rowCount++) {
             for (int colCount = 1; colCount <= 9; colCount++) {
-                matchObject = UnityEngine.GameObject.FindWithTag(("Col" + colCount + "Row" + rowCount + "Extra"));
+                matchObject = UnityEngine.GameObject.FindWithTag("Col" + colCount + "Row" + rowCount + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -92,9 +92,9 @@ public class Level31Obstacles : UnityEngine.MonoBehaviour {
     public virtual void TransferVariablesToPlayerLayer () {
         for (int rowCount = 1; rowCount <= 9; rowCount++) {
             for (int colCount = 1; colCount <= 9; colCount++) {
-                UnityEngine.GameObject theCell = UnityEngine.GameObject.FindWithTag(("Col" + colCount + "Row" + rowCount));
-                UnityEngine.GameObject theObstacleCell = UnityEngine.GameObject.FindWithTag(("Col" + colCount + "Row" + rowCount + "Extra"));
-                UnityEngine.GameObject theBgCell = UnityEngine.GameObject.FindWithTag(("Col" + colCount + "Row" + rowCount + "Bg"));
+                UnityEngine.GameObject theCell = UnityEngine.GameObject.FindWithTag("Col" + colCount + "Row" + rowCount);
+                UnityEngine.GameObject theObstacleCell = UnityEngine.GameObject.FindWithTag("Col" + colCount + "Row" + rowCount + "Extra");
+                UnityEngine.GameObject theBgCell = UnityEngine.GameObject.FindWithTag("Col" + colCount + "Row" + rowCount + "Bg");
                 ((ObjectManagingObstacles)theCell.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)theObstacleCell.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)theCell.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)theObstacleCell.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)theCell.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)theObstacleCell.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

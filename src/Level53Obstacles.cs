@@ -906,7 +906,7 @@ public class Level53Obstacles : MonoBehaviour
 				// and carried by an active object. An undefined tag makes FindWithTag throw, and a
 				// missing object makes it return null, after which GetComponent throws and the
 				// remaining cells are skipped.
-				matchObject = GameObject.FindWithTag((("Col" + j) + "Row") + i + "Extra"); 
+				matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra"); 
 				((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
 			}
 		}
@@ -940,9 +940,9 @@ public class Level53Obstacles : MonoBehaviour
 				// its Bg background. For j = 3, i = 7 these are "Col3Row7", "Col3Row7Extra" and
 				// "Col3Row7Bg". If more than one active object carries the same tag, FindWithTag
 				// returns only one of them, so each tag should be unique.
-				playerObject = GameObject.FindWithTag((("Col" + j) + "Row") + i); 
-				extraObject = GameObject.FindWithTag(((((("Col" + j) + "Row") + i) + "Extra"))); 
-				bgObject = GameObject.FindWithTag(((((("Col" + j) + "Row") + i) + "Bg"))); 
+				playerObject = GameObject.FindWithTag("Col" + j + "Row" + i); 
+				extraObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra"); 
+				bgObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg"); 
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
 				((ObjectManagingObstacles)playerObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)extraObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

@@ -960,15 +960,15 @@ public class Level57Obstacles : MonoBehaviour {
 				// are "Col3Row7", "Col3Row7Extra" and "Col3Row7Bg"; the playable piece is the one
 				// with no suffix. If the piece or the Extra comes back null, the component reads
 				// below throw and every later cell is skipped.
-				gameObject3D = GameObject.FindWithTag(("Col"+j+"Row"+i));
+				gameObject3D = GameObject.FindWithTag("Col"+j+"Row"+i);
 				// Every flag read below comes from this object's ObstacleObjectMaterialController.
 				// If that component is absent, GetComponent yields null and the first read throws.
-				gameObjectExtra = GameObject.FindWithTag(("Col"+j+"Row"+i+"Extra"));
+				gameObjectExtra = GameObject.FindWithTag("Col"+j+"Row"+i+"Extra");
 				// The background object is read only in the hide branch below, yet it is looked up
 				// for every cell. FindWithTag returns null when no active object carries the tag,
 				// and Unity throws if the tag was never defined at all. A null background only
 				// fails when its cell is out of scene and its renderer is touched.
-				gameObjectBg = GameObject.FindWithTag(("Col"+j+"Row"+i+"Bg"));
+				gameObjectBg = GameObject.FindWithTag("Col"+j+"Row"+i+"Bg");
 				
 				((ObjectManagingObstacles)gameObject3D.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)gameObjectExtra.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
 			

@@ -832,7 +832,7 @@ public class Level72Obstacles : MonoBehaviour
                 // makes the next line throw; it throws itself if the tag is not defined in the
                 // project. If several objects share a tag, only one of them is returned and
                 // changed.
-                matchObject = GameObject.FindWithTag(((("Col" + j) + "Row") + (i + "Extra")));
+                matchObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController))).SwapTextures();
             }
         }
@@ -860,9 +860,9 @@ public class Level72Obstacles : MonoBehaviour
                 GameObject bottomLevelBg = null;
                 // For i = 2 and j = 7, the three tags are "Col7Row2", "Col7Row2Extra" and
                 // "Col7Row2Bg".
-                bottomLevelCol = GameObject.FindWithTag(((("Col" + j) + "Row") + i));
-                tempObject = GameObject.FindWithTag(((("Col" + j) + "Row") + i) + "Extra");
-                bottomLevelBg = GameObject.FindWithTag(((("Col" + j) + "Row") + i) + "Bg");
+                bottomLevelCol = GameObject.FindWithTag("Col" + j + "Row" + i);
+                tempObject = GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
+                bottomLevelBg = GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
                 ((ObjectManagingObstacles)bottomLevelCol.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController)tempObject.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
                 ((ObjectManagingObstacles)bottomLevelCol.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController)tempObject.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
                 ((ObjectManagingObstacles)bottomLevelCol.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController)tempObject.GetComponent(typeof(ObstacleObjectMaterialController))).brick;

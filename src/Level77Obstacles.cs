@@ -863,7 +863,7 @@ public class Level77Obstacles : MonoBehaviour
 				// The tag is built from the two indexes. For example, iCol = 3 and iRow = 7 give
 				// "Col3Row7Extra", the same object the matching block in Update wrote to. The
 				// field matchObject is reused, and after the loop it is left on Col9Row9Extra.
-				matchObject = GameObject.FindWithTag ( ( ( ( ( "Col" + iCol ) + "Row" ) + iRow ) + "Extra" ) ) ; 
+				matchObject = GameObject.FindWithTag ( "Col" + iCol + "Row" + iRow + "Extra" ) ; 
 				( ( ObstacleObjectMaterialController  )matchObject. GetComponent ( typeof ( ObstacleObjectMaterialController  ) ) ) .SwapTextures (  ) ; 
 			}
 		}
@@ -890,13 +890,13 @@ public class Level77Obstacles : MonoBehaviour
 			{
 				// The playing-layer cell. For example, iCol = 4 and iRow = 5 give "Col4Row5". Its
 				// ObjectManagingObstacles component receives the seven copied flags.
-				GameObject  ColRow = GameObject.FindWithTag ( ( ( ( "Col" + iCol ) + "Row" ) + iRow ) ) ; 
+				GameObject  ColRow = GameObject.FindWithTag ( "Col" + iCol + "Row" + iRow ) ; 
 				// A local that hides the field of the same name. It points at the object Update
 				// flagged for this cell.
-				GameObject  matchObject = GameObject.FindWithTag ( ( ( ( ( "Col" + iCol ) + "Row" ) + iRow ) + "Extra" ) ) ; 
+				GameObject  matchObject = GameObject.FindWithTag ( "Col" + iCol + "Row" + iRow + "Extra" ) ; 
 				// The background object, for example "Col4Row5Bg". It is looked up for every cell
 				// but used only when the cell is hidden.
-				GameObject  bg = GameObject.FindWithTag ( ( ( ( ( "Col" + iCol ) + "Row" ) + iRow ) + "Bg" ) ) ; 
+				GameObject  bg = GameObject.FindWithTag ( "Col" + iCol + "Row" + iRow + "Bg" ) ; 
 				( ( ObjectManagingObstacles  )ColRow. GetComponent ( typeof ( ObjectManagingObstacles  ) ) ) .inScene = ( ( ObstacleObjectMaterialController  )matchObject. GetComponent ( typeof ( ObstacleObjectMaterialController  ) ) ) .inScene ; 
 				( ( ObjectManagingObstacles  )ColRow. GetComponent ( typeof ( ObjectManagingObstacles  ) ) ) .clear = ( ( ObstacleObjectMaterialController  )matchObject. GetComponent ( typeof ( ObstacleObjectMaterialController  ) ) ) .clear ; 
 				( ( ObjectManagingObstacles  )ColRow. GetComponent ( typeof ( ObjectManagingObstacles  ) ) ) .brick = ( ( ObstacleObjectMaterialController  )matchObject. GetComponent ( typeof ( ObstacleObjectMaterialController  ) ) ) .brick ; 

@@ -969,8 +969,8 @@ TunOnObstacles (); //script written below to tag and fill in the materials in th
 		for (int Col = 1; Col<=9; Col++)
 		{// this is where i loop through the columns from left to right
 			// get the extra tagged object
-			matchObject = GameObject.FindWithTag ((("Col" + Col) 
-				+ "Row") 
+			matchObject = GameObject.FindWithTag ("Col" + Col 
+				+ "Row" 
 				+ Row+ //combines the col and the row to build the tag
 				"Extra");
 			// get the object components and run the script 

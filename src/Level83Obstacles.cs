@@ -1397,7 +1397,7 @@ public class Level83Obstacles : MonoBehaviour
                 // "Col" + j + "Row" + i + "Extra". For i = 2 and j = 3 this gives "Col3Row2Extra".
                 // Both loops run from 1 to 9 inclusive, covering all 81 cells one row at a time.
                 matchObject =
-                    GameObject.FindWithTag((((("Col" + j) + "Row") + i) + "Extra"));
+                    GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
                 ((ObstacleObjectMaterialController)matchObject.GetComponent(typeof(ObstacleObjectMaterialController)))
                 .SwapTextures();
             }
@@ -1423,13 +1423,13 @@ public class Level83Obstacles : MonoBehaviour
             // background. Each tag must be defined and sit on an active object. FindWithTag
             // returns null when no active object carries the tag, and the GetComponent calls below
             // then throw. It throws on its own for a tag that is not defined at all.
-            var thisTile = GameObject.FindWithTag(((("Col" + j) + "Row") + i));
+            var thisTile = GameObject.FindWithTag("Col" + j + "Row" + i);
             var thisObject =
-                GameObject.FindWithTag((((("Col" + j) + "Row") + i) + "Extra"));
+                GameObject.FindWithTag("Col" + j + "Row" + i + "Extra");
             // The background is looked up for every cell but is only used when the cell is hidden
             // below.
             var thisBg =
-                GameObject.FindWithTag((((("Col" + j) + "Row") + i) + "Bg"));
+                GameObject.FindWithTag("Col" + j + "Row" + i + "Bg");
             ((ObjectManagingObstacles)thisTile.GetComponent(typeof(ObjectManagingObstacles))).inScene
             =
             ((ObstacleObjectMaterialController)thisObject
