@@ -126,21 +126,21 @@ public class Level45Obstacles : MonoBehaviour
 			{
 				// The untagged-suffix object receives the state, and the "Extra" object is the
 				// source set in Update.
-				GameObject extra = GameObject.FindWithTag("Col" + i + "Row" + j);
+				GameObject columnObject = GameObject.FindWithTag("Col" + i + "Row" + j);
 				GameObject obstacle = GameObject.FindWithTag("Col" + i + "Row" + j + "Extra");
 				GameObject bg = GameObject.FindWithTag("Col" + i + "Row" + j + "Bg");
-				((ObjectManagingObstacles) extra.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
-				((ObjectManagingObstacles) extra.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
-				((ObjectManagingObstacles) extra.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
-				((ObjectManagingObstacles) extra.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
-				((ObjectManagingObstacles) extra.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
-				((ObjectManagingObstacles) extra.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
-				((ObjectManagingObstacles) extra.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).inScene;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).clear = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).clear;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).brick = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).brick;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).milk = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).milk;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).wrapper = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).wrapper;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).extraWrapper = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).extraWrapper;
+				((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).bars = ((ObstacleObjectMaterialController) obstacle.GetComponent(typeof(ObstacleObjectMaterialController))).bars;
 				// Cells not in scene have their piece, obstacle and background renderers all
 				// turned off.
-				if (!((ObjectManagingObstacles) extra.GetComponent(typeof(ObjectManagingObstacles))).inScene)
+				if (!((ObjectManagingObstacles) columnObject.GetComponent(typeof(ObjectManagingObstacles))).inScene)
 				{
-					extra.renderer.enabled = false;
+					columnObject.renderer.enabled = false;
 					obstacle.renderer.enabled = false;
 					bg.renderer.enabled = false;
 				}
