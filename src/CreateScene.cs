@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Builds the level board once per scene: 81 cells of four stacked objects each, then re-rolls

@@ -1,7 +1,6 @@
 using System;
 using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class End_Text_Level_Button : MonoBehaviour

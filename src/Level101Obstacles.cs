@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang;
-using UnityScript.Lang;
 
 /// <summary>
 /// Level setup for a 9 × 9 board with a 55-move limit, a 30000 score goal and no countdown. Start

@@ -1,7 +1,5 @@
 using System;
-using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Sets up one puzzle level on a 9 by 9 board. Start fixes the goals and the camera. Update builds

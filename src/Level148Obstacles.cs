@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Level setup component for one 9x9 board. Start fixes the rules and the camera. Once

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Sets up this level's rules and board. Start fixes the camera zoom target and stores the level's

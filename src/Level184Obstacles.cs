@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Sets up one level. Start fixes the camera and the level settings. Each time the flag is raised,

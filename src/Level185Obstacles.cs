@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Boo.Lang;
 
 /// <summary>
 /// Setup for one level. Start fixes the level settings and camera. Once

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang;
 
 /// <summary>
 /// Settings and board setup for one level. Start fills the public fields, and Update applies them

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Per-level setup script for a 9×9 board. Start fixes the level's rules, and Update applies them

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang;
 using UnityEngine;
 /// <summary>
 /// Level script. Start fills in the level's limits, goal and messages. Update, once triggered,

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Level 48 setup. Start sets the camera and the level's rules. The board is built later, on the

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Boo.Lang;
 
 /// <summary>
 /// This is the Level 51 setup. Start fills in the level settings. The first Update after

@@ -1,7 +1,5 @@
 using System;
-using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// This class sets up one level. Start fixes the camera and the level's rules and messages. Then,

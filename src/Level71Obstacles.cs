@@ -1,5 +1,4 @@
 using UnityEngine;
-using Boo.Lang;
 
 /// <summary>
 /// Sets up one level on a 9×9 board. Start fixes the camera and the level's limits and texts.

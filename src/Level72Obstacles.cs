@@ -1,6 +1,4 @@
 using UnityEngine;
-using Boo.Lang;
-using UnityScript.Lang;
 using System;
 using System.Runtime.CompilerServices;
 

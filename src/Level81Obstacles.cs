@@ -1,9 +1,5 @@
 using System;
 using UnityEngine;
-using Boo;
-using Boo.Lang;
-using UnityScript;
-using UnityScript.Lang;
 using System.Runtime.CompilerServices;
 
 /// <summary>

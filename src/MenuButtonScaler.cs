@@ -1,7 +1,6 @@
 using System;
 using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class MenuButtonScaler : MonoBehaviour
